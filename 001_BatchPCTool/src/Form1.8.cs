@@ -1,0 +1,480 @@
+using System;
+using System.Text;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Data;
+
+namespace Batch_PC_Tool
+{
+	/// <summary>
+	/// Batch Creator Form1.
+	/// </summary>
+    public partial class Form1 : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Used to disable / enable new menu items when a project is opened, closed, etc
+        /// </summary>
+        /// <param name="fEnable"></param>
+        private void EnableNewPhaseMenuItems(bool fEnable)
+        {
+            this.MenuItem_New_Phase_Matl_Xfer.Visible = fEnable;
+            this.MenuItem_New_Phase_Manual.Visible = fEnable;
+            this.MenuItem_New_Phase_Aux.Visible = fEnable;
+            this.MenuItem_New_Phase_OpHold.Visible = fEnable;
+            this.MenuItem_New_Phase_Comm.Visible = fEnable;
+            this.MenuItem_New_Phase_Condition.Visible = fEnable;
+            this.MenuItem_New_Phase_Goto.Visible = fEnable;
+            this.MenuItem_New_Phase_HorzBlock.Visible = fEnable;
+            this.MenuItem_New_Phase_UnitProc.Visible = fEnable;
+            this.MenuItem_New_Phase_Wt_Check.Visible = fEnable;
+            this.MenuItem_New_Phase_NOOP.Visible = fEnable;
+            this.MenuItem_New_Phase_Math.Visible = fEnable;
+
+            // The custom item stays hidden when no custom phases are defined, even when fEnable is
+            // true.
+            if (this.m_aCustomPhases.Count > 0)
+            {
+                this.MenuItem_New_Phase_Custom.Visible = fEnable;
+            }
+            else
+            {
+                this.MenuItem_New_Phase_Custom.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Guards against re-entrant menu commands. Returns true and takes the lock only when it
+        /// was free; a caller that gets true must call UnlockMenu on every path, or every later
+        /// menu command is silently ignored.
+        /// </summary>
+        public bool LockMenu()
+        {
+            if (m_fMenuLock == false)
+            {
+                m_fMenuLock = true;
+                return true;
+            }
+            else return false;
+        }
+
+        public void UnlockMenu()
+        {
+            m_fMenuLock = false;
+        }
+
+        public bool IsAdminUser
+        {
+            get
+            {
+                return m_eLoginLevel == LoginLevel.ADMIN;
+            }
+        }
+
+
+        private void DeleteSelectedTreeObj(TreeTag rTag)
+        {
+            if (m_ProjTree.SelectedNode != null)
+            {
+                // is the user confirming the PROJECT deletion?
+                if (rTag.m_eTreeLocation == TreeLocation.PROJECT && IsAdminUser)
+                {
+                    FrmSure rSure = new FrmSure();
+                    rSure.UserText = Language.GetString(4351) + " - " + m_rCurProject.ProjectName;
+                    if (rSure.ShowDialog() == DialogResult.OK)
+                    {
+                        m_rFrmWorking = new FrmWorking();
+                        m_rFrmWorking.Function = Language.GetString(4174) + " . . .";
+                        Point FormPos = this.Location;
+                        // Centres the working form over this form. Example: form at X=100, width
+                        // 800, working form width 200 gives X = 100 + 400 - 100 = 400.
+                        Point FormPosition = new Point(FormPos.X + (this.Width / 2) - (m_rFrmWorking.Width / 2),
+                           this.Location.Y + (this.Height / 2) - (m_rFrmWorking.Height / 2));
+                        m_rFrmWorking.StartPosition = FormStartPosition.Manual;
+                        m_rFrmWorking.Location = FormPosition;
+                        m_rFrmWorking.Show();
+                        // DoEvents lets the working form paint before the delete blocks the UI
+                        // thread. It also lets queued input run, which is why callers hold the
+                        // menu lock.
+                        Application.DoEvents();
+                        // DeletingObject stays true only around DeleteObject, so handlers that
+                        // fire during the delete can tell a removal in progress from a user
+                        // action.
+                        DeletingObject = true;
+                        m_rCurProject.DeleteObject(rTag);
+                        DeletingObject = false;
+
+                        // Deleting the project leaves nothing to show, so the tree is emptied and
+                        // rebuilt from the project list rather than just losing one node.
+                        this.m_ProjTree.Nodes.Clear();
+
+                        LoadProjectList();
+                        UpdateMenuItems(null);
+                        m_rFrmWorking.Close();
+                        m_rFrmWorking = null;
+                        Application.DoEvents();
+                    }
+                }
+                // is the user deleting a RECIPE?
+                else if (rTag.m_eTreeLocation == TreeLocation.RECIPE && IsAdminUser)
+                {
+                    // A tree-focused delete is confirmed here. Otherwise the request came from the
+                    // recipe form, which runs its own confirmation.
+                    if (m_ProjTree.Focused)
+                    {
+                        FrmSure rSure = new FrmSure();
+                        rSure.UserText = Language.GetString(722) + " - " + rTag.m_rDataObject.TreeName;
+                        if (rSure.ShowDialog() == DialogResult.OK)
+                        {
+                            FrmWorking WorkingForm = new FrmWorking();
+                            WorkingForm.Function = Language.GetString(1862);
+                            WorkingForm.Show();
+                            Application.DoEvents();
+                            DeletingObject = true;
+                            m_rCurProject.DeleteObject(rTag);
+                            DeletingObject = false;
+                            if (this.m_rFrmRcpList != null)
+                                this.m_rFrmRcpList.UpdateList();
+                            WorkingForm.Close();
+                        }
+                    }
+                    else  // from the recipe form or recipe list
+                    {
+                        if (m_rFrmRecipe != null)
+                            m_rFrmRecipe.DeleteConfirm();
+                    }
+                }
+                // deleting recipe from recipe list?
+                else if (rTag.m_eTreeLocation == TreeLocation.RECIPE_LIST && IsAdminUser)
+                {
+                    // For the list views the list form asks for confirmation and does the delete;
+                    // DeletingObject is raised around that call for the same reason as above.
+                    DeletingObject = true;
+                    if (this.m_rFrmRcpList != null)
+                        this.m_rFrmRcpList.DeleteConfirm();
+                    DeletingObject = false;
+                }
+                // deleting a material from material list?
+                else if (rTag.m_eTreeLocation == TreeLocation.MATL_LIST && IsAdminUser)
+                {
+                    DeletingObject = true;
+                    if (this.m_rFrmMatlList != null)
+                        this.m_rFrmMatlList.DeleteConfirm();
+                    DeletingObject = false;
+                }
+                // deleting an equipment module from equipment module list?
+                else if (rTag.m_eTreeLocation == TreeLocation.EQUIP_MOD && IsAdminUser)
+                {
+                    DeletingObject = true;
+                    if (this.m_rFrmEquipList != null)
+                        this.m_rFrmEquipList.DeleteConfirm();
+                    DeletingObject = false;
+                }
+                // deleting an order from order list?
+                else if (rTag.m_eTreeLocation == TreeLocation.ORDER_LIST)
+                {
+                    DeletingObject = true;
+                    // Order deletion does not need admin rights; CanDelOrder alone decides it.
+                    if (this.m_rFrmOrderList != null && CanDelOrder)
+                        this.m_rFrmOrderList.DeleteConfirm();
+                    DeletingObject = false;
+                }
+                // must be the user confirming the deletion of something else in the tree
+                else if (rTag.m_eTreeLocation != TreeLocation.ORDER && IsAdminUser || CanDelOrder)
+                {
+                    FrmSure rSure = new FrmSure();
+                    rSure.UserText = Language.GetString(722) + " - " + rTag.m_rDataObject.TreeName;
+                    if (rSure.ShowDialog() == DialogResult.OK)
+                    {
+                        m_rFrmWorking = new FrmWorking();
+                        m_rFrmWorking.Function = Language.GetString(4174) + " . . .";
+                        Point FormPos = this.Location;
+                        Point FormPosition = new Point(FormPos.X + (this.Width / 2) - (m_rFrmWorking.Width / 2),
+                           this.Location.Y + (this.Height / 2) - (m_rFrmWorking.Height / 2));
+                        m_rFrmWorking.StartPosition = FormStartPosition.Manual;
+                        m_rFrmWorking.Location = FormPosition;
+                        // No progress bar is shown for a single item delete.
+                        m_rFrmWorking.ProgBarVisible = false;
+                        m_rFrmWorking.Show();
+                        Application.DoEvents();
+                        DeletingObject = true;
+                        m_rCurProject.DeleteObject(rTag);
+                        DeletingObject = false;
+
+                        // Only the current list is refreshed; the project tree is not rebuilt for
+                        // a non-project delete.
+                        RefreshCurList();
+                        m_rFrmWorking.Close();
+                        m_rFrmWorking = null;
+                        Application.DoEvents();
+                    }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Handles the user selection to DELETE ('Edit' menu, Delete).
+        /// </summary>
+        /// <param name="sender">Source of the event.</param>
+        /// <param name="e">Event arguments.</param>
+        private void MenuItem_Edit_Delete_Click(object sender, System.EventArgs e)
+        {
+            if (LockMenu())
+            {
+                // A context-menu item carries the clicked TreeNode in its Tag. That node is
+                // selected and focused first, so the code below acts on it and the recipe branch
+                // sees the tree as focused.
+                if (sender is MenuItem)
+                {
+                    TreeNode rTnode = (TreeNode)(((MenuItem)sender).Tag);
+                    m_ProjTree.SelectedNode = rTnode;
+                    m_ProjTree.Focus();
+                }
+                // SelectedNode is assumed non-null here; a missing selection throws before the
+                // null check on the tag.
+                TreeTag rTag = ((TreeTag)m_ProjTree.SelectedNode.Tag);
+                // Projects are never deleted through Edit > Delete, only through the Project menu
+                // handler.
+                if (rTag != null && rTag.m_eTreeLocation != TreeLocation.PROJECT)
+                {
+                    DeleteSelectedTreeObj(rTag);
+                }
+                UnlockMenu();
+            }
+        }
+
+
+        /// <summary>
+        /// Handles the user selection to NEW ('Project' menu, New Project).
+        /// Clears all views, presents an empty project.
+        /// </summary>
+        /// <param name="sender">Source of the event.</param>
+        /// <param name="e">Event arguments.</param>
+        private void MenuItem_Project_New_Click(object sender, System.EventArgs e)
+        {
+            if (LockMenu())
+            {
+                // An empty name loads a new, empty project; the project list is then reloaded to
+                // include it.
+                LoadProject("");
+                LoadProjectList();
+                UnlockMenu();
+            }
+        }
+
+
+        /// <summary>
+        /// Handles the user selection to CLOSE ('Project' menu, Close Project).
+        /// Clears the project tree and hides the current view.
+        /// </summary>
+        /// <param name="sender">Source of the event.</param>
+        /// <param name="e">Event arguments.</param>
+        private void MenuItem_Project_Close_Click(object sender, System.EventArgs e)
+        {
+            if (LockMenu())
+            {
+                // The order matters: the tree and the visible form go first, then the form type
+                // and the project reference are reset, so UpdateMenuItems sees no open project.
+                this.m_ProjTree.Nodes.Clear();
+                HideForm(m_eFormType);
+                m_eFormType = FormType.TP_NONE;
+                m_rCurProject = null;
+                UpdateMenuItems(null);
+                UnlockMenu();
+            }
+        }
+
+
+        /// <summary>
+        /// Handles the user selection to Delete.
+        /// </summary>
+        /// <param name="sender">Source of the event.</param>
+        /// <param name="e">Event arguments.</param>
+        private void MenuItem_Project_Delete_Click(object sender, System.EventArgs e)
+        {
+            if (LockMenu())
+            {
+                TreeTag rTag = ((TreeTag)m_ProjTree.SelectedNode.Tag);
+                // is the user confirming the PROJECT deletion?
+                if (rTag != null && rTag.m_eTreeLocation == TreeLocation.PROJECT)
+                {
+                    DeleteSelectedTreeObj(rTag);
+                }
+                UnlockMenu();
+            }
+        }
+
+
+        /// <summary>
+        /// Handles the user selection to CUT ('Edit' menu, Cut).
+        /// </summary>
+        /// <param name="sender">Source of the event.</param>
+        /// <param name="e">Event arguments.</param>
+        private void MenuItem_Edit_Cut_Click(object sender, System.EventArgs e)
+        {
+            if (LockMenu())
+            {
+                // The lock is released before calling the copy and delete handlers because each
+                // one takes the lock itself; holding it here would make both calls return without
+                // doing anything.
+                UnlockMenu();
+                // first copy to clipboard
+                this.MenuItem_Copy_Click(sender, e);
+                this.MenuItem_Edit_Delete_Click(sender, e);
+            }
+        }
+
+
+        /// <summary>
+        /// Handles the user selection to COPY ('Edit' menu, Copy).
+        /// Places serialized object on clipboard, data associated
+        /// with its tag for paste operations.
+        /// </summary>
+        /// <param name="sender">Source of the event.</param>
+        /// <param name="e">Event arguments.</param>
+        private void MenuItem_Copy_Click(object sender, System.EventArgs e)
+        {
+            if (LockMenu())
+            {
+                TreeTag som = null;
+                // The tag source is chosen in priority order: the focused tree's selection, then
+                // the Tag of the context-menu item, then a focused recipe grid, which does its own
+                // copy.
+                if ((m_ProjTree != null) && m_ProjTree.Focused)
+                {
+                    som = (TreeTag)m_ProjTree.SelectedNode.Tag;
+                }
+                else if (sender is MenuItem)
+                {
+                    // Here the menu item's Tag is cast to TreeTag, whereas the delete handler
+                    // casts the same Tag to TreeNode. Only one of these casts can succeed for a
+                    // given menu item.
+                    som = (TreeTag)(((MenuItem)sender).Tag);
+                }
+                else
+                {
+                    // from a recipe form?
+                    if (m_rFrmRecipe != null)
+                    {
+                        TabControl tabC1 = (TabControl)m_rFrmRecipe.Controls["tabControl1"];
+                        if (tabC1 != null)
+                        {
+                            DataGridView dgv = (DataGridView)tabC1.TabPages[0].Controls["dataGridView1"];
+                            if (dgv != null && dgv.Focused)
+                                m_rFrmRecipe.MenuItem_Copy_Click(sender, e);
+                        }
+                    }
+                }
+
+                if (som != null)
+                {
+                    // The clipboard is cleared only when there is an item to copy, so a copy with
+                    // nothing selected leaves the old contents in place.
+                    ClipClear();
+                    // Form types without a case here are not copied, though the clipboard has
+                    // already been cleared.
+                    switch (som.m_eFormType)
+                    {
+                        case FormType.TP_AUXCM:
+                            {
+                                String[] serStr = ((CM_Aux)som.m_rDataObject).serializedData;
+                                // Control modules are keyed by their module type string, so a
+                                // paste can tell module kinds apart even when they share a form
+                                // type. Equipment modules and paths are keyed by form type.
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_Aux)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        case FormType.TP_SCALECM:
+                            {
+                                String[] serStr = ((CM_Scale)som.m_rDataObject).serializedData;
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_Scale)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        case FormType.TP_FLWMTRCM:
+                            {
+                                String[] serStr = ((CM_FlwMtr)som.m_rDataObject).serializedData;
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_FlwMtr)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        // Manual-weigh items are stored as CM_OperActn, so they are serialised the
+                        // same way as operator actions.
+                        case FormType.TP_MANWGHCM:
+                            {
+                                String[] serStr = ((CM_OperActn)som.m_rDataObject).serializedData;
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_OperActn)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        case FormType.TP_TRANSHDRCM:
+                            {
+                                String[] serStr = ((CM_TransHdr)som.m_rDataObject).serializedData;
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_TransHdr)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        case FormType.TP_OPERHOLDEM:
+                            {
+                                String[] serStr = ((EM_OperHold)som.m_rDataObject).serializedData;
+                                this.ClipSetData(FormTypeString(som.m_eFormType), serStr);
+                                break;
+                            }
+                        case FormType.TP_OPERACTNCM:
+                            {
+                                String[] serStr = ((CM_OperActn)som.m_rDataObject).serializedData;
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_OperActn)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        case FormType.TP_SUPV_ACTION:
+                            {
+                                String[] serStr = ((CM_SupvAction)som.m_rDataObject).serializedData;
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_SupvAction)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        case FormType.TP_SUPV_STATUS:
+                            {
+                                String[] serStr = ((CM_SupvStatus)som.m_rDataObject).serializedData;
+                                ClipSetData(MOD_TYPE_STRINGS[(int)((CM_SupvStatus)som.m_rDataObject).ModuleType],
+                                   serStr);
+                                break;
+                            }
+                        case FormType.TP_SCALEEM:
+                            {
+                                String[] serStr = ((EM_Scale)som.m_rDataObject).serializedData;
+                                this.ClipSetData(FormTypeString(som.m_eFormType), serStr);
+                                break;
+                            }
+                        case FormType.TP_FLWMTREM:
+                            {
+                                String[] serStr = ((EM_FlwMtr)som.m_rDataObject).serializedData;
+                                this.ClipSetData(FormTypeString(som.m_eFormType), serStr);
+                                break;
+                            }
+                        case FormType.TP_MATL_PATH:
+                            {
+                                String[] serStr = ((MaterialPath)som.m_rDataObject).serializedData;
+                                this.ClipSetData(FormTypeString(som.m_eFormType), serStr);
+                                break;
+                            }
+                        case FormType.TP_RECIPE:
+                            {
+                                // A recipe is copied only from the tree. A copy started from the
+                                // recipe form is handled by the grid branch above.
+                                if (m_ProjTree.Focused)
+                                {
+                                    String[] serStr = ((Recipe)som.m_rDataObject).serializedData;
+                                    this.ClipSetData(FormTypeString(som.m_eFormType), serStr);
+                                }
+                                break;
+                            }
+                    }
+                }
+                UnlockMenu();
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace NormeBex
+{
+	/// <summary>
+	/// Holds no state or members beyond an empty constructor.
+	/// </summary>
+	public class Common
+	{
+		
+		public Common() {}
+	}
+}
