@@ -9,7 +9,6 @@ namespace Batch_PC_Tool {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class EquipmentModulesRow : global::System.Data.DataRow {
-            private EquipmentModulesDataTable tableEquipmentModules;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string StorageType {

@@ -240,44 +240,44 @@ namespace Batch_PC_Tool {
             public event RecipePhasesRowChangeEventHandler RecipePhasesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.u += value;
+                    this.RecipePhasesRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.u -= value;
+                    this.RecipePhasesRowChangingEvent -= value;
                 }
             }
             
             public event RecipePhasesRowChangeEventHandler RecipePhasesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.v += value;
+                    this.RecipePhasesRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.v -= value;
+                    this.RecipePhasesRowChangedEvent -= value;
                 }
             }
             
             public event RecipePhasesRowChangeEventHandler RecipePhasesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.w += value;
+                    this.RecipePhasesRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.w -= value;
+                    this.RecipePhasesRowDeletingEvent -= value;
                 }
             }
             
             public event RecipePhasesRowChangeEventHandler RecipePhasesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.x += value;
+                    this.RecipePhasesRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.x -= value;
+                    this.RecipePhasesRowDeletedEvent -= value;
                 }
             }
 

@@ -19,6 +19,9 @@ namespace Batch_PC_Tool
             PASTED		// Object copied from another object
         }
 
+        public const int TRUE = 1;
+        public const int FALSE = 0;
+
         protected Form1 m_rForm;
 		protected OBJECT_STATUS m_eObjStat;
         public abstract String TreeName { get; }

@@ -97,9 +97,9 @@ public abstract class CM_Base : Batch_Base
             }
             else
             {
-                // The new row's values must follow the generated AddControlModulesRow parameter
-                // order exactly. The trailing comments name each position, so keep them aligned
-                // when the schema changes.
+                // The new row's values follow the ControlModules column order of AddControlModulesRow:
+                // OperConsole (position 53) is 1 and FeedbackTimer (position 77) is 2000. The
+                // trailing comments are older tag names, not the columns they fill.
                 m_CmTable.AddControlModulesRow(sProjName,
                                                 sTermName,
                                                 sCmName,
@@ -146,14 +146,14 @@ public abstract class CM_Base : Batch_Base
                                                 "",                 //Prev_Batch_Operator
                                                 "",                 //Prev_Batch_Report_Name
                                                 "",                 //Prev_Batch_Status_Tag
-                                                1,                  //Batch_Size_1
+                                                "",                 //Batch_Size_1
                                                 "",                 //Batch_Size_2
                                                 "",                 //Batch_Size_3
                                                 "",                 //Batch_Report_Name
                                                 "",                 //Batch_Operator_Tag
                                                 "",                 //Batch_Num_Prefix
                                                 "",                 //Batch_Num_Alarm_Tag
-                                                "",                 //Batch_Num_Exceeded_Action_Tag
+                                                1,                  //OperConsole
                                                 "",                 //Batch_Log_Number
                                                 "",                 //Batch_Log_Alarm_Tag
                                                 "",                 //Batch_Log_Exceeded_Action_Tag
@@ -163,7 +163,7 @@ public abstract class CM_Base : Batch_Base
                                                 "",                 //Hold_Timer
                                                 "",                 //Hold_Timer_Exceeded_Action_Tag
                                                 "",                 //Recipe_Name
-                                                2000,               //Max_Recipe_Name_Length
+                                                "",                 //Max_Recipe_Name_Length
                                                 "",                 //Recipe_Max_Num
                                                 "",                 //Batch_Queue_Max_Num
                                                 "",                 //Recipe_Store_Delim
@@ -177,12 +177,14 @@ public abstract class CM_Base : Batch_Base
                                                 "",                 //Prev_Batch_Flow2_Used_Amt
                                                 "",                 //Prev_Batch_Flow3_Used_Amt
                                                 "",                 //Run_Continuous_Timer_Int
-                                                "",                 //Reset_Run_Continuous_Timer
+                                                2000,               //FeedbackTimer
                                                 "",                 //Batch_Oper_Intervene_Accepted_Delay
                                                 "",                 //Batch_Oper_Intervene_Not_Accepted_Delay
                                                 "",                 //Batch_Oper_Intervene_Act_Step_Out_Accepted_Timer
                                                 "",                 //Batch_Oper_Intervene_Act_Step_Out_Not_Acc_Timer
-                                                "");                //Batch_Status_Tag
+                                                "",                 //Batch_Status_Tag
+                                                "", "", "", "", "", "", "", "",
+                                                "");                //Path42
 
                 // The row just added is read back by its key so m_CmRow points at the typed
                 // instance held in the table.

@@ -10,6 +10,10 @@ namespace Batch_PC_Tool
     [Serializable]
     public class EM_FlwMtr : EM_MeasDev
     {
+        // Load/NewCM result on success (the value ReadRow returns)
+        private const int OK = 1;
+        // Fields per line of the module's CSV records
+        private const int MAX_FLDS = 19;
         [NonSerialized]
         private CM_FlwMtr m_rCMWgh;
         private CM_TransHdr m_rCMTransport;

@@ -130,7 +130,7 @@ namespace Batch_PC_Tool
 
             try
             {
-                BatchDB.ControlModulesTableAdapter CMAdapter = m_rForm.CmAdapter;
+                BatchDBTableAdapters.ControlModulesTableAdapter CMAdapter = m_rForm.CmAdapter;
                 BatchDB.ControlModulesDataTable CMTable = m_rForm.CmTable;
 
                 if (Row.OprActionCM.Length > 0)

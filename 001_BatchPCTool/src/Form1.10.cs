@@ -26,7 +26,7 @@ namespace Batch_PC_Tool
 				// Every node under the tree is expected to carry a Form1.TreeTag in Tag. A node
 				// with another Tag type throws InvalidCastException, and a null Tag fails at the
 				// first member access below.
-				Form1.TreeTag treeTag = (Form1.TreeTag)nodeAt.Tag;
+				TreeTag treeTag = (TreeTag)nodeAt.Tag;
 				// Twelve items are created up front and reused under different roles in each
 				// branch. menuItem always serves as the parent of an add submenu. menuItem12 is
 				// used only for the flow meter entry of the equipment list. Items a branch never

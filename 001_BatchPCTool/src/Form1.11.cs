@@ -79,7 +79,8 @@ namespace Batch_PC_Tool
             RT_EQUIP_STAT,
             RT_MATL_INVENTORY,
             RT_QI_RUNTIME,
-            RT_CONTROL_RECIPE
+            RT_CONTROL_RECIPE,
+            RT_UNKNOWN = RT_NONE
         }
         /// <summary>
         /// NONE is 0, so POUNDS is 1 and OUNCES is 8. Reordering changes these numbers for any code
@@ -96,6 +97,23 @@ namespace Batch_PC_Tool
             TROY_OUNCES,
             PENNY_WEIGHTS,
             OUNCES
+        }
+        public enum PC_RC
+        {
+            RC_OK = 1
+        }
+        public enum FORM_SAVE
+        {
+            NOT_SAVED = 0,
+            RECORD_SAVED = 1
+        }
+        /// <summary>
+        /// The terminal's standard tables by the number in their file name (Standard_A3 holds the
+        /// recipes), as Terminal's STATISTICS_TABLE, ORDER_TABLE and HISTORY_TABLE.
+        /// </summary>
+        public enum STANDARD_TABLES
+        {
+            TB_STD_RECIPE = 3
         }
         #endregion
     }

@@ -10,6 +10,7 @@ using System.Configuration;
 using System.Reflection;
 using System.Resources;
 using System.Runtime.InteropServices;
+using IND780_SD_Server;
 
 namespace Batch_PC_Tool
 {

@@ -26,18 +26,6 @@ namespace Batch_PC_Tool
 
 
 
-        public enum UnitsIdx
-        {
-            NONE,
-            KG,
-            G,
-            MG,
-            US_TON,
-            LT_TON,
-            US_LB,
-            US_OZ,
-            LITER
-        };
 
         public string GetUnitString(UnitsIdx unit)
         {

@@ -752,6 +752,7 @@ namespace Batch_PC_Tool
 					{
 						Recipe rRecipe = (Recipe)rTag.m_rDataObject;
 						rTerm = rRecipe.MyTerminal;
+						rRecipe.Export(sPath);	// queues its operator-hold images for UpdateImgLib
 						// A single recipe goes through WriteRecipe rather than FTP. The MR table
 						// is unlocked on both the success and the failure path, so it is never
 						// left locked after this call.

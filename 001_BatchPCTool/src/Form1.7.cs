@@ -16,86 +16,8 @@ namespace Batch_PC_Tool
 	/// </summary>
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		public const string ExpEMName = "Standard_A4.csv";
-		public const string ExpCMName = "Standard_A5.csv";
-		public const string ExpMPName = "Standard_A6.csv";
-		public const string ExpMRName = "Standard_A3.csv";
-		public const string ExpHisName = "Standard_A9.csv";
-		public const string ExpStatName = "Standard_A0.csv";
-		public const string ExpErrName = "Error.csv";
-		public const string ExpChgName = "Change.csv";
-		public const string ExpAuditName = "Batch_Audit.log";
 
-    #region Instance Data
-		public System.Windows.Forms.ToolStripMenuItem MenuItem_Edit;
 
-		// 780 Pop-Up Menu
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_New;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_Terminal;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_EquipModule;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMWghIn;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMWiTransHdr;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMWiManOprActn;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMWghOut;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMWOTransHdr;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMWOManOprActn;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_MatlPath;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_Recipe;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Delete;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Read;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Write;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMAux1;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMAux2;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMAux3;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_CMAux4;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Import;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Export;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_New_Order;
-
-		// Reports Pop-Up Menu
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_ALL;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_Terminal_List;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_EM_List;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_CM_List;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_MP_List;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_MR_List;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_MR_Details;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Audit_Trail_Action_Log;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Audit_Trail_Change_Log;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Audit_Trail_Error_Log;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Cut;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Copy;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Edit_Paste;
-		private System.Windows.Forms.ToolStripMenuItem MenuItem_Reports_Configuration_Order_List;
-
-		public System.Windows.Forms.TreeView m_ProjTree;
-
-		private FrmEquipList m_rFrmEquipList;
-		private FrmRecipeList m_rFrmRcpList;
-		private FrmMaterialList m_rFrmMatlList;
-		private FrmHistStats m_rFrmHistStats;
-
-		// Support Forms
-		private FrmWorking m_rFrmWorking;
-
-		// To support Read/Write Images
-		private ArrayList m_aImgNames;
-    #endregion
-
-    #region Form-Level Properties
-		public string AppDataDir
-		{
-			get { return( DataFileMgr.GetAppDataDir() ); }
-		}
-		public string ImgLibDir // Does NOT include directory terminator (e.g. "\")
-		{
-			get { return( AppDataDir + "\\" + GlobalSettings.ImgLibDirName ); }
-		}
-		public bool ClipHasData
-		{
-			get; set;
-		}
-    #endregion
 
     #region Form-Level Methods
 		// True if the given path resolves to a location inside the image library folder

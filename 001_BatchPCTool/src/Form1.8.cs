@@ -43,6 +43,105 @@ namespace Batch_PC_Tool
         }
 
         /// <summary>
+        /// Enables the Edit and Reports menu entries for the selected tree node (null when no
+        /// node is selected, e.g. no project open) and the user's rights, as the node's
+        /// right-click menu does. The handlers themselves act only at their own node types.
+        /// </summary>
+        public void UpdateMenuItems(TreeTag rTag)
+        {
+            TreeLocation eLoc = TreeLocation.NONE;
+            if (rTag != null)
+            {
+                eLoc = rTag.m_eTreeLocation;
+            }
+            // A deleted project stays in m_rCurProject, but its tree is gone
+            bool fPrj = (m_rCurProject != null && m_ProjTree.Nodes.Count > 0);
+            bool fListNode = (eLoc == TreeLocation.TERMINAL || eLoc == TreeLocation.EQUIP_MOD ||
+                              eLoc == TreeLocation.MATL_LIST || eLoc == TreeLocation.RECIPE_LIST);
+            bool fEM = (eLoc == TreeLocation.EM_SCALE || eLoc == TreeLocation.EM_FLWMTR || eLoc == TreeLocation.EM_OPER);
+
+            MenuItem_Edit.Enabled = fPrj;
+            MenuItem_Project_Delete.Enabled = fPrj && CanEditProjTerm;
+
+            // Edit > New
+            MenuItem_New_Terminal.Enabled = fPrj && CanEditProjTerm;
+            MenuItem_New_EMScale.Enabled = (eLoc == TreeLocation.EQUIP_MOD && CanEditEM) || (eLoc == TreeLocation.EM_SCALE && CanEditCM);
+            MenuItem_New_EMFlwMtr.Enabled = (eLoc == TreeLocation.EQUIP_MOD && CanEditEM) || (eLoc == TreeLocation.EM_FLWMTR && CanEditCM);
+            MenuItem_New_EMOperHold.Enabled = (eLoc == TreeLocation.EQUIP_MOD && CanEditEM) || (eLoc == TreeLocation.EM_OPER && CanEditCM);
+            MenuItem_New_EquipModule.Enabled = MenuItem_New_EMScale.Enabled || MenuItem_New_EMFlwMtr.Enabled || MenuItem_New_EMOperHold.Enabled;
+
+            bool fSclCM = (eLoc == TreeLocation.EM_SCALE && CanEditCM);
+            MenuItem_New_CMWghIn.Enabled = fSclCM;
+            MenuItem_New_CMWiTransHdr.Enabled = fSclCM;
+            MenuItem_New_CMWiManOprActn.Enabled = fSclCM;
+            MenuItem_New_CMWghOut.Enabled = fSclCM;
+            MenuItem_New_CMWOTransHdr.Enabled = fSclCM;
+            MenuItem_New_CMWOManOprActn.Enabled = fSclCM;
+            MenuItem_New_CMAux1.Enabled = fSclCM;
+            MenuItem_New_CMAux2.Enabled = fSclCM;
+            MenuItem_New_CMAux3.Enabled = fSclCM;
+            MenuItem_New_CMAux4.Enabled = fSclCM;
+
+            bool fFlwCM = (eLoc == TreeLocation.EM_FLWMTR && CanEditCM);
+            MenuItem_New_CMFlwMtr.Enabled = fFlwCM;
+            MenuItem_New_CMTransHdr.Enabled = fFlwCM;
+            MenuItem_New_CMManOprActn.Enabled = fFlwCM;
+            MenuItem_New_CMFMAux1.Enabled = fFlwCM;
+            MenuItem_New_CMFMAux2.Enabled = fFlwCM;
+            MenuItem_New_CMFMAux3.Enabled = fFlwCM;
+            MenuItem_New_CMFMAux4.Enabled = fFlwCM;
+
+            bool fOprCM = (eLoc == TreeLocation.EM_OPER && CanEditCM);
+            MenuItem_New_CMOperAction.Enabled = fOprCM;
+            MenuItem_New_CMSuperAction.Enabled = fOprCM;
+            MenuItem_New_CMSuperStatus.Enabled = fOprCM;
+
+            MenuItem_New_MatlPath.Enabled = (eLoc == TreeLocation.MATL_LIST || eLoc == TreeLocation.MATL_PATH) && CanEditMP;
+            // On a recipe the Recipe entry holds the new phase items
+            bool fPhs = (eLoc == TreeLocation.RECIPE && CanEditRecipe && m_rFrmRecipe != null);
+            EnableNewPhaseMenuItems(fPhs);
+            MenuItem_New_Recipe.Enabled = (eLoc == TreeLocation.RECIPE_LIST && CanEditRecipe) || fPhs;
+            MenuItem_New_Order.Enabled = (eLoc == TreeLocation.ORDER_LIST && CanAddOrder);
+            MenuItem_Edit_New.Enabled = MenuItem_New_Terminal.Enabled || MenuItem_New_EquipModule.Enabled ||
+                MenuItem_New_MatlPath.Enabled || MenuItem_New_Recipe.Enabled || MenuItem_New_Order.Enabled;
+
+            // Cut / Copy / Paste / Delete
+            bool fCopy = (eLoc == TreeLocation.CM && CanEditCM) || (fEM && CanEditEM) ||
+                         (eLoc == TreeLocation.MATL_PATH && CanEditMP) || (eLoc == TreeLocation.RECIPE && CanEditRecipe);
+            MenuItem_Edit_Copy.Enabled = fCopy;
+            MenuItem_Edit_Cut.Enabled = fCopy;
+            MenuItem_Edit_Paste.Enabled = ClipHasData &&
+                ((eLoc == TreeLocation.EQUIP_MOD && CanEditEM) ||
+                 ((eLoc == TreeLocation.EM_SCALE || eLoc == TreeLocation.EM_FLWMTR) && CanEditCM) ||
+                 (eLoc == TreeLocation.MATL_LIST && CanEditMP) ||
+                 (eLoc == TreeLocation.RECIPE_LIST && CanEditRecipe));
+            MenuItem_Edit_Delete.Enabled = fCopy || (eLoc == TreeLocation.TERMINAL && CanEditProjTerm) ||
+                (eLoc == TreeLocation.ORDER && CanDelOrder);
+
+            // Terminal transfers and files
+            MenuItem_Edit_Read.Enabled = (fListNode || eLoc == TreeLocation.HISTORY) && CanReadWrite780;
+            MenuItem_Edit_Write.Enabled = (fListNode || eLoc == TreeLocation.ORDER_LIST || eLoc == TreeLocation.ORDER ||
+                eLoc == TreeLocation.RECIPE) && CanReadWrite780;
+            MenuItem_Edit_Import.Enabled = fListNode && CanImportData;
+            MenuItem_Edit_Export.Enabled = fListNode && CanExportData;
+
+            // Reports: configuration reports need a project, the others only the right
+            MenuItem_Reports.Enabled = CanRunReports;
+            bool fCfgRpt = fPrj && CanRunReports;
+            MenuItem_Reports_Configuration_ALL.Enabled = fCfgRpt;
+            MenuItem_Reports_Configuration_Terminal_List.Enabled = fCfgRpt;
+            MenuItem_Reports_Configuration_EM_List.Enabled = fCfgRpt;
+            MenuItem_Reports_Configuration_CM_List.Enabled = fCfgRpt;
+            MenuItem_Reports_Configuration_MP_List.Enabled = fCfgRpt;
+            MenuItem_Reports_Configuration_MR_List.Enabled = fCfgRpt;
+            MenuItem_Reports_Configuration_MR_Details.Enabled = fCfgRpt;
+            MenuItem_Reports_Configuration_Order_List.Enabled = fCfgRpt;
+            MenuItem_Reports_Audit_Trail_Change_Log.Enabled = CanRunReports;
+            MenuItem_Reports_Audit_Trail_Action_Log.Enabled = CanRunReports;
+            MenuItem_Reports_Audit_Trail_Error_Log.Enabled = CanRunReports;
+        }
+
+        /// <summary>
         /// Guards against re-entrant menu commands. Returns true and takes the lock only when it
         /// was free; a caller that gets true must call UnlockMenu on every path, or every later
         /// menu command is silently ignored.

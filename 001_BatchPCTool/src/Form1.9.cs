@@ -668,6 +668,8 @@ namespace Batch_PC_Tool
 
 		private void MenuItem_Print_Click(object sender, System.EventArgs e)
 		{
+			// Reports > Configuration > Order List is wired here too; its tag is the report path.
+			if( sender is System.Windows.Forms.ToolStripMenuItem ) { MenuItem_Reports_Click( sender, e ); return; }
 			if( LockMenu() )
 			{
 				String sReport = "";

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Batch_PC_Tool;
 using CrystalDecisions.Shared;
 using CrystalDecisions.Windows.Forms;
+using IND780_SD_Server;
 
 namespace Batch_PC_Tool
 {

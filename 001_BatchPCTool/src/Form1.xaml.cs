@@ -361,7 +361,7 @@ namespace Batch_PC_Tool
                             short stPhsSelected = 0;
                             foreach (CfgCustomPhs cfg in m_aCustomPhases)
                             {
-                                if (((MenuItem)sender).Text == cfg.Name)
+                                if (((ToolStripMenuItem)sender).Text == cfg.Name)
                                 {
                                     break;
                                 }

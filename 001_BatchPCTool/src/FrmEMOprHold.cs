@@ -1,5 +1,4 @@
 using System;
-using Batch_PC_Tool.Library;
 
 namespace Batch_PC_Tool
 {
@@ -35,7 +34,7 @@ namespace Batch_PC_Tool
         /// <summary>
         /// This also serves to revert the panel to the record's stored values.
         /// </summary>
-        public void LoadRecord(Library.EM_OperHold rOpHld)
+        public void LoadRecord(EM_OperHold rOpHld)
         {
             LoadText();
             m_rOpHld = rOpHld;

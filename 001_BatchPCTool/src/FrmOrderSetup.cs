@@ -88,7 +88,7 @@ namespace Batch_PC_Tool
             string sType = m_rOrd.RcpRescaleType;
             // Rescale controls are hidden when the recipe's rescale type is "N" or the application
             // does not rescale at all.
-            if ((sType == "N") || (m_rOrd.MyForm1.RescaleType == Batch_PC_Tool.Form1.CRescaleType.RESCALE_NONE))
+            if ((sType == "N") || (m_rOrd.MyForm1.RescaleType == Batch_PC_Tool.Form1.ScalingType.NONE))
             {   // we dont show rescale objects
                 lblRescaleAmt.Visible = false;
                 txtRescaleAmt.Visible = false;

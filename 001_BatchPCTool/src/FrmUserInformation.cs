@@ -313,6 +313,10 @@ namespace Batch_PC_Tool
 
         private bool SaveUser()
         {
+            if (m_bUserNew && !ValidateUser())
+            {
+                return false;
+            }
             //Validate password 
             string origUserID = textBox_UserID.Text;
             string origUsername = textBox_Username.Text;

@@ -74,12 +74,20 @@ namespace Batch_PC_Tool
 			MANUAL_GIW			= 7,
 			MANUAL_LIW			= 8,
 			MANUAL_DUMP_TO_EMPTY = 9,
-			HAND_ADD			= 10
+			HAND_ADD			= 10,
+			MAX_FD				= HAND_ADD + 1
 		}
         /// <summary>
         /// This count relies on HAND_ADD staying the last enum value.
         /// </summary>
         public const int	NUM_FD_ALG_TYPES	= (int)FD_ALG_TYPES.HAND_ADD + 1; 			
+        // Stored in AutoJogMode in the order of the jog mode list (FrmMaterialPath)
+        public enum JOG_MODES
+        {
+            DISABLED = 0,
+            JOG_INTO_TOL = 1,
+            JOG_TO_TARGET = 2
+        }
 		
 		public MaterialPath()
 		{

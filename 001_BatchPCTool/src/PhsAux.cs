@@ -857,11 +857,11 @@ namespace Batch_PC_Tool
         }
 
       public override void AdjustRefSteps() {
-         string      sGuidA = Row.StepID_A;
+         Guid        sGuidA = Row.StepID_A;
          // Step numbers are rebuilt from the stored GUIDs after phases move, so the span keeps
          // pointing at the same phases.
          Row.StepNumA = MyRecipe.GetPhaseStep(Row.StepID_A);
-         string      sGuidB = Row.StepID_B;
+         Guid        sGuidB = Row.StepID_B;
          Row.StepNumB = MyRecipe.GetPhaseStep(Row.StepID_B);
          Save();
       }

@@ -9,6 +9,9 @@ namespace Batch_PC_Tool {
     /// </summary>
     public abstract class PhsBase : Batch_Base {
         protected const string DISABLED_TEXT = "@@@DISABLED@@@";
+        // Results of a phase form's save, as Save returns them
+        public const int PRO_SUCCESS = 1;
+        public const int PRO_FAILURE = 0;
 
         private BatchDB.RecipePhasesRow m_rPhsRow;
 

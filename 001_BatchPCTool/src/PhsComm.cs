@@ -12,6 +12,36 @@ namespace Batch_PC_Tool
 	{
 		private string[] serializableData = new string[4];
 
+		// Column of each field in a step's CSV line, in the order ExportPhaseString writes them
+		private enum LARGE_FIELDS
+		{
+			IDX_LARGE_MASTER_RCP_NAME = 0,
+			IDX_LARGE_DESCRIPTION = 1,
+			IDX_LARGE_PARENT_RCP_NAME = 3,
+			IDX_LARGE_PARALLEL_SEQ = 5,
+			IDX_COMM_FIRST_CUST_PRT_NUM = 6,
+			IDX_COMM_SECOND_CUST_PRT_NUM = 7,
+			IDX_COMM_PRT_BATCH_SUM_REPORT = 8,
+			IDX_COMM_VALUE_1 = 9,
+			IDX_COMM_VALUE_2 = 10,
+			IDX_COMM_VALUE_3 = 11,
+			IDX_COMM_VALUE_4 = 12,
+			IDX_COMM_VALUE_5 = 13,
+			IDX_COMM_OPER_RUNTIME_MESSAGE = 14,
+			IDX_COMM_OPER_RUNTIME_MESSAGE2 = 15,
+			IDX_COMM_EMAIL_ADDRESS = 16,
+			IDX_COMM_EMAIL_MSG_CONTENT = 17,
+			IDX_COMM_FILE_NAME = 18
+		}
+		// Results as PhsBase's ReadRow and Save give them
+		private enum ERRORS
+		{
+			ERR_DEFAULT = 0,
+			ERR_SUCCESS = 1
+		}
+		// The terminal's value fields hold 16 characters (the Value text boxes' MaxLength)
+		private const int CTRL16_CHAR_LIMIT = 16;
+
 		public string[] serializedData
 		{
 			get

@@ -31,7 +31,8 @@ namespace Batch_PC_Tool
         {
             MT_NUMERIC = 0,
             MT_LOGICAL,
-            MT_STRING
+            MT_STRING,
+            NUMERIC = MT_NUMERIC
         }
 
         /// <summary>

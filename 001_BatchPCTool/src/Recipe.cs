@@ -12,6 +12,14 @@ namespace Batch_PC_Tool
     [Serializable()]
     public class Recipe : Procedure
     {
+        // Results of the recipe's database and terminal table calls
+        public enum DB_RETURN_CODES
+        {
+            DB_STAT_SUCCESS,
+            DB_STAT_FAILURE,
+            DB_STAT_EXISTS,
+            DB_STAT_NONEXISTENCE
+        }
         /// <summary>
         /// Capacity of the serialized buffer: line 0 is the table header, line 1 is the recipe
         /// header, and the rest hold phase lines. Phase lines beyond this count are not written.

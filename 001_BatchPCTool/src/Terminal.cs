@@ -1593,6 +1593,8 @@ namespace Batch_PC_Tool
                     }
                     else if (sCurVal == "")     //comm failure
                         fStat = false;
+                    if (fStat)
+                        m_fInd780InSetup = false;   // this session no longer holds setup
 
                     if (fLogOut == true)
                         SdServerLogout();

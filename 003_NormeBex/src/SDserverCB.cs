@@ -4,6 +4,8 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using IND780_SD_Server;
+using Batch_PC_Tool;
 
 namespace NormeBex
 {

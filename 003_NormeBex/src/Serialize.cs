@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -7,6 +8,7 @@ namespace NormeBex
 	/// Root of the saved simulation XML. The array sizes match 20 nodes: 4 scales, 12 flow meters
 	/// and 16 algorithms per node.
 	/// </summary>
+	[Serializable]
 	public class Serialize
 	{
 		public Nodes nodeObject = new Nodes();
@@ -25,11 +27,11 @@ namespace NormeBex
 
 		public string[] flowMeterUnits = new string[10];
 
-		public string[] IPaddresses = new string[20];
+		public string[] IPaddresses = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
 
-		public string[] usernames = new string[20];
+		public string[] UserNames = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
 
-		public string[] passwords = new string[20];
+		public string[] PassWords = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
 
 		/// <summary>
 		/// -1 means there is no master node, so resync requests are ignored.
@@ -45,5 +47,50 @@ namespace NormeBex
 		public bool[] simulationScalesFound = new bool[80];
 
 		public bool[] simulationFlowMetersFound = new bool[240];
+
+		/// <summary>
+		/// Parameterless constructor, required by XML-style serializers.
+		/// </summary>
+		public Serialize()
+		{ }
+
+		/// <summary>
+		/// Copies element by element, so each source array must be at least as long as the target
+		/// or the copy throws IndexOutOfRange.
+		/// </summary>
+		public Serialize(object[] scales, object[] flowMeters, object[] algorithms, object node,
+			string[] ipAddrs, string[] usernames, string[] passwords)
+		{
+			for (int I = 0; I < scaleObject.Length; I++)
+			{
+				scaleObject[I] = (Scale)scales[I];
+			}
+			for (int I = 0; I < flowMeterObject.Length; I++)
+			{
+				flowMeterObject[I] = (FlowMeter)flowMeters[I];
+			}
+			for (int I = 0; I < algorithmObject.Length; I++)
+			{
+				algorithmObject[I] = (Algorithms)algorithms[I];
+			}
+
+			for (int I = 0; I < IPaddresses.Length; I++)
+			{
+				IPaddresses[I] = ipAddrs[I];
+			}
+
+			for (int I = 0; I < UserNames.Length; I++)
+			{
+				UserNames[I] = usernames[I];
+			}
+
+			for (int I = 0; I < PassWords.Length; I++)
+			{
+				PassWords[I] = passwords[I];
+			}
+
+			// The node argument is ignored, and the static SimMain.nodeObject is stored instead.
+			nodeObject = SimMain.nodeObject;
+		}
 	}
 }

@@ -29,7 +29,7 @@ namespace NormeBex
 				{
 					// Array.IndexOf returns -1 when FeedType is not in feedTypesArray, which
 					// leaves the combo box with no selection.
-					this.comboBoxScale5.SelectedIndex = Array.IndexOf(Scale.feedTypesArray, activeScale.FeedType);
+					this.comboBoxScale5.SelectedIndex = Array.IndexOf(NormeBex.Scale.feedTypesArray, activeScale.FeedType);
 				}
 				else
 				{
@@ -77,7 +77,7 @@ namespace NormeBex
 				this.comboBoxScale3.SelectedIndex = comboBoxScale3.FindString("0.01");
 				this.comboBoxScale4.SelectedIndex = 1;
 				// Picks the combo box entry whose feed type is 1, not index 1.
-				this.comboBoxScale5.SelectedIndex = Array.IndexOf(Scale.feedTypesArray, 1);
+				this.comboBoxScale5.SelectedIndex = Array.IndexOf(NormeBex.Scale.feedTypesArray, 1);
 				this.comboBoxScale6.SelectedIndex = 0;
 				// Index 6 is the fine feed entry that the other handlers treat as not defined, so
 				// the default starts with the fine feed setup button disabled.
@@ -155,7 +155,7 @@ namespace NormeBex
 			this.fastFeedAlgorithmSetupSelected = true;
 			// Feed types 1 and 2 also have a fine feed algorithm, so focus goes there next. Other
 			// types skip ahead to the spill rate.
-			if (Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 1 || Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 2)
+			if (NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 1 || NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 2)
 			{
 				this.nextScaleControlToGetFocus = this.comboBoxScale7;
 			}
@@ -302,7 +302,7 @@ namespace NormeBex
 				}
 
 				//Show scale current status values 
-				this.updateScaleOutput(activeScale);
+				updateScaleOutput(activeScale);
 
 				//set units on the labels
 				string units = this.comboBoxScale4.Items[activeScale.Units].ToString();
@@ -481,7 +481,7 @@ namespace NormeBex
 			Scale activeScale = getScaleObjectActiveStatus(this.comboBoxScale1, this.comboBoxScale2);
 
 			//set default feed spill rates
-			if (Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 1 || Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 5)
+			if (NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 1 || NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 5)
 			{
 				//STANDARD FEED - EITHER LOCAL OR REMOTE: show standard feed control group
 				if (activeScale != null)
@@ -491,7 +491,7 @@ namespace NormeBex
 					this.textBoxScale10.Text = activeScale.SpillRate.ToString();
 				}
 			}
-			else if (Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 2)
+			else if (NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 2)
 			{
 				//LOCAL FEED: show standard feed and digital feed control group
 				if (activeScale == null)
@@ -503,7 +503,7 @@ namespace NormeBex
 					this.textBoxScale10.Text = activeScale.SpillRate.ToString();
 				}
 			}
-			else if (Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 3)
+			else if (NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] == 3)
 			{
 				//DISCHARGER: show dte control group
 				this.textBoxScale10.Text = "0";
@@ -513,7 +513,7 @@ namespace NormeBex
 
 			// Shows or hides the setup groups after the spill values above are set, using the feed
 			// type value rather than the index.
-			this.setScaleFeedControlsState(Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex]);
+			this.setScaleFeedControlsState(NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex]);
 		}
 
 		//Save current scaleSetupValues
@@ -569,7 +569,7 @@ namespace NormeBex
 			{
 				// Compares feed type values, not indexes, because the combo box order follows
 				// feedTypesArray.
-				if (Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] != activeScale.FeedType)
+				if (NormeBex.Scale.feedTypesArray[this.comboBoxScale5.SelectedIndex] != activeScale.FeedType)
 				{
 					activeScale.ChangesSaved = false;
 				}

@@ -406,7 +406,7 @@ namespace NormeBex
             scaleIndex = (sc.NodeNumber-1) * 4 + sc.ScaleNumber-1;
             // For type 4, a destination source other than -2 means the recorded feed is not ready
             // yet. A placeholder message is drawn and nothing else is.
-            if(sc.FeedType == 4 && Scale.destinationScaleWeightSources[scaleIndex] != -2)
+            if(sc.FeedType == 4 && NormeBex.Scale.destinationScaleWeightSources[scaleIndex] != -2)
             {
                 whiteBrush = new SolidBrush(Color.White);
                 categoryBrush = new SolidBrush(SystemColors.Control);
@@ -688,7 +688,7 @@ namespace NormeBex
             // overlaid only when the destination source is -2, meaning the data is complete.
             if((sc.FeedCoordinateOffset > 0 && sc.FeedType != 4) ||
                 (sc.FeedType == 4 && sc.FeedCoordinateOffset > 0 &&
-                Scale.destinationScaleWeightSources[scaleEntryIndex] == -2))
+                NormeBex.Scale.destinationScaleWeightSources[scaleEntryIndex] == -2))
             {
                 Pen pen = new Pen(Color.Purple);
                 i = 0;
@@ -796,10 +796,10 @@ namespace NormeBex
                 int scaleArrayIndex = (sc.NodeNumber-1) * 4 + sc.ScaleNumber-1;
                 // Type 4 starts from the recorded net weight when the data is complete (-2).
                 // Otherwise it uses the destination's final target weight.
-                if(Scale.destinationScaleWeightSources[scaleArrayIndex] == -2)
+                if(NormeBex.Scale.destinationScaleWeightSources[scaleArrayIndex] == -2)
                     startPoint = String.Format(format,sc.NetWeight+sc.FeedStartWeight);
                 else
-                    startPoint = String.Format(format,Scale.destinationScaleFinalTargetWeight[scaleArrayIndex] + sc.FeedStartWeight); 
+                    startPoint = String.Format(format,NormeBex.Scale.destinationScaleFinalTargetWeight[scaleArrayIndex] + sc.FeedStartWeight); 
 
                 endPoint = String.Format(format,0.0);
             }

@@ -567,9 +567,9 @@ namespace NormeBex
         {
             labelHome2.Text = "Deserializing Simulation";
             this.Refresh();
-            // The file is obvorix.xml inside the simulation folder. The stream is not closed in
+            // The file is mtsim.xml inside the simulation folder. The stream is not closed in
             // this method.
-            FileStream simFile = File.OpenRead(simulationName + "\\obvorix.xml");
+            FileStream simFile = File.OpenRead(simulationName + "\\mtsim.xml");
             XmlSerializer serializer = new XmlSerializer(typeof(Serialize), "NormeBex");
             XmlReaderSettings readerSettings = new XmlReaderSettings();
             // DTDs are prohibited and no resolver is set, so a simulation file cannot pull in

@@ -191,7 +191,7 @@ namespace NormeBex
                 foreach (string dir in theDirectories)
                 {
                     // Only the last path segment, the folder name, is shown in the list.
-                    string[] parts = dir.Split('\\');
+                    string[] parts = dir.Split('\\', '/');
                     string dirName = parts[parts.Length - 1];
                     comboBoxHome1.Items.Add(dirName);
                 }
@@ -357,7 +357,7 @@ namespace NormeBex
                     remoteSDserverConnectedCB[i] = false;
                     scaleObject[i].SIRstate = false;
                     if (scaleObject[i].FeedType == 4)
-                        Scale.destinationScaleInitialWeight[i] = 0;
+                        NormeBex.Scale.destinationScaleInitialWeight[i] = 0;
 
                     // NodeNumber counts from 1, so the node array is indexed with NodeNumber - 1.
                     nodeObject.nodeScaleUpdateRates[scaleObject[i].NodeNumber - 1] = 50;

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
+using IND780_SD_Server;
 
 namespace NormeBex 
 {
@@ -43,7 +44,7 @@ namespace NormeBex
 
         private string connectToSharedDataServer(string ipAddress)
         {
-            if (SDserver.ConnectToSD(ipAddress))
+            if (sds.ConnectToSD(ipAddress))
             {
                 // A value of 0 is treated as node 1, so the one-based lookups further on never get
                 // index -1.
@@ -64,7 +65,7 @@ namespace NormeBex
 
         private void connectToSharedDataServer(string ipAddress, int termNode)
         {
-            if (SDserver.ConnectToSD(ipAddress, termNode))
+            if (sds.ConnectToSD(ipAddress, termNode))
             {
                 comboBoxSelectIP.SelectedIndex = comboBoxSelectIP.FindString(ipAddress);
                 labelNodeNumberData.Text = termNode.ToString();
@@ -622,7 +623,7 @@ namespace NormeBex
                 }
 
                 scaleObject[scaleIndx].ChangesSaved     = true;
-                Scale.activeScaleNodes[node - 1]        = true;
+                NormeBex.Scale.activeScaleNodes[node - 1]        = true;
 
                 labelScale34.Text                       = "Connecting";
                 labelScale34.ForeColor                  = Color.Black;
@@ -715,7 +716,7 @@ namespace NormeBex
                 }
 
                 loadScaleSetupControlValues();
-                setScaleFeedControlsState(Scale.feedTypesArray[comboBoxScale5.SelectedIndex]);
+                setScaleFeedControlsState(NormeBex.Scale.feedTypesArray[comboBoxScale5.SelectedIndex]);
             }
             else
             {

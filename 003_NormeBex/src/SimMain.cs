@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Resources;
 using System.Threading;
+using IND780_SD_Server;
 namespace NormeBex
 {
 	public partial class SimMain : System.Windows.Forms.Form
@@ -24,18 +25,23 @@ namespace NormeBex
 		public const double GRAPH_DIVISIONS = 400.0;
 		public const int ZERO_X = 144;
 		public const int ZERO_Y = 480;
+		public const int FEED_CONTROL_LOCAL = 1;
+		public const int FAST_FEED_ON = 1;
+		public const int SCALE_READY_VALUE = 1;
+		public const int SCALE_IDLE_VALUE = 0;
+		public const string SPC = " ";
 
 		private string simulationName = "";
-		private string simulationPath = @"c:\Program Files\Synerex Alnolor Material Transfer Simulations\";
+		private string simulationPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Synerex Alnolor Material Transfer Simulations\";
 
 		/// <summary>
-		/// Sized by the literal 16, which matches MEASURING_DEVICES only by value. Resizing that
-		/// constant leaves this array at 16 slots.
+		/// One slot per device on every node: MEASURING_DEVICES algorithms, SCALES scales and
+		/// FLOW_METERS flow meters per node.
 		/// </summary>
-		public static Algorithms[] algorithmObject = new Algorithms[16];
+		public static Algorithms[] algorithmObject = new Algorithms[NODES*MEASURING_DEVICES];
 
-		public static Scale[] scaleObject = new Scale[SCALES];
-		public static FlowMeter[] flowMeterObject = new FlowMeter[FLOW_METERS];
+		public static Scale[] scaleObject = new Scale[NODES*SCALES];
+		public static FlowMeter[] flowMeterObject = new FlowMeter[NODES*FLOW_METERS];
 		public static Nodes nodeObject = new Nodes();
 		public static Password pword = new Password();
 
@@ -45,9 +51,9 @@ namespace NormeBex
 
 		public static Font fontRegular=new Font("Microsoft Sans Serif",8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,  ((System.Byte)(0)));
 		public static bool[] remoteSDserverConnected = new bool[NODES];
-		public static bool[] remoteSDserverConnectedCB = new bool[NODES];
-		public static bool[] remoteFMSDserverConnectedCB = new bool[NODES];
-		public static string[] IPaddresses = new string[NODES];
+		public static bool[] remoteSDserverConnectedCB = new bool[NODES*SCALES];
+		public static bool[] remoteFMSDserverConnectedCB = new bool[NODES*FLOW_METERS];
+		public static string[] IPaddresses = new string[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
 		public static string[] usernames = new string[NODES];
 		public static string[] passwords = new string[NODES];
 		public static string[] mostRecentUsernameAndPassword = new string[3];
@@ -58,18 +64,16 @@ namespace NormeBex
 		public static int    masterNodeNumber    = 0;  // Node 1 is this node and the master node
 		public static string[] PreviousIPaddresses = new string[NODES];
 		/// <summary>
-		/// Both unit tables hold 7 entries. The constructor copies every item of the matching units
-		/// combo box into them, so a combo box with more than 7 items throws
-		/// IndexOutOfRangeException at startup.
+		/// The constructor copies every item of the matching units combo box into these tables:
+		/// 8 scale units and up to 7 flow meter units.
 		/// </summary>
-		public static string[] scaleUnits = new string[7];
+		public static string[] scaleUnits = new string[8];
 		public static string[] flowMeterUnits = new string[7];
 		/// <summary>
-		/// One callback object per local scale and one per local flow meter. These arrays are sized
-		/// by the per-node counts, not by NODES.
+		/// One callback object per scale and one per flow meter on every node.
 		/// </summary>
-		public static SDserverCB[] scaleCallbackObjectsArray = new SDserverCB[SCALES];
-		public static SDserverCB[] flowMeterCallbackObjectsArray = new SDserverCB[FLOW_METERS];
+		public static SDserverCB[] scaleCallbackObjectsArray = new SDserverCB[NODES*SCALES];
+		public static SDserverCB[] flowMeterCallbackObjectsArray = new SDserverCB[NODES*FLOW_METERS];
 
 		public static bool terminateProgram = false;
 		private const UInt16 T3_FIND_FLOWMETERS    = 1;
@@ -623,11 +627,10 @@ namespace NormeBex
 			buttonFlowMeter7.Enabled = false;
 			labelFlowMeter11.BackColor = System.Drawing.SystemColors.Control;
 			labelFlowMeter22.BackColor = System.Drawing.SystemColors.Control;
-			// Same rule as for scales: flowMeterUnits[i] mirrors item i, and more than 7 items
-			// overflows the array.
+			// Same rule as for scales: flowMeterUnits[i] mirrors item i.
 			for (deviceNumber = 0; deviceNumber < comboBoxFlowMeter12.Items.Count; deviceNumber++) flowMeterUnits[deviceNumber] = comboBoxFlowMeter12.Items[deviceNumber].ToString();
 
-			// Clears all 16 algorithm slots in the shared static array.
+			// Clears all algorithm slots in the shared static array.
 			for (deviceNumber = 0; deviceNumber < algorithmObject.GetLength(0); deviceNumber++) algorithmObject[deviceNumber] = null;
 			textBoxAlgorithm1.Set_NUMERIC_STRING(7);
 			textBoxAlgorithm2.Set_NUMERIC_STRING(7);

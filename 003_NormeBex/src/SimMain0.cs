@@ -624,10 +624,10 @@ namespace NormeBex
 
 			// Connects only once per scale. A failed connection leaves the flag unset, so a later
 			// call tries again.
-			if(!this.remoteSDserverConnectedCB[scaleArrayIndex])
+			if(!remoteSDserverConnectedCB[scaleArrayIndex])
 			{
 				SDserverCB mycb = new SDserverCB();
-				this.scaleCallbackObjectsArray[scaleArrayIndex]=mycb;
+				scaleCallbackObjectsArray[scaleArrayIndex]=mycb;
 				if(mycb.ConnectToSDCB(nodeIPaddress, node, scaleNo))
 				{
 					mycb.setCtimer("50", node);

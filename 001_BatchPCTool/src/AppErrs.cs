@@ -1,0 +1,10 @@
+namespace Batch_PC_Tool
+{
+    /// <summary>
+    /// Result codes of the terminal transfers (Form1.7.cs); FtpTransfer returns 0 on success.
+    /// </summary>
+    public static class AppErrs
+    {
+        public const int NO_ERR = 0;
+    }
+}

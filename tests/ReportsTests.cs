@@ -1,0 +1,158 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Batch_PC_Tool;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The Reports menu through FrmReports and Form1 on the SQL stand-in (Form1 from
+    /// MainFormFixture). FrmReports' public constructor ends in ShowDialog, so the report is
+    /// viewed through its own ViewReport on a form that is not shown.
+    /// </summary>
+    public class ReportsTests : IClassFixture<MainFormFixture>
+    {
+        readonly Form1 m_rForm;
+        public ReportsTests(MainFormFixture fx) { m_rForm = fx.Form; }
+
+        static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+        static void SetField(object o, string name, object v)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, v);
+        }
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        /// <summary>
+        /// A report form as its constructor leaves it before ShowDialog, for the selected node.
+        /// </summary>
+        static FrmReports ReportForm(TreeView tv, string sProject)
+        {
+            FrmReports f = new FrmReports();
+            SetField(f, "m_rFrmWorking", new FrmWorking());
+            SetField(f, "treeTag", (TreeTag)tv.SelectedNode.Tag);
+            SetField(f, "selectedProjectName", sProject);
+            Call(f, "InitializeComponent");
+            return f;
+        }
+
+        [Fact]
+        public void ConfigurationReportGetsConnectionAndProjectAndTerminal()
+        {
+            string sProj = "E2Rpt" + DateTime.Now.Ticks % 100000;
+            TreeView tv = new TreeView();
+            Terminal rTerm = new Terminal();
+            TreeNode n = tv.Nodes.Add("T");
+            Assert.Equal(Batch_Base.TRUE, rTerm.Load(m_rForm, n, sProj));
+            tv.SelectedNode = n.Nodes[0];               // the terminal's equipment module list
+
+            using (ReportsDir d = new ReportsDir())
+            {
+                FrmReports f = ReportForm(tv, sProj);
+                Assert.Equal(0, Call(f, "ViewReport", FrmReports.RPT_EQUIP_MOD_LIST));
+
+                ReportDocument doc = (ReportDocument)((CrystalReportViewer)Field(f, "crystalReportViewer1")).ReportSource;
+                Assert.EndsWith("Equipment_Module_List.rpt", doc.FileName);
+                Assert.Equal(ODBCManager.defaultServer, doc.DataSourceConnections[0].ServerName);
+                Assert.Equal("PCBatch1", doc.DataSourceConnections[0].DatabaseName);
+                Assert.Equal(sProj, doc.ParameterFields["Project"].CurrentValues[0].ToString());
+                Assert.Equal(rTerm.TerminalName, doc.ParameterFields["Terminal"].CurrentValues[0].ToString());
+                f.Dispose();
+            }
+            m_rForm.TermAdapter.DeleteProject(sProj);
+        }
+
+        [Fact]
+        public void ProductionMenuListsReportsExceptHiddenOnes()
+        {
+            using (ReportsDir d = new ReportsDir())
+            {
+                d.Add("Production/Batch_Summary.rpt", "BatchID|String|Batch|\n");
+                d.Add("Production/Detail__.rpt", "");
+                d.Add("Production/readme.txt", "");
+                m_rForm.Load_Menu_Text();
+            }
+            ToolStripMenuItem prod = (ToolStripMenuItem)Field(m_rForm, "MenuItem_Reports_Production");
+            Assert.Single(prod.DropDownItems);
+            Assert.Equal("Batch_Summary", prod.DropDownItems[0].Text);
+            Assert.Equal("\\Production\\Batch_Summary.rpt", prod.DropDownItems[0].Tag);
+        }
+
+        [Fact]
+        public void PromptedDateAndTimeAreJoinedIntoOneValue()
+        {
+            // A report whose prompts nothing fills: a date range entry and a BatchID box.
+            TreeView tv = new TreeView();
+            tv.SelectedNode = tv.Nodes.Add("none");
+            tv.SelectedNode.Tag = new TreeTag(Form1.FormType.TP_NONE, null, Form1.TreeLocation.PROJECT);
+            using (ReportsDir d = new ReportsDir())
+            {
+                d.Add("Production/Batch.rpt", "Start|DateTime|From|2024-03-05 00:00\nBatchID|String|Batch|\n");
+                FrmReports f = ReportForm(tv, "P");
+                Assert.Equal(0, Call(f, "ViewReport", "\\Production\\Batch.rpt"));
+                CrystalReportViewer v = (CrystalReportViewer)Field(f, "crystalReportViewer1");
+                Assert.Null(v.ReportSource);            // waits for the prompts
+
+                var ctls = (System.Collections.Generic.List<Control>)Field(f, "m_aControls");
+                Assert.Equal(new DateTime(2024, 3, 5), ((DateTimePicker)ctls[0]).Value);
+                ((DateTimePicker)ctls[1]).Value = new DateTime(2000, 1, 1, 14, 30, 0);
+                Call(f, "btn_ViewRecipeListReport_Click", null, EventArgs.Empty);
+                Assert.Null(v.ReportSource);            // an empty BatchID keeps it unshown
+                ((TextBox)ctls[2]).Text = "B17";
+                Call(f, "btn_ViewRecipeListReport_Click", null, EventArgs.Empty);
+
+                ReportDocument doc = (ReportDocument)v.ReportSource;
+                Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), doc.ParameterFields["Start"].CurrentValues[0].Value);
+                Assert.Equal("B17", doc.ParameterFields["BatchID"].CurrentValues[0].ToString());
+                Assert.Equal(1, doc.ParameterFields["Start"].CurrentValues.Count);
+                f.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Puts the shipped Reports folder beside the running program (FrmReports and Form1 read
+        /// Application.StartupPath) and removes what it added.
+        /// </summary>
+        sealed class ReportsDir : IDisposable
+        {
+            readonly string m_sDir = Path.Combine(Application.StartupPath, "Reports");
+            readonly bool m_fMade;
+            readonly System.Collections.Generic.List<string> m_aAdded = new System.Collections.Generic.List<string>();
+
+            public ReportsDir()
+            {
+                m_fMade = !Directory.Exists(m_sDir);
+                string src = Path.Combine(Path.GetDirectoryName(typeof(FrmReports).Assembly.Location), "Reports");
+                if (m_fMade)
+                    foreach (string f in Directory.GetFiles(src, "*.rpt", SearchOption.AllDirectories))
+                        Add(f.Substring(src.Length + 1), File.ReadAllText(f));
+            }
+
+            public void Add(string sRel, string sText)
+            {
+                string p = Path.Combine(m_sDir, sRel);
+                Directory.CreateDirectory(Path.GetDirectoryName(p));
+                File.WriteAllText(p, sText);
+                m_aAdded.Add(p);
+            }
+
+            public void Dispose()
+            {
+                if (m_fMade)
+                    Directory.Delete(m_sDir, true);
+                else
+                    foreach (string p in m_aAdded)
+                        File.Delete(p);
+            }
+        }
+    }
+}
