@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Batch_PC_Tool;
 using Batch_PC_Tool.BatchDBTableAdapters;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -21,64 +22,7 @@ namespace Tests
     /// </summary>
     public class StartTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         const string Master = "Data Source=127.0.0.1,1433;Initial Catalog=master;Integrated Security=False;User ID=batch;Password=batch;Pooling=false";
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Any).Invoke(o, args);
-        }
-        static void Click(object o, string handler)
-        {
-            Call(o, handler, null, EventArgs.Empty);
-        }
-        static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Any).GetValue(o);
-        }
-
-        /// <summary>
-        /// Answers each modal dialog with the next queued action (none left: the dialog is
-        /// closed) and records and closes message boxes.
-        /// </summary>
-        sealed class Dialogs : IDisposable
-        {
-            public readonly List<string> Messages = new List<string>();
-            public readonly Queue<Action<Form>> Answers = new Queue<Action<Form>>();
-            readonly Timer m_timer = new Timer { Interval = 100 };
-
-            public Dialogs()
-            {
-                m_timer.Tick += delegate
-                {
-                    foreach (Form f in new ArrayList(Application.OpenForms).ToArray(typeof(Form)))
-                    {
-                        if (!f.Visible || !f.Modal)
-                            continue;
-                        if (f.GetType().Name.Contains("MessageBox"))
-                        {
-                            StringBuilder s = new StringBuilder(f.Text);
-                            foreach (FieldInfo fi in f.GetType().GetFields(Any))
-                                if (fi.FieldType == typeof(string)) s.Append(" | ").Append(fi.GetValue(f));
-                            Messages.Add(s.ToString());
-                            f.Close();
-                        }
-                        else if (Answers.Count > 0)
-                            Answers.Dequeue()(f);
-                        else
-                            f.Close();
-                    }
-                };
-                m_timer.Start();
-            }
-
-            public void Dispose() { m_timer.Stop(); m_timer.Dispose(); }
-        }
-
-        static void Admin(Form1 f)
-        {
-            Call(f, "SetLoginLevel", Form1.LoginLevel.ADMIN);
-        }
 
         static string AddUser(Form1 f, string sPwd, int nLimit, DateTime dtExpire)
         {
@@ -117,23 +61,6 @@ namespace Tests
             }
             Click(l, "btnOK_Click");
             return l.DialogResult == DialogResult.OK;
-        }
-
-        static void NewProject(Form1 f, Dialogs d, string sName)
-        {
-            d.Answers.Enqueue(dlg =>
-            {
-                Get<TextBox>(dlg, "txtName").Text = sName;
-                Click(dlg, "btnOkay_Click");
-            });
-            Click(f, "MenuItem_Project_New_Click");
-        }
-
-        static void DeleteProject(Form1 f, Dialogs d)
-        {
-            d.Answers.Enqueue(dlg => dlg.DialogResult = DialogResult.OK);   // FrmSure
-            f.m_ProjTree.SelectedNode = f.m_ProjTree.Nodes[0];
-            Click(f, "MenuItem_Project_Delete_Click");
         }
 
         static string[] ProjectMenu(Form1 f)

@@ -1504,9 +1504,9 @@ namespace Batch_PC_Tool
             const string SetupRetryTrigger = "oc0137";
             const string SetupRetryStatus = "xd0131";
             const string BatchSetupStatus = "xc0106";
-            bool fStat = true;
+            bool fStat = SdServerLogin();
 
-            if (SdServerLogin() == true)
+            if (fStat == true)
             {
                 string sCurVal = m_rForm.m_rSdServer.ReadSharedData(SetupRetryStatus, true);
                 if (sCurVal == "2")
@@ -1534,8 +1534,7 @@ namespace Batch_PC_Tool
                         fStat = false;
                 }
             }
-            // The in-setup flag follows fStat even when login fails; in that case fStat stays
-            // true.
+            // The in-setup flag follows fStat; a failed login counts as not in setup.
             m_fInd780InSetup = fStat;
             // Forces the first "in setup" message onto the terminal display and starts the
             // 20-second refresh timer.

@@ -1,0 +1,353 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Batch_PC_Tool;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// BatchPCTool's editor forms (equipment modules, supervisor status, material and recipe
+    /// lists, the phase dialog and its panels) as Form1 opens them, on the SQL stand-in
+    /// (127.0.0.1,1433). Values are entered in the forms' controls and saved with their OK
+    /// handlers, then read back by a second Form1 from the database. No modal dialog is opened.
+    /// </summary>
+    public class EditorsTests
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, Any).Invoke(o, args);
+        }
+        static void Click(object o, string handler)
+        {
+            Call(o, handler, null, EventArgs.Empty);
+        }
+        static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+        static T Ctl<T>(Control c, string name) where T : Control
+        {
+            return (T)c.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>A shown Form1 with an administrator, a new project and one terminal.</summary>
+        static Form1 Open(string sProj, out Terminal rTerm)
+        {
+            Form1 f = new Form1();
+            f.Show();
+            Application.DoEvents();
+            Call(f, "SetLoginLevel", Form1.LoginLevel.ADMIN);
+            f.ProjTable.AddProjectsRow(sProj, "editors", DateTime.Now);
+            f.ProjAdapter.Update(f.ProjTable);
+            f.LoadProject(sProj);
+            f.m_rCurProject.NewTerminal();
+            rTerm = (Terminal)f.m_rCurProject.TerminalList[0];
+            return f;
+        }
+
+        /// <summary>The project as a second start of the program loads it from the database.</summary>
+        static Form1 Reload(string sProj, out Terminal rTerm)
+        {
+            Form1 f = new Form1();
+            Call(f, "SetLoginLevel", Form1.LoginLevel.ADMIN);
+            f.LoadProject(sProj);
+            rTerm = (Terminal)f.m_rCurProject.TerminalList[0];
+            return f;
+        }
+
+        static void Delete(Form1 f)
+        {
+            f.m_rCurProject.DeleteObject(new TreeTag(Form1.FormType.TP_NONE, f.m_rCurProject, Form1.TreeLocation.PROJECT));
+        }
+
+        static string NewName(string s)
+        {
+            return s + DateTime.Now.Ticks % 100000000;
+        }
+
+        [Fact]
+        public void NewScaleAndFlowMeterAreEditedSavedAndLoadedBack()
+        {
+            string sProj = NewName("ed-em");
+            Terminal t;
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    EM_Scale s = t.NewEMScale(true);
+                    FrmEMScale fs = Get<FrmEMScale>(f, "m_rFrmSclEM");
+                    Assert.True(Get<ComboBox>(fs, "cbxID").Enabled);      // a new module still takes any free ID
+                    Ctl<TextBox>(fs, "txtDescr").Text = "Scale A";
+                    Ctl<ComboBox>(fs, "cbxUnit").SelectedIndex = 1;       // kg
+                    Ctl<TextBox>(fs, "txtStableTm").Text = "7";
+                    Ctl<TextBox>(fs, "txtDumpTrip").Text = "2.5";
+                    Click(fs, "btnOkay_Click");
+                    Assert.False(s.IsNew);
+                    Assert.False(Get<ComboBox>(fs, "cbxID").Enabled);
+
+                    EM_FlwMtr m = t.NewEMFlwMtr(true);
+                    FrmEMFlwMtr fm = Get<FrmEMFlwMtr>(f, "m_rFrmFlwMtrEM");
+                    Ctl<TextBox>(fm, "txtDescr").Text = "Meter B";
+                    Ctl<ComboBox>(fm, "cbxUnit").SelectedIndex = (int)EM_MeasDev.UnitIdx.CUSTOM - 1;
+                    Ctl<TextBox>(fm, "txtUnitName").Text = "Cup";
+                    Ctl<TextBox>(fm, "txtKFactor").Text = "120";
+                    Ctl<TextBox>(fm, "txtConvFactor").Text = "0.25";
+                    Click(fm, "btnOkay_Click");
+                    Assert.False(m.IsNew);
+
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                    {
+                        EM_Scale s2 = (EM_Scale)t2.FindEM(s.ID);
+                        Assert.Equal("Scale A", s2.Description);
+                        Assert.Equal(EM_MeasDev.UnitIdx.KILOGRAMS, s2.Unit);
+                        Assert.Equal(7, s2.StableScaleTime);
+                        Assert.Equal(2.5, s2.DumpTripPoint);
+                        EM_FlwMtr m2 = (EM_FlwMtr)t2.FindEM(m.ID);
+                        Assert.Equal("Meter B", m2.Description);
+                        Assert.Equal(EM_MeasDev.UnitIdx.CUSTOM, m2.Unit);
+                        Assert.Equal("Cup", m2.UnitName);
+                        Assert.Equal(120, m2.KFactor);
+                        Assert.Equal(0.25, m2.ConvFactor);
+                    }
+                }
+                finally { Delete(f); }
+            }
+        }
+
+        [Fact]
+        public void CustomUnitNameMustKeepOneConversionFactor()
+        {
+            // The flow meter editor refuses a custom unit that another device already uses with
+            // a different factor (EM_MeasDev.IsInvalidDupUnit).
+            string sProj = NewName("ed-unit");
+            Terminal t;
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    EM_FlwMtr m1 = t.NewEMFlwMtr(false);
+                    m1.Unit = EM_MeasDev.UnitIdx.CUSTOM;
+                    m1.UnitName = "Cup";
+                    m1.ConvFactor = 0.25;
+                    EM_FlwMtr m2 = t.NewEMFlwMtr(false);
+                    Assert.True(m2.IsInvalidDupUnit("Cup", "0.5"));
+                    Assert.False(m2.IsInvalidDupUnit("Cup", "0.25"));
+                    Assert.False(m2.IsInvalidDupUnit(Language.GetString(49), "0.5"));   // kg is no custom unit
+                    Assert.False(m1.IsInvalidDupUnit("Cup", "0.5"));                    // nor is a device its own duplicate
+                }
+                finally { Delete(f); }
+            }
+        }
+
+        [Fact]
+        public void SupervisorStatusModuleIsEditedAndLoadedBack()
+        {
+            string sProj = NewName("ed-sup");
+            Terminal t;
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    EM_OperHold oh = t.NewEMOperHold(false);
+                    oh.NewCM(Form1.MODULE_TYPE.CM_SUPV_STATUS, true);
+                    FrmCMSupvStatus fs = Get<FrmCMSupvStatus>(f, "m_rFrmSupvStatCM");
+                    Ctl<TextBox>(fs, "txtDescr").Text = "Status lamps";
+                    Ctl<TextBox>(fs, "txtBatchAlarm").Text = "0.5.1";
+                    Ctl<TextBox>(fs, "txtOperAttention").Text = "1.0.4";
+                    Click(fs, "btnOkay_Click");
+
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                    {
+                        EM_Base oh2 = t2.FindEM(oh.ID);
+                        CM_SupvStatus st = oh2.TreeNode.Nodes.Cast<TreeNode>()
+                            .Select(n => ((TreeTag)n.Tag).m_rDataObject).OfType<CM_SupvStatus>().Single();
+                        Assert.Equal("Status lamps", st.Description);
+                        Assert.Equal("di0505", st.BatchAlarm);      // output 0.5.1
+                        Assert.Equal("ri0108", st.OperAttention);   // output 1.0.4
+                        Assert.Equal("", st.ModeAuto);
+                    }
+                }
+                finally { Delete(f); }
+            }
+        }
+
+        [Fact]
+        public void MaterialListDeletesTheSelectedPath()
+        {
+            string sProj = NewName("ed-mp");
+            Terminal t;
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    MaterialPath mp1 = t.NewMaterialPath(false);
+                    MaterialPath mp2 = t.NewMaterialPath(false);
+                    f.DisplayNewForm((TreeTag)mp1.TreeNode.Parent.Tag);
+                    FrmMaterialList fl = Get<FrmMaterialList>(f, "m_rFrmMatlList");
+                    DataGridView grid = Ctl<DataGridView>(fl, "dataGridView1");
+                    Assert.Equal(2, grid.Rows.Count);
+                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    Assert.Equal(mp2.ID, grid.CurrentRow.Cells[0].Value);
+                    fl.DeleteSelectedRec();
+
+                    Assert.Equal(new[] { mp1 }, t.MaterialsList.Cast<MaterialPath>());
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                        Assert.Equal(new[] { mp1.ID }, t2.MaterialsList.Cast<MaterialPath>().Select(p => p.ID));
+                }
+                finally { Delete(f); }
+            }
+        }
+
+        [Fact]
+        public void RecipeListShowsTemporaryRecipesOnTheirOwnTabAndDeletes()
+        {
+            string sProj = NewName("ed-mr");
+            Terminal t;
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    Recipe r1 = t.NewRecipe(false);
+                    Recipe r2 = t.NewRecipe(false);
+                    r2.TempRecipe = true;
+                    r2.Save();
+                    f.DisplayNewForm((TreeTag)r1.Node.Parent.Tag);
+                    FrmRecipeList fl = Get<FrmRecipeList>(f, "m_rFrmRcpList");
+                    DataGridView master = Ctl<DataGridView>(fl, "dgvMaster");
+                    DataGridView temp = Ctl<DataGridView>(fl, "dgvTemp");
+                    Assert.Equal(r1.Name, master.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+                    Assert.Equal(r2.Name, temp.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+
+                    // The Edit menu follows the tab: new recipes only on the master tab.
+                    Assert.Equal(0, fl.CurTab);
+                    TabControl tabs = Ctl<TabControl>(fl, "tabControl1");
+                    tabs.SelectedIndex = 1;
+                    Assert.Equal(1, fl.CurTab);
+                    Assert.False(Get<ToolStripMenuItem>(f, "MenuItem_Edit_New").Enabled);
+                    tabs.SelectedIndex = 0;
+                    Assert.True(Get<ToolStripMenuItem>(f, "MenuItem_Edit_New").Enabled);
+
+                    tabs.SelectedIndex = 1;
+                    temp.CurrentCell = temp.Rows[0].Cells[0];
+                    fl.DeleteSelectedRec();
+                    Assert.Equal(new[] { r1 }, t.RecipesList.Cast<Recipe>());
+                    Assert.Equal(0, temp.Rows.Count);
+
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                    {
+                        Assert.Equal(new[] { r1.Name }, t2.RecipesList.Cast<Recipe>().Select(r => r.Name));
+                        Assert.Equal(0, g.PhsTable.Count(p => p.ProjName == sProj && p.MasterRecipe == r2.Name));
+                    }
+                }
+                finally { Delete(f); }
+            }
+        }
+
+        /// <summary>
+        /// Adds a phase before the recipe's end step as FrmRecipe.AddNewPhase does, enters the
+        /// description and the panel fields in FrmPhsEdit, and presses OK.
+        /// </summary>
+        static PhsBase AddThroughDialog(FrmRecipe fr, Recipe r, Form1.REC_TYPE eType, short nSub, Action<FrmPhsEdit> fill)
+        {
+            PhsBase rEnd = r.PhaseList.Cast<PhsBase>().OrderBy(p => p.StepNumber).Last();
+            PhsBase rPhs = r.AddPhase(rEnd, eType, null, 0);
+            if (eType == Form1.REC_TYPE.RT_PHS_AUX) ((PhsAux)rPhs).PhaseType = nSub;
+            if (eType == Form1.REC_TYPE.RT_PHS_OPER_HOLD) ((PhsOperHold)rPhs).Reason = nSub;
+            using (FrmPhsEdit e = new FrmPhsEdit())
+            {
+                e.LoadRecord(fr, rPhs);
+                e.Description = "Step " + eType;
+                if (fill != null) fill(e);
+                Click(e, "btnOkay_Click");
+                Assert.Equal(DialogResult.OK, e.DialogResult);
+            }
+            Assert.False(rPhs.IsNew);   // FrmRecipe would delete a phase still new after the dialog
+            return rPhs;
+        }
+
+        [Fact]
+        public void RecipeWithAPhaseOfEachTypeIsSavedThroughThePhaseDialog()
+        {
+            string sProj = NewName("ed-ph");
+            Terminal t;
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    EM_Scale s = t.NewEMScale(false);
+                    s.NewCM(Form1.MODULE_TYPE.CM_AUX1, false);
+                    MaterialPath mpAuto = t.NewMaterialPath(false);
+                    MaterialPath mpHand = t.NewMaterialPath(false);
+                    mpHand.FeedType = (int)MaterialPath.FD_ALG_TYPES.HAND_ADD;
+                    mpHand.Save();
+                    Recipe r = t.NewRecipe(true);
+                    FrmRecipe fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
+
+                    ((PhsMatlXfer)AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATL_XFER, 0, null)).MPName = "";
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_AUX, (short)PhsAux.AUX_TYPE.TIMED_PULSE_W_DLY, e =>
+                    {
+                        Ctl<ComboBox>(e, "cbxScaleEm").SelectedItem = s.TreeName;
+                        Ctl<ComboBox>(e, "cbxAuxNum").SelectedItem = "1";
+                        Ctl<TextBox>(e, "txtDelay").Text = "1.3";
+                    });
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_OPER_HOLD, (short)PhsOperHold.OPR_HOLD_TYPE.ENTRY, e =>
+                    {
+                        Ctl<RadioButton>(e, "rbNumeric").Checked = true;
+                        Ctl<TextBox>(e, "txtLength").Text = "5";
+                        Ctl<TextBox>(e, "txtDPs").Text = "2";
+                        Ctl<TextBox>(e, "txtMax").Text = "100";
+                    });
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_OPER_HOLD, (short)PhsOperHold.OPR_HOLD_TYPE.TIMED, e =>
+                        Ctl<TextBox>(e, "txtHoldTime").Text = "2.5");
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_COMM, 0, null);
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_WT_CHECK, 0, e =>
+                        Ctl<ComboBox>(e, "cbxScaleEm").SelectedItem = s.TreeName);
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_CONDITION, 0, e =>
+                    {
+                        Ctl<TextBox>(e, "txtStepTrue").Text = "9999";
+                        Ctl<TextBox>(e, "txtStepFalse").Text = "9999";
+                    });
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_GOTO, 0, e =>
+                        Ctl<TextBox>(e, "txtGotoStepNum").Text = "9999");
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_NOOP, 0, null);
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATH, 0, null);
+
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                    {
+                        Recipe r2 = t2.FindMR(r.Name);
+                        PhsBase[] steps = r2.PhaseList.Cast<PhsBase>().OrderBy(p => p.StepNumber).ToArray();
+                        Assert.Equal(new[] { "MATL_XFER", "AUX", "OPER_HOLD", "OPER_HOLD", "COMM", "WT_CHECK", "CONDITION", "GOTO", "NOOP", "MATH" },
+                            steps.Take(10).Select(p => p.RecType.ToString().Substring("RT_PHS_".Length)));
+                        Assert.All(steps.Take(10), p => Assert.Equal("Step " + p.RecType, p.Description));
+                        PhsAux aux = (PhsAux)steps[1];
+                        Assert.Equal(s.ID, aux.EMName);
+                        Assert.Equal("1", aux.AuxControlNum);
+                        Assert.Equal("5", aux.DelayTmBeforePulse);   // 1.3 s rounds to 5 quarter seconds
+                        PhsOperHold entry = (PhsOperHold)steps[2];
+                        Assert.True(entry.FormatIsNumeric);
+                        Assert.Equal(5, entry.FormatLength);
+                        Assert.Equal(2, entry.FormatDPs);
+                        Assert.Equal(100.0, entry.MaxLglVal);
+                        Assert.Equal(2500, ((PhsOperHold)steps[3]).HoldTime);
+                    }
+                }
+                finally { Delete(f); }
+            }
+        }
+    }
+}
