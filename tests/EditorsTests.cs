@@ -250,7 +250,7 @@ namespace Tests
                     using (Form1 g = Reload(sProj, out t2))
                     {
                         Assert.Equal(new[] { r1.Name }, t2.RecipesList.Cast<Recipe>().Select(r => r.Name));
-                        Assert.Equal(0, g.PhsTable.Count(p => p.ProjName == sProj && p.MasterRecipe == r2.Name));
+                        Assert.Equal(0, g.PhsTable.Count(p => p.ProjName == sProj && p.RecipeName == r2.Name));
                     }
                 }
                 finally { Delete(f); }
@@ -297,7 +297,11 @@ namespace Tests
                     Recipe r = t.NewRecipe(true);
                     FrmRecipe fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
 
-                    ((PhsMatlXfer)AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATL_XFER, 0, null)).MPName = "";
+                    // The material path is what FrmMaterialSel would hand the panel.
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATL_XFER, 0, e =>
+                        Call(Ctl<PnlPhsMatlXfer>(e, "PnlPhsMatlXfer"), "SetMaterialPath", mpAuto.ID));
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MANUAL, 0, e =>
+                        Call(Ctl<PnlPhsManual>(e, "PnlPhsManual"), "SetMaterialPath", mpHand.ID));
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_AUX, (short)PhsAux.AUX_TYPE.TIMED_PULSE_W_DLY, e =>
                     {
                         Ctl<ComboBox>(e, "cbxScaleEm").SelectedItem = s.TreeName;
@@ -331,19 +335,21 @@ namespace Tests
                     {
                         Recipe r2 = t2.FindMR(r.Name);
                         PhsBase[] steps = r2.PhaseList.Cast<PhsBase>().OrderBy(p => p.StepNumber).ToArray();
-                        Assert.Equal(new[] { "MATL_XFER", "AUX", "OPER_HOLD", "OPER_HOLD", "COMM", "WT_CHECK", "CONDITION", "GOTO", "NOOP", "MATH" },
-                            steps.Take(10).Select(p => p.RecType.ToString().Substring("RT_PHS_".Length)));
-                        Assert.All(steps.Take(10), p => Assert.Equal("Step " + p.RecType, p.Description));
-                        PhsAux aux = (PhsAux)steps[1];
+                        Assert.Equal(new[] { "MATL_XFER", "MANUAL", "AUX", "OPER_HOLD", "OPER_HOLD", "COMM", "WT_CHECK", "CONDITION", "GOTO", "NOOP", "MATH" },
+                            steps.Take(11).Select(p => p.RecType.ToString().Substring("RT_PHS_".Length)));
+                        Assert.All(steps.Take(11), p => Assert.Equal("Step " + p.RecType, p.Description));
+                        Assert.Equal(mpAuto.ID, ((PhsMatlXfer)steps[0]).MPName);
+                        Assert.Equal(mpHand.ID, ((PhsManual)steps[1]).MPName);
+                        PhsAux aux = (PhsAux)steps[2];
                         Assert.Equal(s.ID, aux.EMName);
                         Assert.Equal("1", aux.AuxControlNum);
                         Assert.Equal("5", aux.DelayTmBeforePulse);   // 1.3 s rounds to 5 quarter seconds
-                        PhsOperHold entry = (PhsOperHold)steps[2];
+                        PhsOperHold entry = (PhsOperHold)steps[3];
                         Assert.True(entry.FormatIsNumeric);
                         Assert.Equal(5, entry.FormatLength);
                         Assert.Equal(2, entry.FormatDPs);
                         Assert.Equal(100.0, entry.MaxLglVal);
-                        Assert.Equal(2500, ((PhsOperHold)steps[3]).HoldTime);
+                        Assert.Equal(2500, ((PhsOperHold)steps[4]).HoldTime);
                     }
                 }
                 finally { Delete(f); }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Batch_PC_Tool;
 using Xunit;
@@ -9,59 +11,340 @@ using static Tests.FormDriver;
 namespace Tests
 {
     /// <summary>
-    /// Issue 7's jobs through Form1's own handlers on the SQL stand-in: Cut/Copy/Paste/Delete,
-    /// Export/Import of a terminal's CSV files, History and statistics, Tools > History Mgmt
-    /// and Data Mgmt.
+    /// Cut/Copy/Paste/Delete, Edit > Export/Import of a terminal's CSV files, History and
+    /// statistics, Tools > History Mgmt and Data Mgmt, through Form1's own handlers on the SQL
+    /// stand-in. Context-menu clicks are sent as the MenuItems Form1.10.cs builds; Edit-menu
+    /// clicks with the tree focused. Modal dialogs are answered by Dialogs.
     /// </summary>
     public class JobsTests
     {
-        /// <summary>A context-menu item as Form1.10.cs builds it.</summary>
         static MenuItem Item(object tag, string name = "")
         {
             return new MenuItem { Tag = tag, Name = name };
         }
 
-        /// <summary>The tree node whose tag holds o.</summary>
+        static object Data(TreeNode n) { return ((TreeTag)n.Tag).m_rDataObject; }
+
+        /// <summary>The tree node under rRoot whose tag holds o.</summary>
         static TreeNode NodeOf(TreeNode rRoot, object o)
         {
             foreach (TreeNode n in rRoot.Nodes)
             {
-                if (n.Tag is TreeTag && ((TreeTag)n.Tag).m_rDataObject == o) return n;
+                if (n.Tag is TreeTag && Data(n) == o) return n;
                 TreeNode r = NodeOf(n, o);
                 if (r != null) return r;
             }
             return null;
         }
 
-        static TreeNode TermNode(Form1 f) { return f.m_ProjTree.Nodes[0].Nodes[0]; }
-        static Terminal Term(Form1 f) { return (Terminal)((TreeTag)TermNode(f).Tag).m_rDataObject; }
+        /// <summary>An Edit-menu item clicked with the tree focused on n.</summary>
+        static void EditMenu(Form1 f, TreeNode n, string handler)
+        {
+            f.Activate();
+            f.m_ProjTree.SelectedNode = n;
+            f.m_ProjTree.Focus();
+            Application.DoEvents();
+            Assert.True(f.m_ProjTree.Focused);
+            Call(f, handler, new ToolStripMenuItem(), EventArgs.Empty);
+        }
+
+        static void Sure(Dialogs d, bool fOK = true)
+        {
+            d.Answers.Enqueue(dlg => dlg.DialogResult = fOK ? DialogResult.OK : DialogResult.Cancel);
+        }
+
+        /// <summary>Answers the folder picker with OK on the folder it opened with.</summary>
+        static void PickFolder(Form1 f, Dialogs d, string sDir)
+        {
+            Set(f, "m_sImpExpDir", sDir);
+            d.Answers.Enqueue(dlg => All(dlg).OfType<Button>().First(b => b.Text == "OK").PerformClick());
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x)) yield return y;
+            }
+        }
+
+        static string TempDir(string sName)
+        {
+            string s = Path.Combine(Path.GetTempPath(), sName + DateTime.Now.Ticks % 1000000);
+            Directory.CreateDirectory(s);
+            return s;
+        }
+
+        /// <summary>Admin session with a new project holding one terminal.</summary>
+        static Terminal Open(Form1 f, Dialogs d, string sPrefix)
+        {
+            Admin(f);
+            f.Show();
+            NewProject(f, d, sPrefix + DateTime.Now.Ticks % 100000);
+            Click(f, "MenuItem_New_Terminal_Click");
+            return (Terminal)Data(f.m_ProjTree.Nodes[0].Nodes[0]);
+        }
 
         [Fact]
-        public void CopyAndPasteAControlModuleThenCutIt()
+        public void CopyPasteCutAndDeleteModulesPathsRecipesAndPhases()
         {
             using (Dialogs d = new Dialogs())
             using (Form1 f = new Form1())
             {
-                Admin(f);
-                f.Show();
-                NewProject(f, d, "JC" + DateTime.Now.Ticks % 100000);
+                Terminal rTerm = Open(f, d, "JC");
                 try
                 {
-                    Click(f, "MenuItem_New_Terminal_Click");
-                    Terminal rTerm = Term(f);
+                    TreeNode tn = f.m_ProjTree.Nodes[0].Nodes[0];
                     EM_Scale s1 = rTerm.NewEMScale(false), s2 = rTerm.NewEMScale(false);
                     s1.NewCM(Form1.MODULE_TYPE.CM_SCL_WI, false);
-                    CM_Scale cm = (CM_Scale)((TreeTag)NodeOf(TermNode(f), s1).Nodes[0].Tag).m_rDataObject;
-                    Console.WriteLine(cm.ExportString());
-                    Call(f, "MenuItem_Copy_Click", Item(NodeOf(TermNode(f), s1).Nodes[0].Tag), EventArgs.Empty);
+                    s1.NewCM(Form1.MODULE_TYPE.CM_TRANSPORT_WI, false);
+                    TreeNode n1 = NodeOf(tn, s1), n2 = NodeOf(tn, s2);
+                    ((CM_Scale)Data(n1.Nodes[0])).FeedControl = "do0101";
+                    ((CM_Scale)Data(n1.Nodes[0])).Save();
+
+                    // control modules: Copy on the CM, Paste > (type) on the other scale; the
+                    // copy takes the new scale's ID
+                    Call(f, "MenuItem_Copy_Click", Item(n1.Nodes[0].Tag), EventArgs.Empty);
                     Assert.True(f.ClipHasData);
-                    Call(f, "MenuItem_Paste_Click", Item(NodeOf(TermNode(f), s2).Tag, Form1.MOD_TYPE_STRINGS[1]), EventArgs.Empty);
-                    Console.WriteLine(string.Join("|", d.Messages));
-                    Assert.Single(NodeOf(TermNode(f), s2).Nodes);
-                    CM_Scale cm2 = (CM_Scale)((TreeTag)NodeOf(TermNode(f), s2).Nodes[0].Tag).m_rDataObject;
-                    Console.WriteLine(cm2.ExportString());
+                    Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[1]), EventArgs.Empty);
+                    CM_Scale cm2 = (CM_Scale)Data(n2.Nodes[0]);
+                    Assert.Equal(new[] { "201", "do0101" }, new[] { cm2.ID, cm2.FeedControl });
+                    Call(f, "MenuItem_Copy_Click", Item(n1.Nodes[1].Tag), EventArgs.Empty);
+                    Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[2]), EventArgs.Empty);
+                    Assert.Equal("202", ((CM_TransHdr)Data(n2.Nodes[1])).ID);
+
+                    // an equipment module with its CMs onto the equipment list
+                    Call(f, "MenuItem_Copy_Click", Item(n1.Tag), EventArgs.Empty);
+                    Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[0].Tag), EventArgs.Empty);
+                    Assert.Equal(3, tn.Nodes[0].Nodes.Count);
+                    Assert.Equal(2, tn.Nodes[0].Nodes[2].Nodes.Count);
+
+                    // a material path onto the material list
+                    MaterialPath mp = rTerm.NewMaterialPath(false);
+                    mp.Description = "path one";
+                    mp.Save();
+                    Call(f, "MenuItem_Copy_Click", Item(NodeOf(tn, mp).Tag), EventArgs.Empty);
+                    Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[1].Tag), EventArgs.Empty);
+                    Assert.Equal("path one", ((MaterialPath)rTerm.MaterialsList[1]).Description);
+
+                    // a recipe (copied from the tree) onto the recipe list
+                    Recipe rcp = rTerm.NewRecipe(false);
+                    rcp.AddPhase(null, Form1.REC_TYPE.RT_PHS_AUX, rcp, 0);
+                    rcp.AddPhase(null, Form1.REC_TYPE.RT_PHS_NOOP, rcp, 0);
+                    rcp.Description = "recipe one";
+                    rcp.Save();
+                    EditMenu(f, NodeOf(tn, rcp), "MenuItem_Copy_Click");
+                    Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[2].Tag), EventArgs.Empty);
+                    Recipe rcp2 = (Recipe)rTerm.RecipesList[1];
+                    Assert.Equal("recipe one", rcp2.Description);
+                    Assert.Equal(rcp.PhaseList.Count, rcp2.PhaseList.Count);
+
+                    // a phase: Copy and Paste in the recipe form's grid adds one copy
+                    FrmRecipe fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
+                    DataGridView grid = Get<DataGridView>(fr, "dataGridView1");
+                    foreach (DataGridViewRow r in grid.Rows) Console.WriteLine(string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
+                    grid.ClearSelection();
+                    grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[2].Value.ToString() == Form1.RecTypeText(Form1.REC_TYPE.RT_PHS_AUX)).Selected = true;
+                    int nPhs = rcp.PhaseList.Count;
+                    fr.MenuItem_Copy_Click(new MenuItem { Name = "Copy" }, EventArgs.Empty);
+                    fr.MenuItem_Paste_Click(null, EventArgs.Empty);
+                    Assert.Equal(nPhs + 1, rcp.PhaseList.Count);
+                    Assert.Equal(2, rcp.PhaseList.Cast<PhsBase>().Count(p => p.RecType == Form1.REC_TYPE.RT_PHS_AUX));
+
+                    // Cut = Copy + Delete (confirmed); a declined Delete keeps the path
+                    Sure(d);
+                    EditMenu(f, n2.Nodes[0], "MenuItem_Edit_Cut_Click");
+                    Assert.Single(n2.Nodes);
+                    Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[1]), EventArgs.Empty);
+                    Assert.Equal(2, n2.Nodes.Count);
+                    Sure(d, false);
+                    Call(f, "MenuItem_Edit_Delete_Click", Item(NodeOf(tn, rTerm.MaterialsList[1])), EventArgs.Empty);
+                    Assert.Equal(2, rTerm.MaterialsList.Count);
+                    Sure(d);
+                    Call(f, "MenuItem_Edit_Delete_Click", Item(NodeOf(tn, rTerm.MaterialsList[1])), EventArgs.Empty);
+                    Assert.Single(rTerm.MaterialsList);
+                    Sure(d);
+                    EditMenu(f, NodeOf(tn, rcp2), "MenuItem_Edit_Delete_Click");
+                    Assert.Single(rTerm.RecipesList);
+                    Assert.Empty(d.Messages);
                 }
                 finally { DeleteProject(f, d); }
+            }
+        }
+
+        /// <summary>The record lines of a terminal's CSV files (headers carry versions and times).</summary>
+        static string[] Records(string sDir)
+        {
+            return Directory.GetFiles(sDir).OrderBy(s => s).SelectMany(s => File.ReadAllLines(s, Encoding.Unicode)
+                .Where(l => !l.Contains("_HEADER\"") || l.Contains("TRANSPORT_HEADER")).Select(l => Path.GetFileName(s) + ":" + l)).ToArray();
+        }
+
+        [Fact]
+        public void ExportThenImportATerminalsCsvFilesIntoAnEmptyTerminal()
+        {
+            string sDir = TempDir("jobsexp"), sDir2 = TempDir("jobsexp");
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = new Form1())
+            {
+                Terminal rTerm = Open(f, d, "JE");
+                try
+                {
+                    EM_Scale scl = rTerm.NewEMScale(false);
+                    foreach (Form1.MODULE_TYPE t in new[] { Form1.MODULE_TYPE.CM_SCL_WI, Form1.MODULE_TYPE.CM_TRANSPORT_WI, Form1.MODULE_TYPE.CM_MAN_WO, Form1.MODULE_TYPE.CM_AUX2 })
+                        scl.NewCM(t, false);
+                    EM_FlwMtr flw = rTerm.NewEMFlwMtr(false);
+                    flw.NewCM(Form1.MODULE_TYPE.CM_FLOW_METER, false);
+                    flw.NewCM(Form1.MODULE_TYPE.CM_TRANSPORT, false);
+                    rTerm.NewEMOperHold(false).NewCM(Form1.MODULE_TYPE.CM_OPR_ACTION, false);
+                    MaterialPath mp = rTerm.NewMaterialPath(false);
+                    mp.FlowCtlEM = scl.ID;
+                    mp.Save();
+                    Recipe rcp = rTerm.NewRecipe(false);
+                    foreach (Form1.REC_TYPE t in new[] { Form1.REC_TYPE.RT_PHS_AUX, Form1.REC_TYPE.RT_PHS_OPER_HOLD, Form1.REC_TYPE.RT_PHS_COMM,
+                        Form1.REC_TYPE.RT_PHS_WT_CHECK, Form1.REC_TYPE.RT_PHS_NOOP, Form1.REC_TYPE.RT_PHS_MATH, Form1.REC_TYPE.RT_PHS_MATL_XFER })
+                        rcp.AddPhase(null, t, rcp, 0);
+                    rcp.PhaseList.OfType<PhsMatlXfer>().Single().MPName = mp.ID;
+                    PhsAux aux = (PhsAux)rcp.PhaseList.Cast<PhsBase>().Single(p => p is PhsAux);
+                    aux.DelayTmBeforePulse = aux.PulseOnTime = "1.5";
+                    aux.LowThreshWt = aux.HighThreshWt = "2.5";
+                    rcp.Save();
+
+                    TreeNode tn = f.m_ProjTree.Nodes[0].Nodes[0];
+                    PickFolder(f, d, sDir);
+                    Call(f, "MenuItem_Edit_Export_Click", Item(tn), EventArgs.Empty);
+                    Assert.Empty(d.Messages);
+                    string[] saOut = Records(sDir);
+                    Assert.Equal(new[] { "Standard_A3.csv", "Standard_A4.csv", "Standard_A5.csv", "Standard_A6.csv" },
+                        Directory.GetFiles(sDir).Select(Path.GetFileName).OrderBy(s => s).ToArray());
+                    Assert.Contains("Standard_A5.csv:\"101\",\"Wgh In CM\",\"SCALE_CONTROL\",\"1\",\"1\",", saOut[saOut.Length - 12]);
+
+                    // into a new (empty) terminal, confirming the replace
+                    Click(f, "MenuItem_New_Terminal_Click");
+                    TreeNode tn2 = f.m_ProjTree.Nodes[0].Nodes[1];
+                    PickFolder(f, d, sDir);
+                    Sure(d);
+                    Call(f, "MenuItem_Edit_Import_Click", Item(tn2), EventArgs.Empty);
+                    Terminal rTerm2 = (Terminal)Data(tn2);
+                    Assert.Equal(3, rTerm2.GetEmList().Count);
+                    Assert.Single(rTerm2.RecipesList);
+                    PickFolder(f, d, sDir2);
+                    Call(f, "MenuItem_Edit_Export_Click", Item(tn2), EventArgs.Empty);
+                    Assert.Empty(d.Messages);
+                    Assert.Equal(saOut, Records(sDir2));
+                }
+                finally { DeleteProject(f, d); }
+            }
+        }
+
+        [Fact]
+        public void AnIncompletePhaseIsLeftOutOfTheExportWithTheFieldNamed()
+        {
+            string sDir = TempDir("jobsexp");
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = new Form1())
+            {
+                Terminal rTerm = Open(f, d, "JF");
+                try
+                {
+                    Recipe rcp = rTerm.NewRecipe(false);
+                    rcp.AddPhase(null, Form1.REC_TYPE.RT_PHS_MATL_XFER, rcp, 0);
+                    rcp.Save();
+                    rTerm.ExportRecipes(sDir, false);
+                    Assert.Contains(Language.GetString(3385), d.Messages.Single());
+                    Assert.DoesNotContain(File.ReadAllLines(sDir + "/Standard_A3.csv", Encoding.Unicode), l => l.Contains("PHASE_MATL_XFER"));
+                }
+                finally { DeleteProject(f, d); }
+            }
+        }
+
+        static string Csv(params string[] saFields)
+        {
+            return "\"" + string.Join("\",\"", saFields) + "\"\r\n";
+        }
+
+        [Fact]
+        public void HistoryViewToolsExportAndDeleteThenDataMgmtDeletes()
+        {
+            string sIn = TempDir("jobshis"), sOut = TempDir("jobshis");
+            string sTS = "2026/03/04 05:06:07";
+            string[] saHis = Enumerable.Repeat("", 19).ToArray();
+            saHis[0] = sTS;
+            saHis[2] = Form1.RecTypeString(Form1.REC_TYPE.RT_BATCH_ORDER);
+            saHis[4] = "Order7";
+            saHis[17] = saHis[18] = sTS;
+            string[] saStat = (string[])saHis.Clone();
+            saStat[0] = "Recipe7";
+            saStat[2] = Form1.RecTypeString(Form1.REC_TYPE.RT_RECIPE_STAT);
+            File.WriteAllText(sIn + "/Standard_A9.csv", Csv(saHis) + Csv(saHis), Encoding.Unicode);
+            File.WriteAllText(sIn + "/Standard_A0.csv", Csv(saStat), Encoding.Unicode);
+            File.WriteAllText(sIn + "/Batch_Audit.log", Csv(sTS, "admin", "LOGIN", "Logged in"), Encoding.Unicode);
+            File.WriteAllText(sIn + "/Change.csv", Csv("Time", "User", "SD", "Value") + Csv(sTS, "admin", "xs0106", "T7"), Encoding.Unicode);
+            File.WriteAllText(sIn + "/Error.csv", Csv("Time", "Sev", "Src", "Err", "Detail", "Msg") + Csv(sTS, "2", "Batch", "17", "Scale", "Overload"), Encoding.Unicode);
+
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = new Form1())
+            {
+                Terminal rTerm = Open(f, d, "JH");
+                // what Read from terminal imports after its download
+                rTerm.ImportHistory(sIn, false);
+                rTerm.ImportStatistics(sIn, false);
+                rTerm.ImportAuditLog(sIn, false);
+                rTerm.ImportChangeLog(sIn, false);
+                rTerm.ImportErrorLog(sIn, false);
+
+                // History node: the statistics view counts this terminal's records
+                f.m_ProjTree.SelectedNode = f.m_ProjTree.Nodes[0].Nodes[0].Nodes[4];
+                FrmHistStats hs = Get<FrmHistStats>(f, "m_rFrmHistStats");
+                Assert.Equal(new[] { "2", "1", "1", "1", "1" }, new[] { "lblHistRecs", "lblMatlRecs", "lblAuditLogRecs", "lblChgLogRecs", "lblErrLogRecs" }
+                    .Select(s => Get<Label>(hs, s).Text).ToArray());
+
+                {
+                    BatchDB ds = new BatchDB(); ds.EnforceConstraints = false;
+                    new Batch_PC_Tool.BatchDBTableAdapters.BatchHistoryTableAdapter().Fill(ds.BatchHistory);
+                    Console.WriteLine("PK " + string.Join(",", ds.BatchHistory.PrimaryKey.Select(c => c.ColumnName)));
+                    foreach (System.Data.DataRow r in ds.BatchHistory.Rows)
+                        Console.WriteLine(string.Join("|", ds.BatchHistory.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + (r.IsNull(c) ? "NULL" : r[c].ToString()))));
+                    foreach (System.Data.DataRow r in f.HisTable.Rows) Console.WriteLine("mem " + r.RowState + " " + r["RecID"]);
+                    try { f.HisAdapter.Fill(f.HisTable); } catch (Exception ex) { Console.WriteLine(ex.Message); foreach (var r in f.HisTable.GetErrors()) Console.WriteLine("ERR " + r.RowError + " " + r["RecID"]); }
+                }
+                // Tools > History Mgmt > Export, each log
+                string[] saExp = { "MenuItem_Tools_ExpAuditLog", "MenuItem_Tools_ExpChangeLog", "MenuItem_Tools_ExpErrorLog",
+                    "MenuItem_Tools_ExpHistory", "MenuItem_Tools_ExpStatistics", "MenuItem_Tools_ExpToolChangeLog" };
+                foreach (string s in saExp)
+                {
+                    PickFolder(f, d, sOut);
+                    Call(f, "MenuItem_Tools_Export_Click", Get<ToolStripMenuItem>(f, s), EventArgs.Empty);
+                }
+                Assert.Equal(new[] { "IndAudit.csv", "IndChange.csv", "IndError.csv", "IndHistory.csv", "IndStatistics.csv", "ToolChange.csv" },
+                    Directory.GetFiles(sOut).Select(Path.GetFileName).OrderBy(s => s).ToArray());
+                Assert.Equal(3, File.ReadAllLines(sOut + "/IndHistory.csv", Encoding.Unicode).Length);
+                Assert.Contains("Overload", File.ReadAllText(sOut + "/IndError.csv", Encoding.Unicode));
+
+                // Tools > History Mgmt > Delete, each confirmed
+                foreach (string s in new[] { "MenuItem_Tools_DelAuditLog", "MenuItem_Tools_DelChangeLog", "MenuItem_Tools_DelErrorLog",
+                    "MenuItem_Tools_DelHistory", "MenuItem_Tools_DelStatistics", "MenuItem_Tools_DelToolChangeLog" })
+                {
+                    Sure(d);
+                    Call(f, "MenuItem_Tools_Delete_Click", Get<ToolStripMenuItem>(f, s), EventArgs.Empty);
+                }
+                Assert.Equal(new[] { 0, 0, 0, 0, 0 }, new[] { rTerm.NumHistRecs(), rTerm.NumStatRecs(), rTerm.NumAuditRecs(), rTerm.NumChgRecs(), rTerm.NumErrRecs() });
+
+                // Data Mgmt > Delete Projects / Users / Config (admin only)
+                f.UsersTable.AddUsersRow("jobsu", "Jobs", FrmUserInformation.EncryptPassword("pw"), 0, DateTime.Now, DateTime.Now.AddDays(90),
+                    0, 3, true, false, false, false, false, false, false, false, false, false, false, 0);
+                f.UsersAdapter.Update(f.UsersTable);
+                foreach (string s in new[] { "MenuItem_Tools_DeleteProjects_Click", "MenuItem_Tools_DeleteUsers_Click", "MenuItem_Tools_DeleteConfig_Click" })
+                {
+                    Sure(d);
+                    Click(f, s);
+                }
+                Assert.Empty(d.Messages);
+                using (Form1 g = new Form1())
+                {
+                    Assert.Equal(0, g.ProjTable.Count);
+                    Assert.Equal(0, g.UsersTable.Count);
+                }
             }
         }
     }

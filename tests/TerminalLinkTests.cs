@@ -18,13 +18,22 @@ namespace Tests
     /// account terminal/terminal, and the SQL stand-in. What the terminal does in answer to its
     /// triggers is played here by TerminalPlayer on a second connection.
     /// </summary>
-    public class TerminalLinkTests : IClassFixture<MainFormFixture>
+    public class TerminalLinkTests : IClassFixture<MainFormFixture>, IDisposable
     {
         readonly Form1 m_rForm;
+        readonly List<string> m_aProjs = new List<string>();
         public TerminalLinkTests(MainFormFixture fx)
         {
             m_rForm = fx.Form;
             typeof(Form1).GetMethod("SetLoginLevel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_rForm, new object[] { Form1.LoginLevel.ADMIN });
+        }
+
+        public void Dispose()
+        {
+            foreach (string sProj in m_aProjs)
+                foreach (object ad in new object[] { m_rForm.CmAdapter, m_rForm.EmAdapter, m_rForm.MPAdapter, m_rForm.PhsAdapter, m_rForm.MRAdapter, m_rForm.OrdAdapter,
+                    m_rForm.HisAdapter, m_rForm.StatAdapter, m_rForm.ErrAdapter, m_rForm.AuditAdapter, m_rForm.IndChgAdapter, m_rForm.TermAdapter })
+                    ad.GetType().GetMethod("DeleteProject").Invoke(ad, new object[] { sProj });
         }
 
         static void Click(Form1 f, string handler)
@@ -35,6 +44,7 @@ namespace Tests
         /// <summary>A new terminal in its own project, pointed at the stand-ins.</summary>
         Terminal NewTerminal(string sProj)
         {
+            m_aProjs.Add(sProj);
             TreeNode n = m_rForm.m_ProjTree.Nodes.Add(sProj);
             Terminal t = new Terminal();
             Assert.Equal(Batch_Base.TRUE, t.Load(m_rForm, n, sProj));
@@ -129,6 +139,22 @@ namespace Tests
                 Assert.Null(rTerm.FindOrder(sOrd));
                 Assert.NotNull(term.Sd.SplitRowIntoFields(term.Sd.GetFirstStandardRow_(0, "shortID='" + sMP + "' AND Data1 = 'QI_RUNTIME'", "")));
             }
+        }
+
+        /// <summary>A single recipe written on its own also sends its operator-hold image.</summary>
+        [Fact]
+        public void WriteOneRecipeSendsItsImage()
+        {
+            string sImg = "tl1" + DateTime.Now.Ticks % 100000 + ".bmp";
+            Terminal rTerm = FilledTerminal("TL1" + DateTime.Now.Ticks % 100000, sImg);
+            using (TerminalPlayer term = new TerminalPlayer())
+            using (DialogWatch dlg = new DialogWatch())
+            {
+                m_rForm.m_ProjTree.SelectedNode = ((Recipe)rTerm.RecipesList[0]).Node;
+                Click(m_rForm, "MenuItem_Edit_Write_Click");
+                Assert.Empty(dlg.Seen);
+            }
+            Assert.Contains(sImg, Ftp().ReadDirectory(FtpRoot + "SKBMP/color/").ToArray());
         }
 
         [Fact]

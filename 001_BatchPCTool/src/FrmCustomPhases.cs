@@ -32,7 +32,7 @@ namespace Batch_PC_Tool
             if (m_lCurLanguage != Language.currentLanguage)
             {
                 this.Text = Language.GetString(4654);                   // Config Custom Phase
-                lblName.Text = Language.GetString(780);                 // Name
+                lblName.Text = Language.GetString(338);                 // Name
                 lblTEFile.Text = Language.GetString(4647);              // TE File Name:
                 chkSlwStep.Text = Language.GetString(4285);             // Slow Step Timeout:
                 chkMaxPrescan.Text = Language.GetString(4656);          // Max Pre-scan Value:
@@ -45,7 +45,7 @@ namespace Batch_PC_Tool
                 colMax.HeaderText = Language.GetString(1944);           // Max
                 btnNew.Text = Language.GetString(721);                  // New
                 btnDelete.Text = Language.GetString(722);               // Delete
-                btnSave.Text = Language.GetString(14003);               // Save
+                btnSave.Text = Language.GetString(2442);                // Save Changes
                 btnClose.Text = Language.GetString(2572);               // OK
                 m_lCurLanguage = Language.currentLanguage;
             }

@@ -39,6 +39,7 @@ namespace CrystalDecisions.Windows.Forms
                 m_rSource = value;
                 ReportDocument rDoc = value as ReportDocument;
                 m_rText.Lines = rDoc != null ? ReportView.Lines(rDoc) : new string[0];
+                m_rText.Select(0, 0);
             }
         }
     }

@@ -2,9 +2,14 @@
 // terminal is a device, so this plays only its shared-data server, on 127.0.0.1 in the wire form
 // that IND780_SD_Server.SDserver (003_NormeBex/src/SDserver.cs) speaks. Shared-data fields are
 // kept in memory, the standard tables in an in-memory SQLite database. It does nothing on its own
-// in answer to a trigger: whoever drives it (a test, or a second connection) writes the answer.
+// in answer to a trigger: whoever drives it (a test, a second connection, or --on rules given
+// when it is started) writes the answer.
 //
 //   mono TerminalStub.exe [--port 1701] [--user terminal] [--password terminal] [--set name=value]...
+//                         [--on name=value:n1=v1,n2=v2]...
+//
+// --on: each time a connection writes name with value (* for any value), n1, n2... are written
+// after it; "$" in v1, v2... stands for the value written to name.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -21,6 +26,8 @@ namespace TerminalStub
         public static string Password = "terminal";
         public static readonly Dictionary<string, string> Fields = new Dictionary<string, string>();
         public static readonly List<Client> Clients = new List<Client>();
+        // --on rules: trigger name, trigger value, the assignments written in answer.
+        public static readonly List<string[]> Rules = new List<string[]>();
 
         private static int Main(string[] args)
         {
@@ -41,6 +48,11 @@ namespace TerminalStub
                     case "--user": User = args[i + 1]; break;
                     case "--password": Password = args[i + 1]; break;
                     case "--set": Set(args[i + 1]); break;
+                    case "--on":
+                        string[] rule = args[i + 1].Split(new char[] { ':' }, 2);
+                        int eq = rule[0].IndexOf('=');
+                        Rules.Add(new string[] { rule[0].Substring(0, eq), rule[0].Substring(eq + 1), rule[1] });
+                        break;
                     default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
                 }
             }
@@ -189,7 +201,7 @@ namespace TerminalStub
             }
         }
 
-        // "n1=v1~n2=v2": sets each field, then tells every connection that asked for it.
+        // "n1=v1~n2=v2": sets each field, then the fields of the --on rules it matches.
         private string Write(string arg)
         {
             string[] assignments = arg.Split('~');
@@ -204,20 +216,37 @@ namespace TerminalStub
             {
                 int eq = assignment.IndexOf('=');
                 string name = assignment.Substring(0, eq), value = assignment.Substring(eq + 1);
-                lock (Program.Fields) Program.Fields[name] = value;
-                Client[] clients;
-                lock (Program.Clients) clients = Program.Clients.ToArray();
-                foreach (Client client in clients)
+                Set(name, value);
+                foreach (string[] rule in Program.Rules)
                 {
-                    bool wanted;
-                    lock (client.callbacks) wanted = client.callbacks.Contains(name);
-                    if (wanted)
+                    if (rule[0] == name && (rule[1] == "*" || rule[1] == value))
                     {
-                        client.Send(Program.Frame("00C001~" + name + "=" + value + "~"));
+                        foreach (string answer in rule[2].Split(','))
+                        {
+                            int at = answer.IndexOf('=');
+                            Set(answer.Substring(0, at), answer.Substring(at + 1).Replace("$", value));
+                        }
                     }
                 }
             }
             return Program.Frame("00W" + assignments.Length.ToString("000") + "~OK~");
+        }
+
+        // Sets one field and tells every connection that asked for it.
+        private static void Set(string name, string value)
+        {
+            lock (Program.Fields) Program.Fields[name] = value;
+            Client[] clients;
+            lock (Program.Clients) clients = Program.Clients.ToArray();
+            foreach (Client client in clients)
+            {
+                bool wanted;
+                lock (client.callbacks) wanted = client.callbacks.Contains(name);
+                if (wanted)
+                {
+                    client.Send(Program.Frame("00C001~" + name + "=" + value + "~"));
+                }
+            }
         }
 
         private void Send(string frame)
