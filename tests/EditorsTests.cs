@@ -279,11 +279,17 @@ namespace Tests
             return rPhs;
         }
 
+        static string EndStep(Recipe r)
+        {
+            return r.PhaseList.Cast<PhsBase>().Max(p => p.StepNumber).ToString();
+        }
+
         [Fact]
         public void RecipeWithAPhaseOfEachTypeIsSavedThroughThePhaseDialog()
         {
             string sProj = NewName("ed-ph");
             Terminal t;
+            FrmRecipe fr = null;
             using (Form1 f = Open(sProj, out t))
             {
                 try
@@ -295,7 +301,7 @@ namespace Tests
                     mpHand.FeedType = (int)MaterialPath.FD_ALG_TYPES.HAND_ADD;
                     mpHand.Save();
                     Recipe r = t.NewRecipe(true);
-                    FrmRecipe fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
+                    fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
 
                     // The material path is what FrmMaterialSel would hand the panel.
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATL_XFER, 0, e =>
@@ -320,13 +326,14 @@ namespace Tests
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_COMM, 0, null);
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_WT_CHECK, 0, e =>
                         Ctl<ComboBox>(e, "cbxScaleEm").SelectedItem = s.TreeName);
+                    // Branches go to the end step, which they follow as steps are inserted.
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_CONDITION, 0, e =>
                     {
-                        Ctl<TextBox>(e, "txtStepTrue").Text = "9999";
-                        Ctl<TextBox>(e, "txtStepFalse").Text = "9999";
+                        Ctl<TextBox>(e, "txtStepTrue").Text = EndStep(r);
+                        Ctl<TextBox>(e, "txtStepFalse").Text = EndStep(r);
                     });
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_GOTO, 0, e =>
-                        Ctl<TextBox>(e, "txtGotoStepNum").Text = "9999");
+                        Ctl<TextBox>(e, "txtGotoStepNum").Text = EndStep(r));
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_NOOP, 0, null);
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATH, 0, null);
 
@@ -352,7 +359,12 @@ namespace Tests
                         Assert.Equal(2500, ((PhsOperHold)steps[4]).HoldTime);
                     }
                 }
-                finally { Delete(f); }
+                finally
+                {
+                    // Disposed first: its grid would read the deleted phases while being disposed.
+                    if (fr != null) fr.Dispose();
+                    Delete(f);
+                }
             }
         }
     }

@@ -37,7 +37,7 @@ namespace Tests
             return null;
         }
 
-        /// <summary>An Edit-menu item clicked with the tree focused on n.</summary>
+        /// <summary>An Edit-menu item clicked with the tree focused on n (none: only the focus).</summary>
         static void EditMenu(Form1 f, TreeNode n, string handler)
         {
             f.Activate();
@@ -45,7 +45,8 @@ namespace Tests
             f.m_ProjTree.Focus();
             Application.DoEvents();
             Assert.True(f.m_ProjTree.Focused);
-            Call(f, handler, new ToolStripMenuItem(), EventArgs.Empty);
+            if (handler != null)
+                Call(f, handler, new ToolStripMenuItem(), EventArgs.Empty);
         }
 
         static void Sure(Dialogs d, bool fOK = true)
@@ -110,6 +111,9 @@ namespace Tests
                     Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[1]), EventArgs.Empty);
                     CM_Scale cm2 = (CM_Scale)Data(n2.Nodes[0]);
                     Assert.Equal(new[] { "201", "do0101" }, new[] { cm2.ID, cm2.FeedControl });
+                    BatchDB.ControlModulesDataTable cms = new BatchDB.ControlModulesDataTable();
+                    new Batch_PC_Tool.BatchDBTableAdapters.ControlModulesTableAdapter().Fill(cms);
+                    Assert.Equal("do0101", cms.Single(r => r.ProjName == rTerm.ProjectName && r.CMName == "201").Control);
                     Call(f, "MenuItem_Copy_Click", Item(n1.Nodes[1].Tag), EventArgs.Empty);
                     Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[2]), EventArgs.Empty);
                     Assert.Equal("202", ((CM_TransHdr)Data(n2.Nodes[1])).ID);
@@ -119,6 +123,17 @@ namespace Tests
                     Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[0].Tag), EventArgs.Empty);
                     Assert.Equal(3, tn.Nodes[0].Nodes.Count);
                     Assert.Equal(2, tn.Nodes[0].Nodes[2].Nodes.Count);
+
+                    // an operator action onto another operator hold, with Ctrl+V in the tree
+                    EM_OperHold o1 = rTerm.NewEMOperHold(false), o2 = rTerm.NewEMOperHold(false);
+                    o1.NewCM(Form1.MODULE_TYPE.CM_OPR_ACTION, false);
+                    TreeNode no1 = NodeOf(tn, o1), no2 = NodeOf(tn, o2);
+                    ((CM_OperActn)Data(no1.Nodes[0])).Action = "do0202";
+                    ((CM_OperActn)Data(no1.Nodes[0])).Save();
+                    Call(f, "MenuItem_Copy_Click", Item(no1.Nodes[0].Tag), EventArgs.Empty);
+                    EditMenu(f, no2, null);
+                    Call(f, "projTree_KeyUp", f.m_ProjTree, new KeyEventArgs(Keys.Control | Keys.V));
+                    Assert.Equal("do0202", ((CM_OperActn)Data(no2.Nodes[0])).Action);
 
                     // a material path onto the material list
                     MaterialPath mp = rTerm.NewMaterialPath(false);
@@ -140,17 +155,32 @@ namespace Tests
                     Assert.Equal("recipe one", rcp2.Description);
                     Assert.Equal(rcp.PhaseList.Count, rcp2.PhaseList.Count);
 
-                    // a phase: Copy and Paste in the recipe form's grid adds one copy
+                    // a phase: Edit > Copy and Paste with the pasted recipe's grid focused adds one copy
+                    f.m_ProjTree.SelectedNode = NodeOf(tn, rcp2);
                     FrmRecipe fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
+                    Assert.Same(rcp2, Get<Recipe>(fr, "m_rRecipe"));
                     DataGridView grid = Get<DataGridView>(fr, "dataGridView1");
-                    foreach (DataGridViewRow r in grid.Rows) Console.WriteLine(string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)));
                     grid.ClearSelection();
-                    grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[2].Value.ToString() == Form1.RecTypeText(Form1.REC_TYPE.RT_PHS_AUX)).Selected = true;
-                    int nPhs = rcp.PhaseList.Count;
-                    fr.MenuItem_Copy_Click(new MenuItem { Name = "Copy" }, EventArgs.Empty);
-                    fr.MenuItem_Paste_Click(null, EventArgs.Empty);
-                    Assert.Equal(nPhs + 1, rcp.PhaseList.Count);
-                    Assert.Equal(2, rcp.PhaseList.Cast<PhsBase>().Count(p => p.RecType == Form1.REC_TYPE.RT_PHS_AUX));
+                    PhsBase aux = rcp2.PhaseList.OfType<PhsAux>().Single();
+                    grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[1].Value.ToString() == aux.StepNumber.ToString("00")).Selected = true;
+                    int nPhs = rcp2.PhaseList.Count;
+                    Action<string> gridEdit = h =>
+                    {
+                        grid.Focus();
+                        Application.DoEvents();
+                        Assert.True(grid.Focused);
+                        Call(f, h, new ToolStripMenuItem(), EventArgs.Empty);
+                    };
+                    gridEdit("MenuItem_Copy_Click");
+                    gridEdit("MenuItem_Paste_Click");
+                    Assert.Equal(nPhs + 1, rcp2.PhaseList.Count);
+                    Assert.Equal(2, rcp2.PhaseList.OfType<PhsAux>().Count());
+                    // Edit > Cut of the selected phase, then Paste puts it back
+                    Sure(d);
+                    gridEdit("MenuItem_Edit_Cut_Click");
+                    Assert.Equal(nPhs, rcp2.PhaseList.Count);
+                    gridEdit("MenuItem_Paste_Click");
+                    Assert.Equal(2, rcp2.PhaseList.OfType<PhsAux>().Count());
 
                     // Cut = Copy + Delete (confirmed); a declined Delete keeps the path
                     Sure(d);
@@ -158,6 +188,13 @@ namespace Tests
                     Assert.Single(n2.Nodes);
                     Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[1]), EventArgs.Empty);
                     Assert.Equal(2, n2.Nodes.Count);
+                    // Delete key on the scale removes it with its CMs
+                    int nEM = tn.Nodes[0].Nodes.Count;
+                    Sure(d);
+                    EditMenu(f, n2, null);
+                    Call(f, "projTree_KeyUp", f.m_ProjTree, new KeyEventArgs(Keys.Delete));
+                    Assert.Equal(nEM - 1, tn.Nodes[0].Nodes.Count);
+                    Assert.Null(rTerm.FindEM(s2.ID));
                     Sure(d, false);
                     Call(f, "MenuItem_Edit_Delete_Click", Item(NodeOf(tn, rTerm.MaterialsList[1])), EventArgs.Empty);
                     Assert.Equal(2, rTerm.MaterialsList.Count);
@@ -188,6 +225,12 @@ namespace Tests
             using (Form1 f = new Form1())
             {
                 Terminal rTerm = Open(f, d, "JE");
+                string sCust = "JobsCust" + DateTime.Now.Ticks % 10000;
+                CfgCustomPhs cust = f.NewCustPhase();
+                cust.Name = sCust;
+                cust.FileName = sCust + ".bas";
+                cust.SavePhaseCfg();
+                f.LoadCustomPhsCfg();
                 try
                 {
                     EM_Scale scl = rTerm.NewEMScale(false);
@@ -205,6 +248,8 @@ namespace Tests
                         Form1.REC_TYPE.RT_PHS_WT_CHECK, Form1.REC_TYPE.RT_PHS_NOOP, Form1.REC_TYPE.RT_PHS_MATH, Form1.REC_TYPE.RT_PHS_MATL_XFER })
                         rcp.AddPhase(null, t, rcp, 0);
                     rcp.PhaseList.OfType<PhsMatlXfer>().Single().MPName = mp.ID;
+                    PhsCustom pc = (PhsCustom)rcp.AddPhase(null, Form1.REC_TYPE.RT_PHS_CUSTOM, rcp, 0);
+                    pc.CustomArrayIdx = (short)f.CustomPhsCfg.IndexOf(f.FindCustPhase(sCust));
                     PhsAux aux = (PhsAux)rcp.PhaseList.Cast<PhsBase>().Single(p => p is PhsAux);
                     aux.DelayTmBeforePulse = aux.PulseOnTime = "1.5";
                     aux.LowThreshWt = aux.HighThreshWt = "2.5";
@@ -215,7 +260,7 @@ namespace Tests
                     Call(f, "MenuItem_Edit_Export_Click", Item(tn), EventArgs.Empty);
                     Assert.Empty(d.Messages);
                     string[] saOut = Records(sDir);
-                    Assert.Equal(new[] { "Standard_A3.csv", "Standard_A4.csv", "Standard_A5.csv", "Standard_A6.csv" },
+                    Assert.Equal(new[] { "CustomCfg.csv", "Standard_A3.csv", "Standard_A4.csv", "Standard_A5.csv", "Standard_A6.csv" },
                         Directory.GetFiles(sDir).Select(Path.GetFileName).OrderBy(s => s).ToArray());
                     Assert.Contains("Standard_A5.csv:\"101\",\"Wgh In CM\",\"SCALE_CONTROL\",\"1\",\"1\",", saOut[saOut.Length - 12]);
 
@@ -232,8 +277,15 @@ namespace Tests
                     Call(f, "MenuItem_Edit_Export_Click", Item(tn2), EventArgs.Empty);
                     Assert.Empty(d.Messages);
                     Assert.Equal(saOut, Records(sDir2));
+                    Assert.Contains(saOut, l => l.StartsWith("CustomCfg.csv:\"PHSCFG\",\"" + sCust + "\""));
+                    Assert.Contains(saOut, l => l.Contains("\"PHASE_CUSTOM\"") && l.Contains(sCust + ".bas"));
                 }
-                finally { DeleteProject(f, d); }
+                finally
+                {
+                    DeleteProject(f, d);
+                    f.FindCustPhase(sCust).DeleteRec();
+                    f.LoadCustomPhsCfg();
+                }
             }
         }
 
@@ -269,7 +321,7 @@ namespace Tests
             string sIn = TempDir("jobshis"), sOut = TempDir("jobshis");
             string sTS = "2026/03/04 05:06:07";
             string[] saHis = Enumerable.Repeat("", 19).ToArray();
-            saHis[0] = sTS;
+            saHis[0] = "B7";
             saHis[2] = Form1.RecTypeString(Form1.REC_TYPE.RT_BATCH_ORDER);
             saHis[4] = "Order7";
             saHis[17] = saHis[18] = sTS;
@@ -299,15 +351,6 @@ namespace Tests
                 Assert.Equal(new[] { "2", "1", "1", "1", "1" }, new[] { "lblHistRecs", "lblMatlRecs", "lblAuditLogRecs", "lblChgLogRecs", "lblErrLogRecs" }
                     .Select(s => Get<Label>(hs, s).Text).ToArray());
 
-                {
-                    BatchDB ds = new BatchDB(); ds.EnforceConstraints = false;
-                    new Batch_PC_Tool.BatchDBTableAdapters.BatchHistoryTableAdapter().Fill(ds.BatchHistory);
-                    Console.WriteLine("PK " + string.Join(",", ds.BatchHistory.PrimaryKey.Select(c => c.ColumnName)));
-                    foreach (System.Data.DataRow r in ds.BatchHistory.Rows)
-                        Console.WriteLine(string.Join("|", ds.BatchHistory.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName + "=" + (r.IsNull(c) ? "NULL" : r[c].ToString()))));
-                    foreach (System.Data.DataRow r in f.HisTable.Rows) Console.WriteLine("mem " + r.RowState + " " + r["RecID"]);
-                    try { f.HisAdapter.Fill(f.HisTable); } catch (Exception ex) { Console.WriteLine(ex.Message); foreach (var r in f.HisTable.GetErrors()) Console.WriteLine("ERR " + r.RowError + " " + r["RecID"]); }
-                }
                 // Tools > History Mgmt > Export, each log
                 string[] saExp = { "MenuItem_Tools_ExpAuditLog", "MenuItem_Tools_ExpChangeLog", "MenuItem_Tools_ExpErrorLog",
                     "MenuItem_Tools_ExpHistory", "MenuItem_Tools_ExpStatistics", "MenuItem_Tools_ExpToolChangeLog" };
@@ -339,12 +382,41 @@ namespace Tests
                     Sure(d);
                     Click(f, s);
                 }
-                Assert.Empty(d.Messages);
+                Assert.True(d.Messages.Count == 0, string.Join("\n", d.Messages));
                 using (Form1 g = new Form1())
                 {
                     Assert.Equal(0, g.ProjTable.Count);
                     Assert.Equal(0, g.UsersTable.Count);
                 }
+            }
+        }
+
+        [Fact]
+        public void CsvLinesSplitIntoTheirFixedFieldCount()
+        {
+            CSVHelper h = new CSVHelper();
+            // a record as the exports write it: 19 quoted fields, empty ones included
+            string[] sa = h.ParseCsvLine("\"101\",\"Wgh In CM\",\"SCALE_CONTROL\",\"1\",\"1\",\"\",\"x\"" + string.Concat(Enumerable.Repeat(",\"\"", 12)), 19);
+            Assert.Equal(new[] { "101", "Wgh In CM", "SCALE_CONTROL", "1", "1", "", "x" }, sa.Take(7).ToArray());
+            Assert.Equal(19, sa.Length);
+            // a short line is padded with "", extra fields are dropped, unquoted fields are read
+            Assert.Equal(new[] { "a", "b c", "", "" }, h.ParseCsvLine("a,\"b c\"", 4));
+            Assert.Equal(new[] { "1", "2" }, h.ParseCsvLine("\"1\",\"2\",\"3\"", 2));
+        }
+
+        [Fact]
+        public void HistoryAndDataMgmtAreRefusedWithoutTheRight()
+        {
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = new Form1())
+            {
+                Call(f, "SetLoginLevel", Form1.LoginLevel.NONE);
+                f.Show();
+                Click(f, "MenuItem_Tools_DeleteProjects_Click");
+                Call(f, "MenuItem_Tools_Delete_Click", Get<ToolStripMenuItem>(f, "MenuItem_Tools_DelHistory"), EventArgs.Empty);
+                Call(f, "MenuItem_Tools_Export_Click", Get<ToolStripMenuItem>(f, "MenuItem_Tools_ExpHistory"), EventArgs.Empty);
+                Assert.Equal(3, d.Messages.Count(m => m.Contains(Language.GetString(2199))));
+                Assert.Equal(3, d.Messages.Count);
             }
         }
     }

@@ -21,20 +21,15 @@ namespace Tests
     public class TerminalLinkTests : IClassFixture<MainFormFixture>, IDisposable
     {
         readonly Form1 m_rForm;
-        readonly List<string> m_aProjs = new List<string>();
+        // Any dialog the code opens during a test is recorded and closed.
+        readonly DialogWatch m_dlg = new DialogWatch();
         public TerminalLinkTests(MainFormFixture fx)
         {
             m_rForm = fx.Form;
             typeof(Form1).GetMethod("SetLoginLevel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_rForm, new object[] { Form1.LoginLevel.ADMIN });
         }
 
-        public void Dispose()
-        {
-            foreach (string sProj in m_aProjs)
-                foreach (object ad in new object[] { m_rForm.CmAdapter, m_rForm.EmAdapter, m_rForm.MPAdapter, m_rForm.PhsAdapter, m_rForm.MRAdapter, m_rForm.OrdAdapter,
-                    m_rForm.HisAdapter, m_rForm.StatAdapter, m_rForm.ErrAdapter, m_rForm.AuditAdapter, m_rForm.IndChgAdapter, m_rForm.TermAdapter })
-                    ad.GetType().GetMethod("DeleteProject").Invoke(ad, new object[] { sProj });
-        }
+        public void Dispose() { m_dlg.Dispose(); }
 
         static void Click(Form1 f, string handler)
         {
@@ -44,7 +39,6 @@ namespace Tests
         /// <summary>A new terminal in its own project, pointed at the stand-ins.</summary>
         Terminal NewTerminal(string sProj)
         {
-            m_aProjs.Add(sProj);
             TreeNode n = m_rForm.m_ProjTree.Nodes.Add(sProj);
             Terminal t = new Terminal();
             Assert.Equal(Batch_Base.TRUE, t.Load(m_rForm, n, sProj));
@@ -117,11 +111,10 @@ namespace Tests
             string sMP = ((MaterialPath)rTerm.MaterialsList[0]).ID;
 
             using (TerminalPlayer term = new TerminalPlayer())
-            using (DialogWatch dlg = new DialogWatch())
             {
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node;
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
-                Assert.Empty(dlg.Seen);
+                Assert.Empty(m_dlg.Seen);
                 Assert.Equal(new[] { "setup", "exit", "sync EM", "sync MP" }, term.Seen.ToArray());
                 Assert.Equal("0", term.Sd.ReadSharedData("xc0106", true, TerminalPlayer.Node));
                 Assert.Equal("1", term.Sd.ReadSharedData("xg0107", true, TerminalPlayer.Node));
@@ -148,11 +141,10 @@ namespace Tests
             string sImg = "tl1" + DateTime.Now.Ticks % 100000 + ".bmp";
             Terminal rTerm = FilledTerminal("TL1" + DateTime.Now.Ticks % 100000, sImg);
             using (TerminalPlayer term = new TerminalPlayer())
-            using (DialogWatch dlg = new DialogWatch())
             {
                 m_rForm.m_ProjTree.SelectedNode = ((Recipe)rTerm.RecipesList[0]).Node;
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
-                Assert.Empty(dlg.Seen);
+                Assert.Empty(m_dlg.Seen);
             }
             Assert.Contains(sImg, Ftp().ReadDirectory(FtpRoot + "SKBMP/color/").ToArray());
         }
@@ -164,7 +156,6 @@ namespace Tests
             string sImg = "tlr" + DateTime.Now.Ticks % 100000 + ".bmp";
             Terminal rSrc = FilledTerminal(sProj, sImg);
             using (TerminalPlayer term = new TerminalPlayer())
-            using (DialogWatch dlg = new DialogWatch())
             {
                 m_rForm.m_ProjTree.SelectedNode = rSrc.Node;
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
@@ -175,7 +166,7 @@ namespace Tests
                 Terminal rTerm = NewTerminal(sProj + "b");
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node;
                 Click(m_rForm, "MenuItem_Edit_Read_Click");
-                Assert.Empty(dlg.Seen);
+                Assert.Empty(m_dlg.Seen);
 
                 Assert.Equal(2, rTerm.GetEmList().Count);
                 Assert.Equal(((MaterialPath)rSrc.MaterialsList[0]).ID, ((MaterialPath)rTerm.MaterialsList[0]).ID);
@@ -215,12 +206,11 @@ namespace Tests
             FtpPut("HIS/Error.csv", Csv("Time", "Sev", "Src", "Err", "Detail", "Msg") + Csv(sTS, "2", "Batch", "17", "Scale", "Overload"));
 
             using (TerminalPlayer term = new TerminalPlayer())
-            using (DialogWatch dlg = new DialogWatch())
             {
                 Assert.True(term.Sd.InsertStandardRow_(Terminal.HISTORY_TABLE, "Order7", "", new string[] { saHis[2] }));
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[4];
                 Click(m_rForm, "MenuItem_Edit_Read_Click");
-                Assert.Empty(dlg.Seen);
+                Assert.Empty(m_dlg.Seen);
                 Assert.Equal(new[] { "setup", "exit" }, term.Seen.ToArray());
                 Assert.Null(term.Sd.SplitRowIntoFields(term.Sd.GetFirstStandardRow_(Terminal.HISTORY_TABLE, "Order7")));
             }
@@ -240,11 +230,10 @@ namespace Tests
             rTerm.Save();
             FtpPut("HIS/Batch_Audit.log", Csv("2026/03/04 05:06:07", "admin", "LOGIN", "Logged in"));
             using (TerminalPlayer term = new TerminalPlayer())
-            using (DialogWatch dlg = new DialogWatch())
             {
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[4];
                 Click(m_rForm, "MenuItem_Edit_Read_Click");
-                Assert.Contains("Terminal logon failed.", Assert.Single(dlg.Seen));
+                Assert.Contains("Terminal logon failed.", Assert.Single(m_dlg.Seen));
                 Assert.Empty(term.Seen);
             }
             Assert.Equal(0, rTerm.NumAuditRecs());
@@ -263,13 +252,12 @@ namespace Tests
             int nTimeout = m_rForm.m_rSdServer.triggerTimeout;
             m_rForm.m_rSdServer.triggerTimeout = 1000;
             using (TerminalPlayer term = new TerminalPlayer(false))
-            using (DialogWatch dlg = new DialogWatch())
             {
                 FtpPut("Tables/Standard_A6.csv", "");
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[1];
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
                 m_rForm.m_rSdServer.triggerTimeout = nTimeout;
-                Assert.Contains("Unable to enter batch setup on the terminal.", Assert.Single(dlg.Seen));
+                Assert.Contains("Unable to enter batch setup on the terminal.", Assert.Single(m_dlg.Seen));
                 Assert.Equal("0", term.Sd.ReadSharedData("xc0106", true, TerminalPlayer.Node));
                 Assert.Empty(term.Seen);
                 Assert.Equal("", FtpText("Tables/Standard_A6.csv"));
@@ -285,7 +273,6 @@ namespace Tests
         {
             Terminal rTerm = FilledTerminal("TLO" + DateTime.Now.Ticks % 100000, "tlo.bmp");
             using (TerminalPlayer term = new TerminalPlayer())
-            using (DialogWatch dlg = new DialogWatch())
             {
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[0];
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
@@ -293,7 +280,7 @@ namespace Tests
                 term.Sd.SetSharedData("xd0131", "2", TerminalPlayer.Node);
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[2];
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
-                Assert.Empty(dlg.Seen);
+                Assert.Empty(m_dlg.Seen);
                 Assert.Equal(3, term.Seen.Count);
                 Assert.Equal("2", term.Sd.ReadSharedData("xd0131", true, TerminalPlayer.Node));
             }

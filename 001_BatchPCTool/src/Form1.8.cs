@@ -459,8 +459,10 @@ namespace Batch_PC_Tool
                         if (tabC1 != null)
                         {
                             DataGridView dgv = (DataGridView)tabC1.TabPages[0].Controls["dataGridView1"];
+                            // The recipe form's handler reads Cut/Copy from a context MenuItem;
+                            // the Edit menu's Copy is a plain copy.
                             if (dgv != null && dgv.Focused)
-                                m_rFrmRecipe.MenuItem_Copy_Click(sender, e);
+                                m_rFrmRecipe.CopyPhase(false);
                         }
                     }
                 }

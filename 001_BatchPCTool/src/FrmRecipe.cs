@@ -767,6 +767,9 @@ namespace Batch_PC_Tool
 
         private void dataGridView1_SelectionChanged(object sender, EventArgs e)
         {
+            // Mono's grid clears its rows when the form is disposed, which raises this event for
+            // a recipe that may be deleted by then.
+            if (Disposing) return;
             // Keeps a single selected row, whatever selection change triggered this event.
             if (dataGridView1.SelectedRows.Count > 1)
             {

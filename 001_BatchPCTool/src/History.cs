@@ -568,6 +568,8 @@ namespace Batch_PC_Tool
             try
             {
                 m_rHisAdapter.DeleteAll();
+                // The form's copy of the table goes too, or a later delete of its rows finds none.
+                m_rHisTable.Clear();
                 Application.DoEvents();
                 ChangeLogger.AddConfigChg("Deleted Ind780 History Log Table Content");
             }

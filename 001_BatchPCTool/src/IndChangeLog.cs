@@ -315,6 +315,8 @@ namespace Batch_PC_Tool
                 // DeleteAll is called without a project or terminal argument. The return value is
                 // 1 whether or not the delete succeeded.
                 m_rAdapter.DeleteAll();
+                // The form's copy of the table goes too, or a later delete of its rows finds none.
+                m_rTable.Clear();
                 Application.DoEvents();
                 ChangeLogger.AddConfigChg("Deleted IND780 Change Log Table Content");
             }

@@ -293,6 +293,8 @@ namespace Batch_PC_Tool
             try
             {
                 m_rAdapter.DeleteAll();
+                // The form's copy of the table goes too, or a later delete of its rows finds none.
+                m_rTable.Clear();
                 Application.DoEvents();
                 ChangeLogger.AddConfigChg("Deleted Error Log Table Content");
             }

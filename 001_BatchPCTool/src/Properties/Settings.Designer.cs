@@ -50,7 +50,7 @@ namespace Batch_PC_Tool.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,1433;Initial Catalog=PCBatch1;Integrated Security=False;User ID=batch;Password=batch;Connect Timeout=15")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,1433;Initial Catalog=PCBatch1;Integrated Security=False;User ID=batch;Password=batch;Connect Timeout=15;ConnectRetryCount=0")]
         public string PCBatch1ConnectionString {
             get {
                 return ((string)(this["PCBatch1ConnectionString"]));
