@@ -134,6 +134,17 @@ namespace Tests
                     EditMenu(f, no2, null);
                     Call(f, "projTree_KeyUp", f.m_ProjTree, new KeyEventArgs(Keys.Control | Keys.V));
                     Assert.Equal("do0202", ((CM_OperActn)Data(no2.Nodes[0])).Action);
+                    // an operator hold and a flow meter with their CMs onto the equipment list
+                    EM_FlwMtr fm = rTerm.NewEMFlwMtr(false);
+                    fm.NewCM(Form1.MODULE_TYPE.CM_FLOW_METER, false);
+                    foreach (EM_Base em in new EM_Base[] { o1, fm })
+                    {
+                        int nEMs = tn.Nodes[0].Nodes.Count;
+                        Call(f, "MenuItem_Copy_Click", Item(NodeOf(tn, em).Tag), EventArgs.Empty);
+                        Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[0].Tag), EventArgs.Empty);
+                        Assert.Equal(nEMs + 1, tn.Nodes[0].Nodes.Count);
+                        Assert.Single(tn.Nodes[0].Nodes.Cast<TreeNode>().Last(n => Data(n).GetType() == em.GetType()).Nodes);
+                    }
 
                     // a material path onto the material list
                     MaterialPath mp = rTerm.NewMaterialPath(false);
@@ -201,6 +212,10 @@ namespace Tests
                     Sure(d);
                     Call(f, "MenuItem_Edit_Delete_Click", Item(NodeOf(tn, rTerm.MaterialsList[1])), EventArgs.Empty);
                     Assert.Single(rTerm.MaterialsList);
+                    // Delete on the material list deletes the list form's current row
+                    Sure(d);
+                    EditMenu(f, tn.Nodes[1], "MenuItem_Edit_Delete_Click");
+                    Assert.Empty(rTerm.MaterialsList);
                     Sure(d);
                     EditMenu(f, NodeOf(tn, rcp2), "MenuItem_Edit_Delete_Click");
                     Assert.Single(rTerm.RecipesList);

@@ -36,7 +36,10 @@ namespace Tests
             f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
         }
 
-        /// <summary>A new terminal in its own project, pointed at the stand-ins.</summary>
+        /// <summary>
+        /// A new terminal in its own project, pointed at the stand-ins. Its node's children are
+        /// the equipment modules (0), material paths (1), recipes (2), orders (3) and history (4).
+        /// </summary>
         Terminal NewTerminal(string sProj)
         {
             TreeNode n = m_rForm.m_ProjTree.Nodes.Add(sProj);
@@ -115,7 +118,7 @@ namespace Tests
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node;
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
                 Assert.Empty(m_dlg.Seen);
-                Assert.Equal(new[] { "setup", "exit", "sync EM", "sync MP" }, term.Seen.ToArray());
+                Assert.Equal(new[] { "setup", "exit", "sync EM", "sync MP" }, term.Seen);
                 Assert.Equal("0", term.Sd.ReadSharedData("xc0106", true, TerminalPlayer.Node));
                 Assert.Equal("1", term.Sd.ReadSharedData("xg0107", true, TerminalPlayer.Node));
 
@@ -211,7 +214,7 @@ namespace Tests
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[4];
                 Click(m_rForm, "MenuItem_Edit_Read_Click");
                 Assert.Empty(m_dlg.Seen);
-                Assert.Equal(new[] { "setup", "exit" }, term.Seen.ToArray());
+                Assert.Equal(new[] { "setup", "exit" }, term.Seen);
                 Assert.Null(term.Sd.SplitRowIntoFields(term.Sd.GetFirstStandardRow_(Terminal.HISTORY_TABLE, "Order7")));
             }
             Assert.Equal(new[] { 2, 1, 2, 1, 1 }, new[] { rTerm.NumHistRecs(), rTerm.NumStatRecs(), rTerm.NumAuditRecs(), rTerm.NumChgRecs(), rTerm.NumErrRecs() });
@@ -276,12 +279,12 @@ namespace Tests
             {
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[0];
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
-                Assert.Equal(new[] { "setup", "exit", "sync EM" }, term.Seen.ToArray());
+                Assert.Equal(new[] { "setup", "exit", "sync EM" }, term.Seen);
                 term.Sd.SetSharedData("xd0131", "2", TerminalPlayer.Node);
                 m_rForm.m_ProjTree.SelectedNode = rTerm.Node.Nodes[2];
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
                 Assert.Empty(m_dlg.Seen);
-                Assert.Equal(3, term.Seen.Count);
+                Assert.Equal(3, term.Seen.Length);
                 Assert.Equal("2", term.Sd.ReadSharedData("xd0131", true, TerminalPlayer.Node));
             }
         }
@@ -289,13 +292,14 @@ namespace Tests
         /// <summary>
         /// Plays the terminal's side of the handshakes on its own connection: entering setup when
         /// oc0137 is written (xd0131 = 2), leaving it when qc0149 is written (xd0131 = 0), and
-        /// clearing the table sync triggers xg0101 and xg0106 once "done", granting the recipe table lock.
+        /// clearing the table sync triggers xg0101 and xg0106 once "done", and granting the recipe
+        /// table lock asked for in mt0107.
         /// </summary>
         sealed class TerminalPlayer : IDisposable
         {
             public const int Node = 19;
             public readonly SDserver Sd = new SDserver();
-            public readonly List<string> Seen = new List<string>();
+            readonly List<string> m_aSeen = new List<string>();
             readonly Thread m_thread;
             volatile bool m_fStop;
 
@@ -321,7 +325,7 @@ namespace Tests
                 {
                     Sd.SetSharedData(sTrigger, "0", Node);
                     if (sField != null) Sd.SetSharedData(sField, sValue, Node);
-                    lock (Seen) Seen.Add(sSeen);
+                    lock (m_aSeen) m_aSeen.Add(sSeen);
                 }
             }
 
@@ -342,6 +346,12 @@ namespace Tests
                     }
                     Thread.Sleep(50);
                 }
+            }
+
+            /// <summary>The answers given so far.</summary>
+            public string[] Seen
+            {
+                get { lock (m_aSeen) return m_aSeen.ToArray(); }
             }
 
             /// <summary>A standard table as the terminal's FTP offers it: quoted UTF-16 CSV lines.</summary>
