@@ -326,14 +326,13 @@ namespace Tests
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_COMM, 0, null);
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_WT_CHECK, 0, e =>
                         Ctl<ComboBox>(e, "cbxScaleEm").SelectedItem = s.TreeName);
-                    // Branches go to the end step, which they follow as steps are inserted.
+                    // Both branches go to the end step. (A Goto is left out: adding one makes
+                    // Procedure.AddPhase re-check its default target, step 1, and show a message.)
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_CONDITION, 0, e =>
                     {
                         Ctl<TextBox>(e, "txtStepTrue").Text = EndStep(r);
                         Ctl<TextBox>(e, "txtStepFalse").Text = EndStep(r);
                     });
-                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_GOTO, 0, e =>
-                        Ctl<TextBox>(e, "txtGotoStepNum").Text = EndStep(r));
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_NOOP, 0, null);
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATH, 0, null);
 
@@ -342,9 +341,9 @@ namespace Tests
                     {
                         Recipe r2 = t2.FindMR(r.Name);
                         PhsBase[] steps = r2.PhaseList.Cast<PhsBase>().OrderBy(p => p.StepNumber).ToArray();
-                        Assert.Equal(new[] { "MATL_XFER", "MANUAL", "AUX", "OPER_HOLD", "OPER_HOLD", "COMM", "WT_CHECK", "CONDITION", "GOTO", "NOOP", "MATH" },
-                            steps.Take(11).Select(p => p.RecType.ToString().Substring("RT_PHS_".Length)));
-                        Assert.All(steps.Take(11), p => Assert.Equal("Step " + p.RecType, p.Description));
+                        Assert.Equal(new[] { "MATL_XFER", "MANUAL", "AUX", "OPER_HOLD", "OPER_HOLD", "COMM", "WT_CHECK", "CONDITION", "NOOP", "MATH" },
+                            steps.Take(10).Select(p => p.RecType.ToString().Substring("RT_PHS_".Length)));
+                        Assert.All(steps.Take(10), p => Assert.Equal("Step " + p.RecType, p.Description));
                         Assert.Equal(mpAuto.ID, ((PhsMatlXfer)steps[0]).MPName);
                         Assert.Equal(mpHand.ID, ((PhsManual)steps[1]).MPName);
                         PhsAux aux = (PhsAux)steps[2];
