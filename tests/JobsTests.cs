@@ -134,17 +134,19 @@ namespace Tests
                     EditMenu(f, no2, null);
                     Call(f, "projTree_KeyUp", f.m_ProjTree, new KeyEventArgs(Keys.Control | Keys.V));
                     Assert.Equal("do0202", ((CM_OperActn)Data(no2.Nodes[0])).Action);
-                    // an operator hold and a flow meter with their CMs onto the equipment list
+                    // an operator hold with its CM onto the equipment list; a fifth scale or flow
+                    // meter is refused with the limit named
+                    int nEMs = tn.Nodes[0].Nodes.Count;
+                    Call(f, "MenuItem_Copy_Click", Item(no1.Tag), EventArgs.Empty);
+                    Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[0].Tag), EventArgs.Empty);
+                    Assert.Equal(nEMs + 1, tn.Nodes[0].Nodes.Count);
+                    Assert.Single(NodeOf(tn, rTerm.GetEmList().OfType<EM_OperHold>().Single(o => o != o1 && o != o2)).Nodes);
                     EM_FlwMtr fm = rTerm.NewEMFlwMtr(false);
-                    fm.NewCM(Form1.MODULE_TYPE.CM_FLOW_METER, false);
-                    foreach (EM_Base em in new EM_Base[] { o1, fm })
-                    {
-                        int nEMs = tn.Nodes[0].Nodes.Count;
-                        Call(f, "MenuItem_Copy_Click", Item(NodeOf(tn, em).Tag), EventArgs.Empty);
-                        Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[0].Tag), EventArgs.Empty);
-                        Assert.Equal(nEMs + 1, tn.Nodes[0].Nodes.Count);
-                        Assert.Single(tn.Nodes[0].Nodes.Cast<TreeNode>().Last(n => Data(n).GetType() == em.GetType()).Nodes);
-                    }
+                    Call(f, "MenuItem_Copy_Click", Item(NodeOf(tn, fm).Tag), EventArgs.Empty);
+                    Call(f, "MenuItem_Paste_Click", Item(tn.Nodes[0].Tag), EventArgs.Empty);
+                    Assert.Equal(nEMs + 2, tn.Nodes[0].Nodes.Count);
+                    Assert.Contains(Language.GetString(4386) + " 4.", d.Messages.Single());
+                    d.Messages.Clear();
 
                     // a material path onto the material list
                     MaterialPath mp = rTerm.NewMaterialPath(false);
@@ -193,7 +195,7 @@ namespace Tests
                     gridEdit("MenuItem_Paste_Click");
                     Assert.Equal(2, rcp2.PhaseList.OfType<PhsAux>().Count());
 
-                    // Cut = Copy + Delete (confirmed); a declined Delete keeps the path
+                    // Cut = Copy + Delete (confirmed); Paste puts the CM back
                     Sure(d);
                     EditMenu(f, n2.Nodes[0], "MenuItem_Edit_Cut_Click");
                     Assert.Single(n2.Nodes);
@@ -206,6 +208,7 @@ namespace Tests
                     Call(f, "projTree_KeyUp", f.m_ProjTree, new KeyEventArgs(Keys.Delete));
                     Assert.Equal(nEM - 1, tn.Nodes[0].Nodes.Count);
                     Assert.Null(rTerm.FindEM(s2.ID));
+                    // a declined Delete keeps the path, a confirmed one removes it
                     Sure(d, false);
                     Call(f, "MenuItem_Edit_Delete_Click", Item(NodeOf(tn, rTerm.MaterialsList[1])), EventArgs.Empty);
                     Assert.Equal(2, rTerm.MaterialsList.Count);
@@ -300,6 +303,8 @@ namespace Tests
                     DeleteProject(f, d);
                     f.FindCustPhase(sCust).DeleteRec();
                     f.LoadCustomPhsCfg();
+                    Directory.Delete(sDir, true);
+                    Directory.Delete(sDir2, true);
                 }
             }
         }
@@ -321,7 +326,7 @@ namespace Tests
                     Assert.Contains(Language.GetString(3385), d.Messages.Single());
                     Assert.DoesNotContain(File.ReadAllLines(sDir + "/Standard_A3.csv", Encoding.Unicode), l => l.Contains("PHASE_MATL_XFER"));
                 }
-                finally { DeleteProject(f, d); }
+                finally { DeleteProject(f, d); Directory.Delete(sDir, true); }
             }
         }
 
@@ -403,6 +408,8 @@ namespace Tests
                     Assert.Equal(0, g.ProjTable.Count);
                     Assert.Equal(0, g.UsersTable.Count);
                 }
+                Directory.Delete(sIn, true);
+                Directory.Delete(sOut, true);
             }
         }
 

@@ -417,6 +417,78 @@ namespace Tests
         }
 
         [Fact]
+        public void FlowMeterSetUpOnTheTerminalPublishesReport1WhileItFeeds()
+        {
+            SimMain form = NewForm(Path.GetTempPath());
+            Thread[] threads = Get<Thread[]>(form, "flowMeterThreads");
+            try
+            {
+                SimMain.usernames[0] = "terminal";
+                SimMain.passwords[0] = "terminal";
+                Assert.True(SimMain.sds.ConnectToSD("127.0.0.1", 1));
+                // Meter 1 on node 1: 100 pulses per kg, linear 2 kg/s for 10 s, no destination scale.
+                SimMain.getAlgorithmObjectInstance(0, 4).setPiecewiseLinearFastFeedParameters(2.0, 10.0, 0);
+                Get<ComboBox>(form, "comboBoxFlowMeter1").SelectedIndex = 0;
+                Get<ComboBox>(form, "comboBoxFlowMeter2").SelectedIndex = 0;
+                Get<SmartTextBox>(form, "textBoxFlowMeter6").Text = "100";
+                Get<ComboBox>(form, "comboBoxFlowMeter12").SelectedIndex = 4;
+                Get<ComboBox>(form, "comboBoxFlowMeter6").SelectedIndex = 20;
+
+                // The terminal's FCE answers the request in fx0106 by writing 0.
+                Thread fce = new Thread(() =>
+                {
+                    for (int i = 0; i < 50 && SimMain.sds.ReadSharedData("fx0106", false, 1) != "1"; i++)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    SimMain.sds.SetSharedData("fx0106", "0", 1);
+                });
+                fce.Start();
+                DateTime started = DateTime.Now;
+                Click(form, "buttonFlowMeter1_Click");
+                Console.WriteLine("setup took " + (DateTime.Now - started));
+                Assert.Equal("Connected", Get<Label>(form, "labelFlowMeter26").Text);
+                FlowMeter fm = SimMain.flowMeterObject[0];
+
+                // A 5 kg feed from the Test panel: Report 1 in sm0501 carries the rising counts.
+                SmartTextBox target = Get<SmartTextBox>(form, "textBoxFlowMeter3");
+                target.Text = "5";
+                Click(form, "textBoxFlowMeter3_LostFocus");
+                Assert.Equal(500.0, fm.TargetCounts);
+                Click(form, "buttonFlowMeter3_Click");
+                Func<uint> counts = () => BitConverter.ToUInt32(SimMain.sds.ReadSharedData("sm0501", true, 1)
+                    .Split(' ').Skip(2).Take(4).Select(byte.Parse).ToArray(), 0);
+                for (int i = 0; i < 30 && counts() == 0; i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.True(counts() > 0);
+                Console.WriteLine("report1 " + SimMain.sds.ReadSharedData("sm0501", true, 1));
+                Click(form, "buttonFlowMeter5_Click");
+                Assert.True(fm.FeedPauseState);
+                Thread.Sleep(300);
+                uint paused = counts();
+                Thread.Sleep(500);
+                Assert.Equal(paused, counts());
+                Click(form, "buttonFlowMeter5_Click");
+                Click(form, "buttonFlowMeter4_Click");
+                Assert.Equal(0, fm.FeedState);
+            }
+            finally
+            {
+                foreach (Thread t in threads.Where(t => t != null))
+                {
+                    t.Abort();
+                }
+                SimMain.sds.DisconnectFromRemoteSDserver(1);
+                SimMain.flowMeterObject[0] = null;
+                SimMain.IPaddresses[0] = "";
+                SimMain.usernames[0] = "";
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void UsedSimulationScaleAnswersSirAndPublishesTheWeightItFeeds()
         {
             string dir = TempDir();
