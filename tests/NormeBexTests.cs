@@ -416,16 +416,170 @@ namespace Tests
             }
         }
 
+        // Node 1 connected with the stand-in's logon, as Use Simulation or Connect leave it.
+        private static SimMain ConnectedForm()
+        {
+            SimMain form = NewForm(Path.GetTempPath());
+            SimMain.usernames[0] = "terminal";
+            SimMain.passwords[0] = "terminal";
+            Assert.True(SimMain.sds.ConnectToSD("127.0.0.1", 1));
+            return form;
+        }
+
+        private static void Disconnect(SimMain form, string threads)
+        {
+            foreach (Thread t in Get<Thread[]>(form, threads).Where(t => t != null))
+            {
+                t.Abort();
+            }
+            SimMain.sds.DisconnectFromRemoteSDserver(1);
+            SimMain.IPaddresses[0] = "";
+            SimMain.usernames[0] = "";
+            form.Dispose();
+        }
+
+        private static void Paint(SimMain form)
+        {
+            form.GetType().GetMethod("panel1_Paint", Any).Invoke(form, new object[] { null, null });
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 30 && !done(); i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
+        [Fact]
+        public void ScaleSavedOnTheScaleTabFeedsFromTheTestPanel()
+        {
+            SimMain form = ConnectedForm();
+            try
+            {
+                // Scale 1 on node 1: GIW, 100 kg by 0.01, linear fast feed 5 kg/s for 10 s.
+                SimMain.getAlgorithmObjectInstance(0, 0).setPiecewiseLinearFastFeedParameters(5.0, 10.0, 0);
+                Get<ComboBox>(form, "comboBoxScale1").SelectedIndex = 0;
+                Get<ComboBox>(form, "comboBoxScale2").SelectedIndex = 0;
+                Get<SmartTextBox>(form, "textBoxScale1").Text = "100";
+                // Once the scale's callbacks are set, the terminal asks for continuous weight.
+                System.Windows.Forms.Timer terminal = new System.Windows.Forms.Timer { Interval = 100 };
+                terminal.Tick += (s, e) =>
+                {
+                    terminal.Stop();
+                    SimMain.sds.SetSharedData("sm0102", SicsBytes("SIR\r\n"), 1);
+                };
+                terminal.Start();
+                Click(form, "buttonScale1_Click");
+                Assert.Equal("Connected", Get<Label>(form, "labelScale34").Text);
+                Scale sc = SimMain.scaleObject[0];
+
+                // Start, Pause, Resume and Stop a 30 kg feed; the weight goes out in sm0101.
+                SmartTextBox target = Get<SmartTextBox>(form, "textBoxScale7");
+                target.Text = "30";
+                Click(form, "textBoxScale7_LostFocus");
+                Click(form, "buttonScale4_Click");
+                Func<string> line = () => SicsText(SimMain.sds.ReadSharedData("sm0101", true, 1));
+                Func<double> weight = () => line().StartsWith("S ") ? double.Parse(line().Substring(4, 10)) : -1;
+                WaitFor(() => weight() > 0);
+                Assert.True(weight() > 0);
+                Click(form, "buttonScale6_Click");
+                Thread.Sleep(300);
+                double paused = weight();
+                Thread.Sleep(500);
+                Assert.Equal(paused, weight());
+                Click(form, "buttonScale6_Click");
+                Thread.Sleep(300);
+                Assert.True(weight() > paused);
+                Click(form, "buttonScale5_Click");
+                Assert.Equal(0, sc.FeedState);
+
+                // Once the weight is stable the terminal tares it: the weight sent after is net zero.
+                WaitFor(() => line().StartsWith("S S"));
+                SimMain.sds.SetSharedData("sm0102", SicsBytes("T\r\n"), 1);
+                WaitFor(() => weight() == 0);
+                Assert.Equal(0.0, weight());
+                Assert.True(sc.TareWeight > paused);
+
+                // A 2 kg feed runs to its end; the Graphics tab draws its recorded points.
+                target.Text = "2";
+                Click(form, "textBoxScale7_LostFocus");
+                Click(form, "buttonScale4_Click");
+                WaitFor(() => Get<Button>(form, "buttonScale4").Enabled);
+                Assert.True(sc.FeedCoordinateOffset >= sc.GraphPointsTotal);
+                Click(form, "buttonScale2_Click");
+                Paint(form);
+                Assert.Equal(2.0, weight());
+            }
+            finally
+            {
+                Disconnect(form, "scaleThreads");
+                SimMain.scaleObject[0] = null;
+            }
+        }
+
+        [Fact]
+        public void ResyncAsksTheMasterNodeAndWaitsForItsAnswer()
+        {
+            SimMain form = NewForm(Path.GetTempPath());
+            SimMain.flowMeterObject[0] = new FlowMeter(1, 1);
+            try
+            {
+                SimMain.masterNodeNumber = 0;
+                Get<ComboBox>(form, "comboBoxSelectIP").Text = "127.0.0.1";
+                AnswerDialog(d => Logon(d, "terminal", "terminal"));
+                Click(form, "buttonConnect_Click");
+                Assert.Equal(1, SimMain.masterNodeNumber);
+
+                // The master node clears xg0101 once its tables are checked.
+                new Thread(() =>
+                {
+                    WaitFor(() => SimMain.sds.ReadSharedData("xg0101", false, 1) == "1");
+                    SimMain.sds.SetSharedData("xg0101", "0", 1);
+                }).Start();
+                form.GetType().GetMethod("buttonResync_Click", Any).Invoke(form, new object[] { Get<Button>(form, "buttonSclResync"), EventArgs.Empty });
+                Assert.Equal("Resynchronization Complete", Get<Label>(form, "labelSclResync").Text);
+
+                // After Use Simulation timer3 waits until no flow meter reports an error (fw0119
+                // bit 10), asks for the resync and waits for xg0101 to read 0.
+                SimMain.sds.SetSharedData("fw0119", "1024", 1);
+                Click(form, "timer3_Tick");
+                Click(form, "timer3_Tick");
+                Assert.Equal("0", SimMain.sds.ReadSharedData("xg0101", true, 1));
+                SimMain.sds.SetSharedData("fw0119", "0", 1);
+                Click(form, "timer3_Tick");
+                Click(form, "timer3_Tick");
+                Assert.Equal("1", SimMain.sds.ReadSharedData("xg0101", true, 1));
+                Click(form, "timer3_Tick");
+                Assert.Equal("Resynchronizing Q.i", Get<Label>(form, "labelHome2").Text);
+                SimMain.sds.SetSharedData("xg0101", "0", 1);
+                Click(form, "timer3_Tick");
+                Assert.Equal("Q.i Resynchronized", Get<Label>(form, "labelHome2").Text);
+
+                // The Cluster tab shows the node's shared-data reads and writes and its CPU load.
+                SimMain.sds.SetSharedData("xd0140", "37", 1);
+                Click(form, "buttonCluster2_Click");
+                Click(form, "timer1_Tick");
+                Click(form, "timer2_Tick");
+                Assert.Equal(normebex::IND780_SD_Server.SDserver.SDwrites[0].ToString(), Get<Label>(form, "labelCluster27").Text);
+                Assert.Equal("37%", Get<Label>(form, "labelCluster38").Text);
+            }
+            finally
+            {
+                Get<System.Windows.Forms.Timer>(form, "timer1").Stop();
+                Get<System.Windows.Forms.Timer>(form, "timer2").Stop();
+                SimMain.sds.SetSharedData("xd0140", "0", 1);
+                SimMain.flowMeterObject[0] = null;
+                Disconnect(form, "flowMeterThreads");
+            }
+        }
+
         [Fact]
         public void FlowMeterSetUpOnTheTerminalPublishesReport1WhileItFeeds()
         {
-            SimMain form = NewForm(Path.GetTempPath());
-            Thread[] threads = Get<Thread[]>(form, "flowMeterThreads");
+            SimMain form = ConnectedForm();
             try
             {
-                SimMain.usernames[0] = "terminal";
-                SimMain.passwords[0] = "terminal";
-                Assert.True(SimMain.sds.ConnectToSD("127.0.0.1", 1));
                 // Meter 1 on node 1: 100 pulses per kg, linear 2 kg/s for 10 s, no destination scale.
                 SimMain.getAlgorithmObjectInstance(0, 4).setPiecewiseLinearFastFeedParameters(2.0, 10.0, 0);
                 Get<ComboBox>(form, "comboBoxFlowMeter1").SelectedIndex = 0;
@@ -433,58 +587,65 @@ namespace Tests
                 Get<SmartTextBox>(form, "textBoxFlowMeter6").Text = "100";
                 Get<ComboBox>(form, "comboBoxFlowMeter12").SelectedIndex = 4;
                 Get<ComboBox>(form, "comboBoxFlowMeter6").SelectedIndex = 20;
-
                 // The terminal's FCE answers the request in fx0106 by writing 0.
-                Thread fce = new Thread(() =>
+                new Thread(() =>
                 {
-                    for (int i = 0; i < 50 && SimMain.sds.ReadSharedData("fx0106", false, 1) != "1"; i++)
-                    {
-                        Thread.Sleep(100);
-                    }
+                    WaitFor(() => SimMain.sds.ReadSharedData("fx0106", false, 1) == "1");
                     SimMain.sds.SetSharedData("fx0106", "0", 1);
-                });
-                fce.Start();
-                DateTime started = DateTime.Now;
+                }).Start();
                 Click(form, "buttonFlowMeter1_Click");
-                Console.WriteLine("setup took " + (DateTime.Now - started));
                 Assert.Equal("Connected", Get<Label>(form, "labelFlowMeter26").Text);
                 FlowMeter fm = SimMain.flowMeterObject[0];
+                Assert.Equal(200.0, fm.GetFeedPiecewiseRate(1));
 
-                // A 5 kg feed from the Test panel: Report 1 in sm0501 carries the rising counts.
+                // A 1 kg feed from the Test panel runs to its end: Report 1 in sm0501 carries the
+                // counts, and the Graphics tab draws the recorded points.
                 SmartTextBox target = Get<SmartTextBox>(form, "textBoxFlowMeter3");
-                target.Text = "5";
+                target.Text = "1";
                 Click(form, "textBoxFlowMeter3_LostFocus");
-                Assert.Equal(500.0, fm.TargetCounts);
                 Click(form, "buttonFlowMeter3_Click");
                 Func<uint> counts = () => BitConverter.ToUInt32(SimMain.sds.ReadSharedData("sm0501", true, 1)
                     .Split(' ').Skip(2).Take(4).Select(byte.Parse).ToArray(), 0);
-                for (int i = 0; i < 30 && counts() == 0; i++)
-                {
-                    Thread.Sleep(100);
-                }
-                Assert.True(counts() > 0);
-                Console.WriteLine("report1 " + SimMain.sds.ReadSharedData("sm0501", true, 1));
+                WaitFor(() => Get<Button>(form, "buttonFlowMeter3").Enabled);
+                Assert.Equal(100u, counts());
+                WaitFor(() => fm.FeedDone);
+                Assert.True(fm.FeedCoordinatesOffset >= fm.GraphPointsTotal);
+                Click(form, "buttonFlowMeter6_Click");
+                Paint(form);
+                Assert.True(fm.CountDivisions > 0);
+
+                // A 5 kg feed paused, resumed and stopped.
+                target.Text = "5";
+                Click(form, "textBoxFlowMeter3_LostFocus");
+                Click(form, "buttonFlowMeter3_Click");
+                WaitFor(() => counts() > 0 && counts() != 100);
                 Click(form, "buttonFlowMeter5_Click");
-                Assert.True(fm.FeedPauseState);
                 Thread.Sleep(300);
                 uint paused = counts();
-                Thread.Sleep(500);
+                Assert.True(paused > 0);
+                Thread.Sleep(400);
                 Assert.Equal(paused, counts());
                 Click(form, "buttonFlowMeter5_Click");
                 Click(form, "buttonFlowMeter4_Click");
                 Assert.Equal(0, fm.FeedState);
+
+                // Report 2 from the terminal sets the meter up and is echoed with a leading 0.
+                byte[] report2 = new byte[22];
+                report2[0] = 2;
+                report2[8] = 50;
+                report2[10] = FlowMeter.KG;
+                BitConverter.GetBytes((ushort)100).CopyTo(report2, 18);
+                BitConverter.GetBytes((ushort)1000).CopyTo(report2, 20);
+                SimMain.sds.SetSharedData("sm0502", string.Join(" ", report2), 1);
+                report2[0] = 0;
+                WaitFor(() => SimMain.sds.ReadSharedData("sm0502", true, 1) == string.Join(" ", report2));
+                Assert.Equal(string.Join(" ", report2), SimMain.sds.ReadSharedData("sm0502", true, 1));
+                Assert.Equal(50, fm.PulsesPerUnit);
             }
             finally
             {
-                foreach (Thread t in threads.Where(t => t != null))
-                {
-                    t.Abort();
-                }
-                SimMain.sds.DisconnectFromRemoteSDserver(1);
+                Disconnect(form, "flowMeterThreads");
                 SimMain.flowMeterObject[0] = null;
-                SimMain.IPaddresses[0] = "";
-                SimMain.usernames[0] = "";
-                form.Dispose();
             }
         }
 

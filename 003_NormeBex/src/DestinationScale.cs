@@ -26,19 +26,21 @@ namespace NormeBex
 		/// <summary>
 		/// Start of a feed cycle: resets this scale's once-per-cycle corrections and, for a LIW or
 		/// DTE feed into another scale, counts this scale in as a source of it with the weight it
-		/// plans to deliver (target plus spill, or everything on the scale for DTE).
+		/// plans to deliver (target plus spill, or everything on the scale for DTE). A GIW scale is
+		/// its own destination: it counts itself in without marking itself as fed, so its own
+		/// reads of the accumulator leave its weight and graph to the feed.
 		/// </summary>
 		private void initializeDestinationScale()
 		{
 			destinationScaleFastFeedCorrectionMade = false;
 			destinationScaleFineFeedCorrectionMade = false;
 
-			if ((feedType != LIW && feedType != DTE) || destinationScaleIndexFed != -1)
+			if ((feedType != LIW && feedType != DTE && feedType != GIW) || destinationScaleIndexFed != -1)
 			{
 				return;
 			}
 			int scaleIndex = getDestinationScaleIndex(destinationNode, destinationScale);
-			if (scaleIndex == -1 || SimMain.scaleObject[scaleIndex] == this)
+			if (scaleIndex == -1 || (SimMain.scaleObject[scaleIndex] == this) != (feedType == GIW))
 			{
 				return;
 			}
@@ -46,7 +48,10 @@ namespace NormeBex
 			double plannedWeight = (feedType == DTE) ? netWeight : target + (spillRate * spillDuration);
 			startDestinationScaleSource(scaleIndex, plannedWeight, totalFeedTime);
 			destinationScaleIndexFed = scaleIndex;
-			setDestinationScaleFeedState(RUN);
+			if (feedType != GIW)
+			{
+				setDestinationScaleFeedState(RUN);
+			}
 		}
 
 		/// <summary>

@@ -291,19 +291,18 @@ namespace NormeBex {
             // names.
             Algorithms a = getAlgorithmObjectInstance ((node - 1), (fm.FlowMeterNumber - 1) + 4);
             int i = 0;
+            fm.PulsesPerUnit = UInt16.Parse(textBoxFlowMeter6.Text);
             fm.FeedPiecewiseSegments = 0;
             // Algorithm value 5 gets no piecewise segments. Any other value v gets v + 1 segments.
             if ((comboBoxFlowMeter5.SelectedIndex != -1) && (Algorithms.algorithmArray [comboBoxFlowMeter5.SelectedIndex] != 5)) {
                 fm.FeedPiecewiseSegments = Algorithms.algorithmArray [comboBoxFlowMeter5.SelectedIndex] + 1;
                 for (i = 0; i < fm.FeedPiecewiseSegments; i++) {
                     // Segment rates are stored per second in units and are scaled to pulses by
-                    // PulsesPerUnit. This uses the value held before the text box value is
-                    // assigned below.
+                    // the PulsesPerUnit just entered.
                     fm.SetFeedPiecewiseRate (i + 1, (a.getPiecewiseLinearFastFeedRate(i) * fm.PulsesPerUnit));
                     fm.SetFeedPiecewiseDuration (i + 1, a.getPiecewiseLinearFastFeedDuration(i));
                 }
             }
-            fm.PulsesPerUnit = UInt16.Parse(textBoxFlowMeter6.Text);
             fm.Units = comboBoxFlowMeter12.SelectedIndex;
             if (comboBoxFlowMeter5.SelectedIndex != -1) {
                 fm.FeedAlgorithm = Algorithms.algorithmArray [comboBoxFlowMeter5.SelectedIndex];

@@ -33,12 +33,17 @@ namespace TerminalStub
         {
             int port = 1701;
             // What the programs read first: node, terminal name, master node, CPU load, sync
-            // triggers, setup handshake, display text, units, recipe-table lock.
+            // triggers, setup handshake, display text, units, recipe-table lock, and each flow
+            // meter's status (fw0119..fw1219).
             foreach (string pair in new string[] { "nc0124=1", "xs0106=Terminal1", "bx0111=1", "xd0140=0",
                 "xg0101=0", "xg0106=0", "xg0107=0", "xd0131=0", "oc0137=0", "qc0149=0", "xc0106=0", "xd0153=",
                 "bx0160=1", "bx0161=kg", "bx0174=3", "mt0107=0", "mt0108=0" })
             {
                 Set(pair);
+            }
+            for (int fm = 1; fm <= 12; fm++)
+            {
+                Set("fw" + fm.ToString("00") + "19=0");
             }
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
