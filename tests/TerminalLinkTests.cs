@@ -195,7 +195,7 @@ namespace Tests
             Terminal rTerm = NewTerminal(sProj);
             string[] saHis = new string[19];
             for (int i = 0; i < 19; i++) saHis[i] = "";
-            saHis[0] = sTS;
+            saHis[0] = "Batch7";
             saHis[2] = Form1.RecTypeString(Form1.REC_TYPE.RT_BATCH_ORDER);
             saHis[4] = "Order7";
             saHis[17] = saHis[18] = sTS;
