@@ -381,7 +381,7 @@ namespace Tests
                 }
                 Assert.Equal(new[] { "IndAudit.csv", "IndChange.csv", "IndError.csv", "IndHistory.csv", "IndStatistics.csv", "ToolChange.csv" },
                     Directory.GetFiles(sOut).Select(Path.GetFileName).OrderBy(s => s).ToArray());
-                Assert.Equal(3, File.ReadAllLines(sOut + "/IndHistory.csv", Encoding.Unicode).Length);
+                Assert.Equal(2, File.ReadAllLines(sOut + "/IndHistory.csv", Encoding.Unicode).Count(l => l.Contains("Order7")));
                 Assert.Contains("Overload", File.ReadAllText(sOut + "/IndError.csv", Encoding.Unicode));
 
                 // Tools > History Mgmt > Delete, each confirmed

@@ -432,6 +432,21 @@ namespace Tests
             {
                 t.Abort();
             }
+            // The callback parser threads end when woken with terminateProgram set.
+            SimMain.terminateProgram = true;
+            foreach (SDserverCB[] callbacks in new[] { SimMain.scaleCallbackObjectsArray, SimMain.flowMeterCallbackObjectsArray })
+            {
+                foreach (SDserverCB cb in callbacks.Where(cb => cb != null))
+                {
+                    cb.EndAllCallbacks(1);
+                    Get<AutoResetEvent>(cb, "callbackOccurred").Set();
+                }
+            }
+            Thread.Sleep(500);
+            SimMain.terminateProgram = false;
+            Application.DoEvents();
+            Array.Clear(SimMain.scaleCallbackObjectsArray, 0, SimMain.scaleCallbackObjectsArray.Length);
+            Array.Clear(SimMain.flowMeterCallbackObjectsArray, 0, SimMain.flowMeterCallbackObjectsArray.Length);
             SimMain.sds.DisconnectFromRemoteSDserver(1);
             SimMain.IPaddresses[0] = "";
             SimMain.usernames[0] = "";
@@ -655,7 +670,6 @@ namespace Tests
             string dir = TempDir();
             Directory.CreateDirectory(Path.Combine(dir, "remote"));
             SimMain form = NewForm(dir);
-            Thread[] threads = Get<Thread[]>(form, "scaleThreads");
             try
             {
                 // A remotely controlled scale 1 on node 1, saved with the node's address and logon.
@@ -707,27 +721,9 @@ namespace Tests
             }
             finally
             {
-                foreach (Thread t in threads.Where(t => t != null))
-                {
-                    t.Abort();
-                }
-                // The callback parser threads end when woken with terminateProgram set.
-                SimMain.terminateProgram = true;
-                foreach (SDserverCB cb in SimMain.scaleCallbackObjectsArray.Where(cb => cb != null))
-                {
-                    cb.EndAllCallbacks(1);
-                    Get<AutoResetEvent>(cb, "callbackOccurred").Set();
-                }
-                Thread.Sleep(500);
-                SimMain.terminateProgram = false;
-                Application.DoEvents();
-                Array.Clear(SimMain.scaleCallbackObjectsArray, 0, SimMain.scaleCallbackObjectsArray.Length);
                 Get<System.Windows.Forms.Timer>(form, "timer3").Stop();
-                SimMain.sds.DisconnectFromRemoteSDserver(1);
+                Disconnect(form, "scaleThreads");
                 SimMain.scaleObject[0] = null;
-                SimMain.IPaddresses[0] = "";
-                SimMain.usernames[0] = "";
-                form.Dispose();
                 Directory.Delete(dir, true);
             }
         }
