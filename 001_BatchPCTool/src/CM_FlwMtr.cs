@@ -107,6 +107,7 @@ namespace Batch_PC_Tool
         /// </summary>
         public override int Import(String[] sFields)
         {
+            Description = sFields[1];
             Feedback = sFields[6];
             Permissive = sFields[7];
             Alarm = sFields[8];

@@ -133,8 +133,8 @@ namespace Batch_PC_Tool
         /// </summary>
         public override int Import(string[] sFields)
         {
-            // Only fills the description when it is empty, so an existing description is kept;
-            // fields 0 to 4 are not read here.
+            // An empty description gets the type's text; fields 0 and 2 to 4 are not read here.
+            Description = sFields[1];
             if ("" == Description)
             {
                 Description = Form1.RecTypeText(RecType);

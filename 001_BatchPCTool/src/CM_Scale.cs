@@ -111,13 +111,14 @@ namespace Batch_PC_Tool
 
 		/// <summary>
 		/// Expects at least 16 fields in the same column order ExportString writes (ID,
-		/// description, type, node, device, then signals from index 5); fields 0-4 are not read
-		/// here. A shorter array throws IndexOutOfRangeException. Save is called even when nothing
+		/// description, type, node, device, then signals from index 5); fields 0 and 2-4 are not
+		/// read here. A shorter array throws IndexOutOfRangeException. Save is called even when nothing
 		/// changed, and the return is always 0.
 		/// </summary>
 		public override int Import(string[] sFields)
 		{
 			// Assign import data to member variables
+			Description = sFields[1];
 			FeedControl = sFields[5];
 			Feedback = sFields[6];
 			Permissive = sFields[7];

@@ -54,8 +54,8 @@ namespace Batch_PC_Tool
                 // Index 0 is read as TXT_INDEPENDENT and index 1 as TXT_CONCURRENT, so the items
                 // must be added in that order.
                 this.cbxFeedType.Items.Clear();
-                this.cbxFeedType.Items.Add(Language.GetString(235));
                 this.cbxFeedType.Items.Add(Language.GetString(798));
+                this.cbxFeedType.Items.Add(Language.GetString(235));
                 this.lblSel.Text = Language.GetString(3963);
                 this.lblIOFmt.Text = Language.GetString(3954);
                 this.lblEx.Text = Language.GetString(3955) + "\"0.5.1\"";

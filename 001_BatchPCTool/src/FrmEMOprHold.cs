@@ -115,8 +115,7 @@ namespace Batch_PC_Tool
 
         private void btnOkay_Click(object sender, EventArgs e)
         {
-            SaveRecord();
-            if (m_rOpHld != null) m_rOpHld.IsNew = false;
+            if (SaveRecord() != 0 && m_rOpHld != null) m_rOpHld.IsNew = false;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -21,6 +21,8 @@ namespace Batch_PC_Tool
         /// check for that.
         /// </summary>
         private MaterialPath m_rMatl;
+        // cbxDestEM's own Visible is false whenever its tab page is not shown.
+        private bool m_fDestEMShown;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label lblMatlPath;
         private System.Windows.Forms.TabControl tabControl1;
@@ -404,7 +406,7 @@ namespace Batch_PC_Tool
             }
             // The destination EM must be chosen. While it is shown, it must also differ from the
             // scale EM.
-            if (cbxDestEM.SelectedItem == null || "" == (string)cbxDestEM.SelectedItem || (cbxDestEM.Visible && ((string)cbxScaleEm.SelectedItem) == (string)cbxDestEM.SelectedItem))
+            if (cbxDestEM.SelectedItem == null || "" == (string)cbxDestEM.SelectedItem || (m_fDestEMShown && ((string)cbxScaleEm.SelectedItem) == (string)cbxDestEM.SelectedItem))
             {
                 MessageBox.Show(Language.GetString((int)Language.items.LAN_ID_NOEMPTY_SCALE_EM), Language.GetString((int)Language.items.LAN_ID_USR_INPUT_ERR));
                 cbxDestEM.Focus();
@@ -711,7 +713,7 @@ namespace Batch_PC_Tool
                 // The type code comes from a name lookup that tries both device kinds.
                 m_rMatl.FeedType = (int)GetFdAlgType(); // this gets language safe FeedType code
                 m_rMatl.FlowCtlEMName = (string) cbxScaleEm.SelectedItem;
-                if (cbxDestEM.Visible)
+                if (m_fDestEMShown)
                     DestEMName = (string)cbxDestEM.SelectedItem;
 
                 try { m_rMatl.MaxFlwRateAlmVal = double.Parse(txtMxFlwRtAlm.FText); } catch { m_rMatl.MaxFlwRateAlmVal = 0; }
@@ -796,7 +798,7 @@ namespace Batch_PC_Tool
                     return true;
                 if (cbxScaleEm.SelectedItem != null && m_rMatl.FlowCtlEMName != (string)cbxScaleEm.SelectedItem)
                     return true;
-                if (cbxDestEM.Visible && cbxDestEM.SelectedItem != null && DestEMName != (string)cbxDestEM.SelectedItem)
+                if (m_fDestEMShown && cbxDestEM.SelectedItem != null && DestEMName != (string)cbxDestEM.SelectedItem)
                     return true;
                 try { d = double.Parse(txtMxFlwRtAlm.FText); } catch { d = 0; }
                 if (d != m_rMatl.MaxFlwRateAlmVal)
@@ -1221,7 +1223,7 @@ namespace Batch_PC_Tool
                     SetFastFeed(true);
                     SetMaxFlow(true);
                     lblDestEM.Visible = false;
-                    cbxDestEM.Visible = false;
+                    cbxDestEM.Visible = m_fDestEMShown = false;
                     break;
                 case MaterialPath.FD_ALG_TYPES.MANUAL_GIW:
                 case MaterialPath.FD_ALG_TYPES.HAND_ADD:
@@ -1229,7 +1231,7 @@ namespace Batch_PC_Tool
                     SetFastFeed(false);
                     SetMaxFlow(false);
                     lblDestEM.Visible = false;
-                    cbxDestEM.Visible = false;
+                    cbxDestEM.Visible = m_fDestEMShown = false;
                     break;
                 case MaterialPath.FD_ALG_TYPES.MANUAL_LIW:
                 case MaterialPath.FD_ALG_TYPES.MANUAL_DUMP_TO_EMPTY:
@@ -1237,7 +1239,7 @@ namespace Batch_PC_Tool
                     SetFastFeed(false);
                     SetMaxFlow(false);
                     lblDestEM.Visible = true;
-                    cbxDestEM.Visible = true;
+                    cbxDestEM.Visible = m_fDestEMShown = true;
                     break;
                 case MaterialPath.FD_ALG_TYPES.DUMP_TO_EMPTY:
                     SetManual(false);
@@ -1245,7 +1247,7 @@ namespace Batch_PC_Tool
                     SetFastFeed (false);
                     SetMaxFlow(true);
                     lblDestEM.Visible = true;
-                    cbxDestEM.Visible = true;
+                    cbxDestEM.Visible = m_fDestEMShown = true;
                     break;
                 case MaterialPath.FD_ALG_TYPES.SPILL_LIW:
                 case MaterialPath.FD_ALG_TYPES.K1_LIW:
@@ -1255,7 +1257,7 @@ namespace Batch_PC_Tool
                     SetFastFeed(true);
                     SetMaxFlow(true);
                     lblDestEM.Visible = true;
-                    cbxDestEM.Visible = true;
+                    cbxDestEM.Visible = m_fDestEMShown = true;
                     break;
             }
         }

@@ -680,6 +680,7 @@ namespace Batch_PC_Tool
                 FrmPhsEdit frm = new FrmPhsEdit();
                 frm.LoadRecord(this, rPhase);
                 frm.ShowDialog();
+                frm.Dispose();
 
                 // If the phase was new and we still have the modified flag, 
                 // a cancel was done, so delete the step.
@@ -1292,6 +1293,7 @@ namespace Batch_PC_Tool
                     }
                     else
                     {
+                        dataGridView1.ClearSelection();
                         dataGridView1.Rows[nSelectedRow + 1].Selected = true;
                     }
                 }

@@ -194,6 +194,12 @@ namespace Batch_PC_Tool
             // returned.
             if (m_rConns.Count > 0)     // Only do if there are database connections.
             {
+                // The previous report's prompts and their rows go before this report's are built.
+                m_aParams.Clear();
+                foreach (Control c in m_aLabels) c.Dispose();
+                foreach (Control c in m_aControls) c.Dispose();
+                m_aLabels.Clear();
+                m_aControls.Clear();
 
                 for (int i = 0; i < m_rReport.ParameterFields.Count; i++)   // Try to fill in all the prompts.
                 {
@@ -210,8 +216,6 @@ namespace Batch_PC_Tool
                 }
                 if (m_aParams.Count > 0)    // If there are some missing parameters, build a dialog to get them.
                 {
-                    m_aLabels.Clear();
-                    m_aControls.Clear();
                     foreach (ParameterField pmf in m_aParams)
                     {
                         AddEntry(pmf);
@@ -430,6 +434,7 @@ namespace Batch_PC_Tool
                         {
                             bParmOK = false;
                         }
+                        if ("BatchID" == pmf.Name) i++;    // past its "..." button
                     }
                     i++;
                 }

@@ -337,6 +337,7 @@ namespace NormeBex
 			this.buttonAlgorithm8.Size = new System.Drawing.Size(184, 24);
 			this.buttonAlgorithm8.TabIndex = 37;
 			this.buttonAlgorithm8.Text = "Return To Measuring Device";
+			this.buttonAlgorithm8.Click += new System.EventHandler(this.buttonAlgorithm6_Click);
 			this.buttonAlgorithm4.Location = new System.Drawing.Point(224, 200);
 			this.buttonAlgorithm4.Name = "buttonAlgorithm4";
 			this.buttonAlgorithm4.Size = new System.Drawing.Size(ZERO_X, 24);
@@ -659,6 +660,7 @@ namespace NormeBex
 			this.buttonAlgorithm9.Size = new System.Drawing.Size(184, 24);
 			this.buttonAlgorithm9.TabIndex = 49;
 			this.buttonAlgorithm9.Text = "Return To Measuring Device";
+			this.buttonAlgorithm9.Click += new System.EventHandler(this.buttonAlgorithm7_Click);
 			this.buttonAlgorithm5.Location = new System.Drawing.Point(224, 200);
 			this.buttonAlgorithm5.Name = "buttonAlgorithm5";
 			this.buttonAlgorithm5.Size = new System.Drawing.Size(ZERO_X, 24);
