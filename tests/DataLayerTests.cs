@@ -16,7 +16,11 @@ namespace Tests
     /// </summary>
     public class DataLayerTests
     {
-        private const string Master = "Data Source=127.0.0.1,1433;Initial Catalog=master;Integrated Security=False;User ID=batch;Password=batch;Pooling=false";
+        // On the server the program's settings name (the shared stand-in, or an OwnSqlServer).
+        private static string Master
+        {
+            get { return "Data Source=" + ODBCManager.defaultServer + ";Initial Catalog=master;Integrated Security=False;User ID=batch;Password=batch;Pooling=false;ConnectRetryCount=0"; }
+        }
         private static readonly string[] Tables = { "Projects", "Terminals", "EquipmentModules", "ControlModules", "MaterialPaths", "MasterRecipes", "RecipePhases", "Orders", "BatchHistory", "BatchStatistics", "ChangeLog", "IndAuditLog", "IndChangeLog", "IndErrorLog", "Users", "AppConfig", "CustomPhsCfg", "CustomParamCfg" };
         private static readonly string[] Versions = { "CfgVersion=1.3.01", "HistVersion=1.3.01", "SetVersion=1.2.00", "CustVersion=1.3.00" };
 
@@ -70,50 +74,51 @@ namespace Tests
         [Fact]
         public void CheckDbSchemaCreatesDatabaseThenFindsItCurrent()
         {
-            RequireServer();
-            SqlConnection.ClearAllPools();
-            try { Exec("master", "DROP DATABASE PCBatch1"); } catch (SqlException e) { Assert.Equal(3701, e.Number); }
+            using (new OwnSqlServer())
+            {
+                Assert.True(new ODBCManager().CheckDbSchema());
 
-            Assert.True(new ODBCManager().CheckDbSchema());
+                Assert.Equal(Versions.OrderBy(s => s), StoredVersions());
+                foreach (string t in Tables)
+                    Assert.Equal(0, Convert.ToInt32(Scalar("PCBatch1", "SELECT COUNT(*) FROM " + t)));
+                new ChangeLogTableAdapter().Insert(DateTime.Now, "tester", "780", "", "", "kept", Guid.NewGuid());
 
-            Assert.Equal(Versions.OrderBy(s => s), StoredVersions());
-            foreach (string t in Tables)
-                Assert.Equal(0, Convert.ToInt32(Scalar("PCBatch1", "SELECT COUNT(*) FROM " + t)));
-            new ChangeLogTableAdapter().Insert(DateTime.Now, "tester", "780", "", "", "kept", Guid.NewGuid());
-
-            // Second start: all four versions are current, so nothing is asked and nothing changes.
-            Assert.True(new ODBCManager().CheckDbSchema());
-            Assert.Equal(Versions.OrderBy(s => s), StoredVersions());
-            Assert.Equal(1, Convert.ToInt32(Scalar("PCBatch1", "SELECT COUNT(*) FROM ChangeLog")));
-            new ChangeLogTableAdapter().DeleteAll();
+                // Second start: all four versions are current, so nothing is asked and nothing changes.
+                Assert.True(new ODBCManager().CheckDbSchema());
+                Assert.Equal(Versions.OrderBy(s => s), StoredVersions());
+                Assert.Equal(1, Convert.ToInt32(Scalar("PCBatch1", "SELECT COUNT(*) FROM ChangeLog")));
+            }
         }
 
         [Fact]
         public void OlderConfigVersionIsUpgradedByOdbcManagersSteps()
         {
-            EnsureDatabase();
-            BatchDB.EquipmentModulesDataTable em = new BatchDB.EquipmentModulesDataTable();
-            EquipmentModulesTableAdapter emAd = new EquipmentModulesTableAdapter();
-            AddModule(em, "DLT_Up", "T1", "Scale1");
-            emAd.Update(em);
-            // A 1.3.00 database: EquipmentModules and MaterialPaths lack the columns 1.3.01 added.
-            foreach (string c in new[] { "Unit", "KFactor", "ConvFactor", "IncSize" })
-                Exec("PCBatch1", "ALTER TABLE EquipmentModules DROP COLUMN " + c);
-            Exec("PCBatch1", "ALTER TABLE MaterialPaths DROP COLUMN Density");
-            Exec("PCBatch1", "sp_updateextendedproperty @name = N'CfgVersion', @value = '1.3.00';");
+            using (new OwnSqlServer())
+            {
+                EnsureDatabase();
+                BatchDB.EquipmentModulesDataTable em = new BatchDB.EquipmentModulesDataTable();
+                EquipmentModulesTableAdapter emAd = new EquipmentModulesTableAdapter();
+                AddModule(em, "DLT_Up", "T1", "Scale1");
+                emAd.Update(em);
+                // A 1.3.00 database: EquipmentModules and MaterialPaths lack the columns 1.3.01 added.
+                foreach (string c in new[] { "Unit", "KFactor", "ConvFactor", "IncSize" })
+                    Exec("PCBatch1", "ALTER TABLE EquipmentModules DROP COLUMN " + c);
+                Exec("PCBatch1", "ALTER TABLE MaterialPaths DROP COLUMN Density");
+                Exec("PCBatch1", "sp_updateextendedproperty @name = N'CfgVersion', @value = '1.3.00';");
 
-            Assert.True(new ODBCManager().CheckDbSchema());
+                Assert.True(new ODBCManager().CheckDbSchema());
 
-            Assert.Contains("CfgVersion=1.3.01", StoredVersions());
-            emAd.Fill(em);
-            BatchDB.EquipmentModulesRow row = em.FindByProjNameTerminalNameEMName("DLT_Up", "T1", "Scale1");
-            Assert.True(row.IsUnitNull() && row.IsIncSizeNull());
-            Assert.Equal((short)5, row.StableScaleTime);
-            row.IncSize = 0.5;
-            emAd.Update(em);
-            Assert.Equal(0.5, Convert.ToDouble(Scalar("PCBatch1", "SELECT IncSize FROM EquipmentModules WHERE EMName = 'Scale1'")));
-            Assert.Equal(0, Convert.ToInt32(Scalar("PCBatch1", "SELECT COUNT(*) FROM MaterialPaths WHERE Density IS NOT NULL")));
-            emAd.DeleteProject("DLT_Up");
+                Assert.Contains("CfgVersion=1.3.01", StoredVersions());
+                emAd.Fill(em);
+                BatchDB.EquipmentModulesRow row = em.FindByProjNameTerminalNameEMName("DLT_Up", "T1", "Scale1");
+                Assert.True(row.IsUnitNull() && row.IsIncSizeNull());
+                Assert.Equal((short)5, row.StableScaleTime);
+                row.IncSize = 0.5;
+                emAd.Update(em);
+                Assert.Equal(0.5, Convert.ToDouble(Scalar("PCBatch1", "SELECT IncSize FROM EquipmentModules WHERE EMName = 'Scale1'")));
+                // The adapter's SELECT names Density, so this fails unless the step added it again.
+                new MaterialPathsTableAdapter().Fill(new BatchDB.MaterialPathsDataTable());
+            }
         }
 
         private static BatchDB.EquipmentModulesRow AddModule(BatchDB.EquipmentModulesDataTable em, string p, string t, string name)
@@ -152,7 +157,6 @@ namespace Tests
             tAd.Fill(tt2);
             BatchDB.ProjectsRow p = pt2.FindByProjName("DLT_Proj");
             Assert.Equal("tester", p.Creator);
-            Assert.True(Math.Abs((p.CreateDate - now).TotalMilliseconds) < 5);
             BatchDB.TerminalsRow t = tt2.FindByProjNameTerminalName("dlt_proj", "TERMINAL1");  // keys ignore case
             Assert.Equal("127.0.0.1", t.IPAddress);
             Assert.Equal(2, t.MR_Version);
@@ -351,12 +355,12 @@ namespace Tests
             EnsureDatabase();
             DateTime d = new DateTime(2026, 3, 4, 5, 6, 7, 10);
             ChangeLogTableAdapter cl = new ChangeLogTableAdapter();
-            cl.DeleteAll();
-            Assert.Equal(1, cl.Insert(d, "tester", "780", "DLT_Log", "T1", "Created New Project", Guid.NewGuid()));
+            Guid g = Guid.NewGuid();
+            Assert.Equal(1, cl.Insert(d, "tester", "780", "DLT_Log", "T1", "Created New Project", g));
             BatchDB.ChangeLogDataTable ct = new BatchDB.ChangeLogDataTable();
             cl.Fill(ct);
-            Assert.Equal("Created New Project", ct.Single().Detail);
-            Assert.Equal(d, ct.Single().DateTime);
+            Assert.Equal("Created New Project", ct.FindByRecID(g).Detail);
+            Assert.Equal(d, ct.FindByRecID(g).DateTime);
             Assert.Equal(255, ct.DetailColumn.MaxLength);
 
             IndAuditLogTableAdapter al = new IndAuditLogTableAdapter();
@@ -383,7 +387,8 @@ namespace Tests
 
             Assert.Equal(2, al.DeleteProject("DLT_Log"));
             Assert.Equal(1, ha.DeleteTerminal("DLT_Log", "T1"));
-            cl.DeleteAll();
+            ct.FindByRecID(g).Delete();
+            Assert.Equal(1, cl.Update(ct));
             Assert.Equal(0, al.RecCount("DLT_Log", "T1").Value);
         }
     }

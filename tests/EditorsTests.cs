@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Batch_PC_Tool;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -12,29 +12,11 @@ namespace Tests
     /// BatchPCTool's editor forms (equipment modules, supervisor status, material and recipe
     /// lists, the phase dialog and its panels) as Form1 opens them, on the SQL stand-in
     /// (127.0.0.1,1433). Values are entered in the forms' controls and saved with their OK
-    /// handlers, then read back by a second Form1 from the database. No modal dialog is opened.
+    /// handlers, then read back by a second Form1 from the database. Modal dialogs and message
+    /// boxes are answered by Dialogs.
     /// </summary>
     public class EditorsTests
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, Any).Invoke(o, args);
-        }
-        static void Click(object o, string handler)
-        {
-            Call(o, handler, null, EventArgs.Empty);
-        }
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(name, Any | BindingFlags.DeclaredOnly);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
         static T Ctl<T>(Control c, string name) where T : Control
         {
             return (T)c.Controls.Find(name, true).Single();
@@ -76,10 +58,11 @@ namespace Tests
         }
 
         [Fact]
-        public void NewScaleAndFlowMeterAreEditedSavedAndLoadedBack()
+        public void NewModulesAreEditedSavedAndLoadedBack()
         {
             string sProj = NewName("ed-em");
             Terminal t;
+            using (Dialogs d = new Dialogs())
             using (Form1 f = Open(sProj, out t))
             {
                 try
@@ -105,6 +88,25 @@ namespace Tests
                     Click(fm, "btnOkay_Click");
                     Assert.False(m.IsNew);
 
+                    // A new scale control module feeds concurrently until Independent is chosen.
+                    s.NewCM(Form1.MODULE_TYPE.CM_SCL_WI, true);
+                    FrmCMScale fc = Get<FrmCMScale>(f, "m_rFrmSclCM");
+                    Assert.Equal(Language.GetString(235), Ctl<ComboBox>(fc, "cbxFeedType").Text);
+                    Ctl<ComboBox>(fc, "cbxFeedType").SelectedItem = Language.GetString(798);
+                    Click(fc, "btnOkay_Click");
+
+                    // An operator hold keeps the ID picked before an OK refused for its empty description.
+                    EM_OperHold oh = t.NewEMOperHold(true);
+                    FrmEMOprHold fo = Get<FrmEMOprHold>(f, "m_rFrmOprHoldEM");
+                    string sHoldID = (string)Ctl<ComboBox>(fo, "cbxID").Items[1];
+                    Ctl<ComboBox>(fo, "cbxID").SelectedItem = sHoldID;
+                    Ctl<TextBox>(fo, "txtDescr").Text = "";
+                    Click(fo, "btnOkay_Click");
+                    Assert.Contains(Language.GetString(4218), d.Messages.Single());
+                    Ctl<TextBox>(fo, "txtDescr").Text = "Hold C";
+                    Click(fo, "btnOkay_Click");
+                    Assert.Equal(sHoldID, oh.ID);
+
                     Terminal t2;
                     using (Form1 g = Reload(sProj, out t2))
                     {
@@ -119,6 +121,8 @@ namespace Tests
                         Assert.Equal("Cup", m2.UnitName);
                         Assert.Equal(120, m2.KFactor);
                         Assert.Equal(0.25, m2.ConvFactor);
+                        Assert.Equal("Independent", ((CM_Scale)((TreeTag)s2.TreeNode.Nodes[0].Tag).m_rDataObject).FeedType);
+                        Assert.Equal("Hold C", t2.FindEM(sHoldID).Description);
                     }
                 }
                 finally { Delete(f); }
@@ -206,6 +210,35 @@ namespace Tests
                     Terminal t2;
                     using (Form1 g = Reload(sProj, out t2))
                         Assert.Equal(new[] { mp1.ID }, t2.MaterialsList.Cast<MaterialPath>().Select(p => p.ID));
+                }
+                finally { Delete(f); }
+            }
+        }
+
+        [Fact]
+        public void MaterialPathKeepsTheDestinationChosenWhateverTabIsShownAtOk()
+        {
+            string sProj = NewName("ed-dst");
+            Terminal t;
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    EM_Scale src = t.NewEMScale(false), dst = t.NewEMScale(false);
+                    MaterialPath mp = t.NewMaterialPath(true);
+                    FrmMaterialPath fp = Get<FrmMaterialPath>(f, "m_rFrmMatlPath");
+                    Ctl<ComboBox>(fp, "cbxScaleEm").SelectedItem = src.TreeName;
+                    ComboBox alg = Ctl<ComboBox>(fp, "cbxFdAlgorithm");
+                    alg.SelectedItem = alg.Items.Cast<string>().First(a => a.Contains("LIW"));
+                    Ctl<ComboBox>(fp, "cbxDestEM").SelectedItem = dst.TreeName;
+                    Ctl<TabControl>(fp, "tabControl1").SelectedIndex = 1;
+                    Click(fp, "btnOkay_Click");
+                    Assert.Empty(d.Messages);
+
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                        Assert.Equal(dst.ID, t2.FindMP(mp.ID).DestEM);
                 }
                 finally { Delete(f); }
             }
@@ -334,7 +367,8 @@ namespace Tests
                         Ctl<TextBox>(e, "txtStepFalse").Text = EndStep(r);
                     });
                     AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_NOOP, 0, null);
-                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATH, 0, null);
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATH, 0, e =>
+                        Ctl<ComboBox>(e, "cbxOperation").SelectedItem = "Subtract");
 
                     Terminal t2;
                     using (Form1 g = Reload(sProj, out t2))
@@ -356,11 +390,49 @@ namespace Tests
                         Assert.Equal(2, entry.FormatDPs);
                         Assert.Equal(100.0, entry.MaxLglVal);
                         Assert.Equal(2500, ((PhsOperHold)steps[4]).HoldTime);
+                        Assert.Equal(PhsMath.OP_SUBTRACT, ((PhsMath)steps[9]).Operation);
                     }
                 }
                 finally
                 {
                     // Disposed first: its grid would read the deleted phases while being disposed.
+                    if (fr != null) fr.Dispose();
+                    Delete(f);
+                }
+            }
+        }
+
+        [Fact]
+        public void RecipeEditorAddsAPhaseThroughItsDialogAndAHorizontalBlockBeforeTheSelection()
+        {
+            string sProj = NewName("ed-hz");
+            Terminal t;
+            FrmRecipe fr = null;
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    Recipe r = t.NewRecipe(true);
+                    fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
+                    // The phase dialog is answered with a description and OK, and disposed once closed.
+                    Form dlg = null;
+                    d.Answers.Enqueue(e => { dlg = e; ((FrmPhsEdit)e).Description = "Wait"; Click(e, "btnOkay_Click"); });
+                    PhsBase noop = fr.AddNewPhase(Form1.REC_TYPE.RT_PHS_NOOP);
+                    Assert.Equal("Wait", noop.Description);
+                    Assert.True(dlg.IsDisposed);
+
+                    // Horizontal Block with that phase selected: its start, then its end, then the phase.
+                    DataGridView grid = Get<DataGridView>(fr, "dataGridView1");
+                    grid.ClearSelection();
+                    grid.Rows.Cast<DataGridViewRow>().First(x => x.Cells[1].Value.ToString() == noop.StepNumber.ToString("00")).Selected = true;
+                    fr.AddHorzBlock();
+                    Assert.Equal(new[] { "RT_PHS_START_HORZ", "RT_PHS_END_HORZ", "RT_PHS_NOOP" },
+                        r.PhaseList.Cast<PhsBase>().OrderBy(p => p.StepNumber).Take(3).Select(p => p.RecType.ToString()));
+                    Assert.Empty(d.Messages);
+                }
+                finally
+                {
                     if (fr != null) fr.Dispose();
                     Delete(f);
                 }

@@ -1,6 +1,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -13,7 +18,7 @@ namespace Tests
     /// </summary>
     static class FormDriver
     {
-        public const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        public const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
         public static object Call(object o, string name, params object[] args)
         {
@@ -23,9 +28,15 @@ namespace Tests
         {
             Call(o, handler, null, EventArgs.Empty);
         }
+        /// <summary>A field of the object's class or of a base class.</summary>
         public static T Get<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, Any).GetValue(o);
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
         }
         public static void Set(object o, string name, object value)
         {
@@ -95,5 +106,55 @@ namespace Tests
         }
 
         public void Dispose() { m_timer.Stop(); m_timer.Dispose(); }
+    }
+
+    /// <summary>
+    /// An empty SQL Server of the test's own: the stand-in (stubs/SqlServer, built with All.sln)
+    /// started on a free port with a new data folder. BatchPCTool's settings point at it until
+    /// it is disposed, so a test can start from no database without touching the shared PCBatch1.
+    /// </summary>
+    sealed class OwnSqlServer : IDisposable
+    {
+        static readonly ApplicationSettingsBase Settings = (ApplicationSettingsBase)typeof(Batch_PC_Tool.Form1).Assembly
+            .GetType("Batch_PC_Tool.Properties.Settings").GetProperty("Default").GetValue(null);
+        readonly string m_sDir = Path.Combine(Path.GetTempPath(), "sqlown-" + Path.GetRandomFileName());
+        readonly string m_sServer, m_sConn;
+        readonly Process m_proc;
+
+        public OwnSqlServer()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int nPort = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            string sExe = Path.Combine(Path.GetDirectoryName(typeof(OwnSqlServer).Assembly.Location),
+                "../../../../stubs/SqlServer/bin/Release/net48/SqlServerStub.exe");
+            m_proc = Process.Start(new ProcessStartInfo("mono", "\"" + sExe + "\" --port " + nPort + " --data \"" + m_sDir + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            m_proc.BeginOutputReadLine();   // its log is not wanted
+            for (int i = 0; i < 100 && !Listening(nPort); i++) System.Threading.Thread.Sleep(100);
+            m_sServer = (string)Settings["DataSource"];
+            m_sConn = (string)Settings["PCBatch1ConnectionString"];
+            Settings["DataSource"] = "127.0.0.1," + nPort;
+            Settings["PCBatch1ConnectionString"] = m_sConn.Replace(m_sServer, "127.0.0.1," + nPort);
+        }
+
+        static bool Listening(int nPort)
+        {
+            using (TcpClient c = new TcpClient())
+            {
+                try { c.Connect(IPAddress.Loopback, nPort); return true; } catch (SocketException) { return false; }
+            }
+        }
+
+        public void Dispose()
+        {
+            Settings["DataSource"] = m_sServer;
+            Settings["PCBatch1ConnectionString"] = m_sConn;
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            m_proc.Kill();
+            m_proc.WaitForExit();
+            Directory.Delete(m_sDir, true);
+        }
     }
 }

@@ -102,6 +102,7 @@ namespace Tests
                     s1.NewCM(Form1.MODULE_TYPE.CM_TRANSPORT_WI, false);
                     TreeNode n1 = NodeOf(tn, s1), n2 = NodeOf(tn, s2);
                     ((CM_Scale)Data(n1.Nodes[0])).FeedControl = "do0101";
+                    ((CM_Scale)Data(n1.Nodes[0])).Description = "Feed A";
                     ((CM_Scale)Data(n1.Nodes[0])).Save();
 
                     // control modules: Copy on the CM, Paste > (type) on the other scale; the
@@ -110,7 +111,7 @@ namespace Tests
                     Assert.True(f.ClipHasData);
                     Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[1]), EventArgs.Empty);
                     CM_Scale cm2 = (CM_Scale)Data(n2.Nodes[0]);
-                    Assert.Equal(new[] { "201", "do0101" }, new[] { cm2.ID, cm2.FeedControl });
+                    Assert.Equal(new[] { "201", "do0101", "Feed A" }, new[] { cm2.ID, cm2.FeedControl, cm2.Description });
                     BatchDB.ControlModulesDataTable cms = new BatchDB.ControlModulesDataTable();
                     new Batch_PC_Tool.BatchDBTableAdapters.ControlModulesTableAdapter().Fill(cms);
                     Assert.Equal("do0101", cms.Single(r => r.ProjName == rTerm.ProjectName && r.CMName == "201").Control);
@@ -258,6 +259,14 @@ namespace Tests
                     flw.NewCM(Form1.MODULE_TYPE.CM_FLOW_METER, false);
                     flw.NewCM(Form1.MODULE_TYPE.CM_TRANSPORT, false);
                     rTerm.NewEMOperHold(false).NewCM(Form1.MODULE_TYPE.CM_OPR_ACTION, false);
+                    // Descriptions of the user's own on the scale, flow-meter and operator-action modules.
+                    foreach (EM_Base em in rTerm.GetEmList())
+                        foreach (TreeNode n in em.TreeNode.Nodes)
+                            if (Data(n) is CM_Scale || Data(n) is CM_FlwMtr || Data(n) is CM_OperActn)
+                            {
+                                ((CM_Base)Data(n)).Description = "Own " + ((CM_Base)Data(n)).ID;
+                                ((CM_Base)Data(n)).Save();
+                            }
                     MaterialPath mp = rTerm.NewMaterialPath(false);
                     mp.FlowCtlEM = scl.ID;
                     mp.Save();
@@ -280,7 +289,7 @@ namespace Tests
                     string[] saOut = Records(sDir);
                     Assert.Equal(new[] { "CustomCfg.csv", "Standard_A3.csv", "Standard_A4.csv", "Standard_A5.csv", "Standard_A6.csv" },
                         Directory.GetFiles(sDir).Select(Path.GetFileName).OrderBy(s => s).ToArray());
-                    Assert.Contains("Standard_A5.csv:\"101\",\"Wgh In CM\",\"SCALE_CONTROL\",\"1\",\"1\",", saOut[saOut.Length - 12]);
+                    Assert.Contains("Standard_A5.csv:\"101\",\"Own 101\",\"SCALE_CONTROL\",\"1\",\"1\",", saOut[saOut.Length - 12]);
 
                     // into a new (empty) terminal, confirming the replace
                     Click(f, "MenuItem_New_Terminal_Click");
@@ -339,11 +348,11 @@ namespace Tests
         public void HistoryViewToolsExportAndDeleteThenDataMgmtDeletes()
         {
             string sIn = TempDir("jobshis"), sOut = TempDir("jobshis");
-            string sTS = "2026/03/04 05:06:07";
+            string sTS = "2026/03/04 05:06:07", sOrder = "JHOrd" + DateTime.Now.Ticks % 100000;
             string[] saHis = Enumerable.Repeat("", 19).ToArray();
             saHis[0] = "B7";
             saHis[2] = Form1.RecTypeString(Form1.REC_TYPE.RT_BATCH_ORDER);
-            saHis[4] = "Order7";
+            saHis[4] = sOrder;
             saHis[17] = saHis[18] = sTS;
             string[] saStat = (string[])saHis.Clone();
             saStat[0] = "Recipe7";
@@ -381,7 +390,7 @@ namespace Tests
                 }
                 Assert.Equal(new[] { "IndAudit.csv", "IndChange.csv", "IndError.csv", "IndHistory.csv", "IndStatistics.csv", "ToolChange.csv" },
                     Directory.GetFiles(sOut).Select(Path.GetFileName).OrderBy(s => s).ToArray());
-                Assert.Equal(2, File.ReadAllLines(sOut + "/IndHistory.csv", Encoding.Unicode).Count(l => l.Contains("Order7")));
+                Assert.Equal(2, File.ReadAllLines(sOut + "/IndHistory.csv", Encoding.Unicode).Count(l => l.Contains(sOrder)));
                 Assert.Contains("Overload", File.ReadAllText(sOut + "/IndError.csv", Encoding.Unicode));
 
                 // Tools > History Mgmt > Delete, each confirmed

@@ -2,7 +2,6 @@ extern alias normebex;
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,6 +9,7 @@ using System.Xml.Serialization;
 using normebex::IND780_SD_Server;
 using normebex::NormeBex;
 using Xunit;
+using static Tests.FormDriver;
 using Scale = normebex::NormeBex.Scale;
 
 namespace Tests
@@ -17,33 +17,10 @@ namespace Tests
     /// <summary>
     /// NormeBex's jobs through SimMain's own handlers (the window is made but not shown; needs
     /// Xvfb) and the simulator classes. The connection tests use the terminal stand-in that
-    /// .ci/run starts on 127.0.0.1 (port 1701 or SDSERVER_PORT, user and password "terminal").
+    /// .ci/run starts on 127.0.0.1 (port 1701, user and password "terminal").
     /// </summary>
     public class NormeBexTests
     {
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
-
-        private static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Any).GetValue(o);
-        }
-
-        private static void Set(object o, string name, object value)
-        {
-            o.GetType().GetField(name, Any).SetValue(o, value);
-        }
-
-        private static object Call(object o, string name, params object[] args)
-        {
-            Type[] types = args.Select(a => a.GetType()).ToArray();
-            return o.GetType().GetMethod(name, Any, null, types, null).Invoke(o, args);
-        }
-
-        private static void Click(SimMain form, string handler)
-        {
-            form.GetType().GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         /// <summary>Answers the next modal dialog that the code opens on this thread.</summary>
         private static void AnswerDialog(Action<Form> answer)
         {
@@ -215,6 +192,35 @@ namespace Tests
             finally
             {
                 SimMain.algorithmObject[SimMain.MEASURING_DEVICES] = null;
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CustomNonLinearFeedPagesReturnToTheScaleTab()
+        {
+            SimMain form = NewForm(Path.GetTempPath());
+            try
+            {
+                TabControl tabs = Get<TabControl>(form, "tabControl1");
+                Get<ComboBox>(form, "comboBoxScale1").SelectedIndex = 0;
+                Get<ComboBox>(form, "comboBoxScale2").SelectedIndex = 0;
+                Get<ComboBox>(form, "comboBoxScale5").SelectedIndex = 0;
+                // Custom (index 5) fast feed, then custom fine feed: each setup button opens its
+                // non-linear group on the Algorithms tab, whose Return button goes back.
+                foreach (string[] sa in new[] { new[] { "comboBoxScale6", "buttonScale7_Click", "buttonAlgorithm8" },
+                    new[] { "comboBoxScale7", "buttonScale8_Click", "buttonAlgorithm9" } })
+                {
+                    tabs.SelectedTab = Get<TabPage>(form, "tabPage1");
+                    Get<ComboBox>(form, sa[0]).SelectedIndex = 5;
+                    Click(form, sa[1]);
+                    Assert.Same(Get<TabPage>(form, "tabPage3"), tabs.SelectedTab);
+                    Get<Button>(form, sa[2]).PerformClick();
+                    Assert.Same(Get<TabPage>(form, "tabPage1"), tabs.SelectedTab);
+                }
+            }
+            finally
+            {
                 form.Dispose();
             }
         }

@@ -1,11 +1,13 @@
 using System;
 using System.IO;
-using System.Reflection;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Batch_PC_Tool;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -19,28 +21,15 @@ namespace Tests
         readonly Form1 m_rForm;
         public ReportsTests(MainFormFixture fx) { m_rForm = fx.Form; }
 
-        static object Field(object o, string name)
-        {
-            return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-        static void SetField(object o, string name, object v)
-        {
-            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, v);
-        }
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
-
         /// <summary>
         /// A report form as its constructor leaves it before ShowDialog, for the selected node.
         /// </summary>
         static FrmReports ReportForm(TreeView tv, string sProject)
         {
             FrmReports f = new FrmReports();
-            SetField(f, "m_rFrmWorking", new FrmWorking());
-            SetField(f, "treeTag", (TreeTag)tv.SelectedNode.Tag);
-            SetField(f, "selectedProjectName", sProject);
+            Set(f, "m_rFrmWorking", new FrmWorking());
+            Set(f, "treeTag", (TreeTag)tv.SelectedNode.Tag);
+            Set(f, "selectedProjectName", sProject);
             Call(f, "InitializeComponent");
             return f;
         }
@@ -60,7 +49,7 @@ namespace Tests
                 FrmReports f = ReportForm(tv, sProj);
                 Assert.Equal(0, Call(f, "ViewReport", FrmReports.RPT_EQUIP_MOD_LIST));
 
-                ReportDocument doc = (ReportDocument)((CrystalReportViewer)Field(f, "crystalReportViewer1")).ReportSource;
+                ReportDocument doc = (ReportDocument)Get<CrystalReportViewer>(f, "crystalReportViewer1").ReportSource;
                 Assert.EndsWith("Equipment_Module_List.rpt", doc.FileName);
                 Assert.Equal(ODBCManager.defaultServer, doc.DataSourceConnections[0].ServerName);
                 Assert.Equal("PCBatch1", doc.DataSourceConnections[0].DatabaseName);
@@ -81,39 +70,69 @@ namespace Tests
                 d.Add("Production/readme.txt", "");
                 m_rForm.Load_Menu_Text();
             }
-            ToolStripMenuItem prod = (ToolStripMenuItem)Field(m_rForm, "MenuItem_Reports_Production");
-            Assert.Single(prod.DropDownItems);
-            Assert.Equal("Batch_Summary", prod.DropDownItems[0].Text);
-            Assert.Equal("\\Production\\Batch_Summary.rpt", prod.DropDownItems[0].Tag);
+            ToolStripMenuItem prod = Get<ToolStripMenuItem>(m_rForm, "MenuItem_Reports_Production");
+            // Only this test's files are looked at: the folder may hold a user's own reports.
+            ToolStripItem[] items = prod.DropDownItems.Cast<ToolStripItem>().ToArray();
+            Assert.Equal("\\Production\\Batch_Summary.rpt", items.Single(i => i.Text == "Batch_Summary").Tag);
+            Assert.DoesNotContain(items, i => i.Text.StartsWith("Detail") || i.Text.StartsWith("readme"));
         }
 
         [Fact]
         public void PromptedDateAndTimeAreJoinedIntoOneValue()
         {
-            // A report whose prompts nothing fills: a date range entry and a BatchID box.
+            // A report whose prompts nothing fills: a BatchID box (with its browse button), then a
+            // date range entry.
             TreeView tv = new TreeView();
             tv.SelectedNode = tv.Nodes.Add("none");
             tv.SelectedNode.Tag = new TreeTag(Form1.FormType.TP_NONE, null, Form1.TreeLocation.PROJECT);
             using (ReportsDir d = new ReportsDir())
             {
-                d.Add("Production/Batch.rpt", "Start|DateTime|From|2024-03-05 00:00\nBatchID|String|Batch|\n");
+                d.Add("Production/Batch.rpt", "BatchID|String|Batch|\nStart|DateTime|From|2024-03-05 00:00\n");
                 FrmReports f = ReportForm(tv, "P");
                 Assert.Equal(0, Call(f, "ViewReport", "\\Production\\Batch.rpt"));
-                CrystalReportViewer v = (CrystalReportViewer)Field(f, "crystalReportViewer1");
+                CrystalReportViewer v = Get<CrystalReportViewer>(f, "crystalReportViewer1");
                 Assert.Null(v.ReportSource);            // waits for the prompts
 
-                var ctls = (System.Collections.Generic.List<Control>)Field(f, "m_aControls");
-                Assert.Equal(new DateTime(2024, 3, 5), ((DateTimePicker)ctls[0]).Value);
-                ((DateTimePicker)ctls[1]).Value = new DateTime(2000, 1, 1, 14, 30, 0);
+                List<Control> ctls = Get<List<Control>>(f, "m_aControls");
+                Assert.Equal(new DateTime(2024, 3, 5), ((DateTimePicker)ctls[2]).Value);
+                ((DateTimePicker)ctls[3]).Value = new DateTime(2000, 1, 1, 14, 30, 0);
                 Call(f, "btn_ViewRecipeListReport_Click", null, EventArgs.Empty);
                 Assert.Null(v.ReportSource);            // an empty BatchID keeps it unshown
-                ((TextBox)ctls[2]).Text = "B17";
+                ((TextBox)ctls[0]).Text = "B17";
                 Call(f, "btn_ViewRecipeListReport_Click", null, EventArgs.Empty);
 
                 ReportDocument doc = (ReportDocument)v.ReportSource;
                 Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), doc.ParameterFields["Start"].CurrentValues[0].Value);
                 Assert.Equal("B17", doc.ParameterFields["BatchID"].CurrentValues[0].ToString());
                 Assert.Equal(1, doc.ParameterFields["Start"].CurrentValues.Count);
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AllConfigurationReportsStepThroughWithOneTerminalPromptEach()
+        {
+            // No terminal node is selected, so each report asks for its Terminal: one prompt row
+            // (label "lbl<n>") on the form for each.
+            TreeView tv = new TreeView();
+            tv.SelectedNode = tv.Nodes.Add("none");
+            tv.SelectedNode.Tag = new TreeTag(Form1.FormType.TP_NONE, null, Form1.TreeLocation.PROJECT);
+            using (ReportsDir d = new ReportsDir())
+            {
+                FrmReports f = ReportForm(tv, "P");
+                Assert.Equal(0, Call(f, "ViewReport", "RPT_ALL"));
+                CrystalReportViewer v = Get<CrystalReportViewer>(f, "crystalReportViewer1");
+                string[] saFiles = { FrmReports.RPT_EQUIP_MOD_LIST, FrmReports.RPT_MATERIAL_LIST, FrmReports.RPT_RECIPE_LIST };
+                for (int i = 0; i < saFiles.Length; i++)
+                {
+                    if (i > 0) Click(f, "btn_NextReport_Click");
+                    Assert.Equal(new[] { "Terminal" }, f.Controls.OfType<Label>().Where(l => l.Name.Length > 3 && char.IsDigit(l.Name, 3)).Select(l => l.Text));
+                    ((TextBox)Get<List<Control>>(f, "m_aControls").Single()).Text = "T" + i;
+                    Click(f, "btn_ViewRecipeListReport_Click");
+                    ReportDocument doc = (ReportDocument)v.ReportSource;
+                    Assert.EndsWith(saFiles[i].Replace('\\', '/'), doc.FileName.Replace('\\', '/'));
+                    Assert.Equal("T" + i, doc.ParameterFields["Terminal"].CurrentValues[0].ToString());
+                }
                 f.Dispose();
             }
         }

@@ -1,3 +1,4 @@
+using System;
 using IND780_SD_Server;
 using Xunit;
 
@@ -5,7 +6,7 @@ namespace Tests
 {
     /// <summary>
     /// SDserver's own rules, against the terminal stand-in that .ci/run starts on 127.0.0.1
-    /// (port 1701 or SDSERVER_PORT, user and password "terminal").
+    /// (port 1701, user and password "terminal").
     /// </summary>
     public class SDserverTests
     {
@@ -56,18 +57,23 @@ namespace Tests
         {
             SDserver first = Connect(1);
             SDserver second = Connect(2);
+            // The field is shared with the other tests: written with a value of this test's own,
+            // then put back.
+            string sOld = first.ReadSharedData("sm0102", true, 1);
+            string sNew = "83 " + DateTime.Now.Ticks % 1000 + " 0 ";
             try
             {
                 // Node 1 asks to be told of sm0102; the change notification then arrives on its
                 // command connection ahead of the reply to its next read.
                 string ack = first.SendCommandGetResponse("callback sm0102\r", 1);
                 Assert.True(ack.Length >= 13 && ack.Substring(4, 1) == "B" && ack.Substring(8, 3) == "~OK", ack);
-                Assert.True(second.SetSharedData("sm0102", "83 32 0 ", 2));
-                Assert.Equal("83 32 0 ", first.ReadSharedData("sm0102", true, 1));
+                Assert.True(second.SetSharedData("sm0102", sNew, 2));
+                Assert.Equal(sNew, first.ReadSharedData("sm0102", true, 1));
             }
             finally
             {
                 first.SendCommandGetResponse("xcallback all \r", 1);
+                second.SetSharedData("sm0102", sOld, 2);
                 first.DisconnectFromRemoteSDserver(1);
                 second.DisconnectFromRemoteSDserver(2);
             }

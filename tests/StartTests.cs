@@ -22,8 +22,6 @@ namespace Tests
     /// </summary>
     public class StartTests
     {
-        const string Master = "Data Source=127.0.0.1,1433;Initial Catalog=master;Integrated Security=False;User ID=batch;Password=batch;Pooling=false";
-
         static string AddUser(Form1 f, string sPwd, int nLimit, DateTime dtExpire)
         {
             string sID = "st" + DateTime.Now.Ticks % 1000000;
@@ -71,14 +69,7 @@ namespace Tests
         [Fact]
         public void StartOnAnEmptyServerMakesTheDatabaseAndOpensAsAdministrator()
         {
-            SqlConnection.ClearAllPools();
-            using (SqlConnection c = new SqlConnection(Master))
-            {
-                c.Open();
-                try { new SqlCommand("DROP DATABASE PCBatch1", c).ExecuteNonQuery(); }
-                catch (SqlException e) { Assert.Equal(3701, e.Number); }
-            }
-
+            using (new OwnSqlServer())
             using (Dialogs d = new Dialogs())
             using (Form1 f = new Form1())
             {

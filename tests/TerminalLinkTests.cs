@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Batch_PC_Tool;
 using IND780_SD_Server;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -26,15 +27,10 @@ namespace Tests
         public TerminalLinkTests(MainFormFixture fx)
         {
             m_rForm = fx.Form;
-            typeof(Form1).GetMethod("SetLoginLevel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(m_rForm, new object[] { Form1.LoginLevel.ADMIN });
+            Admin(m_rForm);
         }
 
         public void Dispose() { m_dlg.Dispose(); }
-
-        static void Click(Form1 f, string handler)
-        {
-            f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, EventArgs.Empty });
-        }
 
         /// <summary>
         /// A new terminal in its own project, pointed at the stand-ins. Its node's children are
@@ -87,6 +83,9 @@ namespace Tests
             Terminal rTerm = NewTerminal(sProj);
             EM_Scale rScl = rTerm.NewEMScale(false);
             rScl.NewCM(Form1.MODULE_TYPE.CM_SCL_WI, false);
+            CM_Base rCM = (CM_Base)((TreeTag)rScl.TreeNode.Nodes[0].Tag).m_rDataObject;
+            rCM.Description = "Feed A";
+            rCM.Save();
             rTerm.NewEMOperHold(false);
             MaterialPath rMP = rTerm.NewMaterialPath(false);
             rMP.FlowCtlEM = rScl.ID;
@@ -162,8 +161,9 @@ namespace Tests
             {
                 m_rForm.m_ProjTree.SelectedNode = rSrc.Node;
                 Click(m_rForm, "MenuItem_Edit_Write_Click");
-                // The terminal offers its recipe table as Standard_A3.csv.
-                FtpPut("Tables/Standard_A3.csv", term.ExportTable(Recipe.MASTER_RECIPE_TABLE));
+                // The terminal offers its recipe table as Standard_A3.csv (here: the rows of this
+                // test's recipe).
+                FtpPut("Tables/Standard_A3.csv", term.ExportTable(Recipe.MASTER_RECIPE_TABLE, ((Recipe)rSrc.RecipesList[0]).Name));
                 File.Delete(m_rForm.ImgLibDir + "\\" + sImg);
 
                 Terminal rTerm = NewTerminal(sProj + "b");
@@ -172,6 +172,7 @@ namespace Tests
                 Assert.Empty(m_dlg.Seen);
 
                 Assert.Equal(2, rTerm.GetEmList().Count);
+                Assert.Equal("Feed A", ((CM_Base)((TreeTag)((EM_Base)rTerm.GetEmList()[0]).TreeNode.Nodes[0].Tag).m_rDataObject).Description);
                 Assert.Equal(((MaterialPath)rSrc.MaterialsList[0]).ID, ((MaterialPath)rTerm.MaterialsList[0]).ID);
                 Recipe rRcp = (Recipe)Assert.Single(rTerm.RecipesList);
                 Assert.Equal(((Recipe)rSrc.RecipesList[0]).Name, rRcp.Name);
@@ -310,8 +311,9 @@ namespace Tests
                 m_fAnswerSetup = fAnswerSetup;
                 Assert.True(Sd.ConnectToSD("127.0.0.1", Node));
                 Assert.Equal(0, Sd.LogonToSDSV("terminal", "terminal"));
-                Sd.SetSharedData("xd0131", "0", Node);
-                Sd.SetSharedData("oc0137", "0", Node);
+                // Triggers another test may have left set are cleared.
+                foreach (string s in new[] { "xd0131", "oc0137", "qc0149", "xg0101", "xg0106", "mt0107" })
+                    Sd.SetSharedData(s, "0", Node);
                 Sd.OpenTables();
                 // Orders the terminal had are taken as run.
                 Sd.DeleteTable(Terminal.ORDER_TABLE);
@@ -354,13 +356,13 @@ namespace Tests
                 get { lock (m_aSeen) return m_aSeen.ToArray(); }
             }
 
-            /// <summary>A standard table as the terminal's FTP offers it: quoted UTF-16 CSV lines.</summary>
-            public string ExportTable(int nTable)
+            /// <summary>A standard table's rows of one shortID as the terminal's FTP offers them: quoted UTF-16 CSV lines.</summary>
+            public string ExportTable(int nTable, string sShortID)
             {
                 StringBuilder s = new StringBuilder();
                 string sLast = "0";
                 string[] saRow;
-                while ((saRow = Sd.SplitRowIntoFields(Sd.GetFirstStandardRow_(nTable, "EntryID > " + sLast, "EntryID"))) != null)
+                while ((saRow = Sd.SplitRowIntoFields(Sd.GetFirstStandardRow_(nTable, "shortID='" + sShortID + "' AND EntryID > " + sLast, "EntryID"))) != null)
                 {
                     s.Append("\"").Append(string.Join("\",\"", saRow, 1, 19)).Append("\"\r\n");
                     sLast = saRow[0];

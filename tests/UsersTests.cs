@@ -1,9 +1,10 @@
 using System;
 using System.IO;
-using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using Batch_PC_Tool;
 using Xunit;
+using static Tests.FormDriver;
 
 namespace Tests
 {
@@ -27,19 +28,6 @@ namespace Tests
         {
             m_rForm = fx.Form;
             m_rForm.m_eLoginLevel = Form1.LoginLevel.ADMIN;
-        }
-
-        static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-        static object Call(object o, string name, params object[] args)
-        {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        }
-        static void Click(object o, string handler)
-        {
-            Call(o, handler, null, EventArgs.Empty);
         }
 
         /// <summary>A fresh read of the Users table from the database.</summary>
@@ -98,15 +86,29 @@ namespace Tests
         [Fact]
         public void NonAdminSeesOnlyOwnEntry()
         {
-            m_rForm.m_eLoginLevel = Form1.LoginLevel.USER;
-            FrmUsers list = new FrmUsers();
-            list.MyForm1 = m_rForm;
-            Call(list, "FrmUsers_Load", null, EventArgs.Empty);
-            Assert.False(Get<Button>(list, "btnNew").Enabled);
-            Assert.False(Get<Button>(list, "btnDelete").Enabled);
-            foreach (DataGridViewRow r in Get<DataGridView>(list, "dataGridView1").Rows)
-                Assert.Equal(m_rForm.CurUserID, r.Cells[0].Value);
-            list.Dispose();
+            string sOwn = "own" + DateTime.Now.Ticks % 100000, sOther = "oth" + DateTime.Now.Ticks % 100000;
+            foreach (string sID in new[] { sOwn, sOther })
+                m_rForm.UsersTable.AddUsersRow(sID, "Users Tester", FrmUserInformation.EncryptPassword("pw"), 0, DateTime.Now, DateTime.Now.AddDays(90),
+                    0, 3, true, false, false, false, false, false, false, false, false, false, false, 0);
+            m_rForm.UsersAdapter.Update(m_rForm.UsersTable);
+            try
+            {
+                m_rForm.m_eLoginLevel = Form1.LoginLevel.USER;
+                Set(m_rForm, "m_sCurUserID", sOwn);
+                FrmUsers list = new FrmUsers();
+                list.MyForm1 = m_rForm;
+                Call(list, "FrmUsers_Load", null, EventArgs.Empty);
+                Assert.False(Get<Button>(list, "btnNew").Enabled);
+                Assert.False(Get<Button>(list, "btnDelete").Enabled);
+                Assert.Equal(new object[] { sOwn }, Get<DataGridView>(list, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+                list.Dispose();
+            }
+            finally
+            {
+                m_rForm.UsersTable.FindByUserID(sOwn).Delete();
+                m_rForm.UsersTable.FindByUserID(sOther).Delete();
+                m_rForm.UsersAdapter.Update(m_rForm.UsersTable);
+            }
         }
 
         [Fact]

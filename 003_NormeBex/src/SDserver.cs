@@ -34,7 +34,7 @@ namespace IND780_SD_Server
         public static int[] SDreads = new int[20];
         public static int[] SDwrites = new int[20];
 
-        protected int sharedDataServerPort = DefaultPort();
+        protected int sharedDataServerPort = 1701;
         public string superUserName = "";
         public string superPassword = "";
         // How long SetTriggerGetStatus polls the status field, in ms.
@@ -57,16 +57,6 @@ namespace IND780_SD_Server
         partial void OnConnected(int nodeNumber, string IPaddress, string user, string password);
         partial void OnDisconnected(int nodeNumber);
         partial void OnSharedDataError(string message);
-
-        private static int DefaultPort()
-        {
-            int port;
-            if (int.TryParse(Environment.GetEnvironmentVariable("SDSERVER_PORT"), out port))
-            {
-                return port;
-            }
-            return 1701;
-        }
 
         //**************************************************************
         // Connection
