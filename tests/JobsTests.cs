@@ -258,11 +258,13 @@ namespace Tests
                     EM_FlwMtr flw = rTerm.NewEMFlwMtr(false);
                     flw.NewCM(Form1.MODULE_TYPE.CM_FLOW_METER, false);
                     flw.NewCM(Form1.MODULE_TYPE.CM_TRANSPORT, false);
-                    rTerm.NewEMOperHold(false).NewCM(Form1.MODULE_TYPE.CM_OPR_ACTION, false);
-                    // Descriptions of the user's own on the scale, flow-meter and operator-action modules.
+                    EM_OperHold hold = rTerm.NewEMOperHold(false);
+                    foreach (Form1.MODULE_TYPE t in new[] { Form1.MODULE_TYPE.CM_OPR_ACTION, Form1.MODULE_TYPE.CM_SUPV_ACTION, Form1.MODULE_TYPE.CM_SUPV_STATUS })
+                        hold.NewCM(t, false);
+                    // Descriptions of the user's own on the scale, flow-meter, operator-action, transport-header and supervisor modules.
                     foreach (EM_Base em in rTerm.GetEmList())
                         foreach (TreeNode n in em.TreeNode.Nodes)
-                            if (Data(n) is CM_Scale || Data(n) is CM_FlwMtr || Data(n) is CM_OperActn)
+                            if (Data(n) is CM_Scale || Data(n) is CM_FlwMtr || Data(n) is CM_OperActn || Data(n) is CM_TransHdr || Data(n) is CM_SupvAction || Data(n) is CM_SupvStatus)
                             {
                                 ((CM_Base)Data(n)).Description = "Own " + ((CM_Base)Data(n)).ID;
                                 ((CM_Base)Data(n)).Save();
@@ -289,7 +291,7 @@ namespace Tests
                     string[] saOut = Records(sDir);
                     Assert.Equal(new[] { "CustomCfg.csv", "Standard_A3.csv", "Standard_A4.csv", "Standard_A5.csv", "Standard_A6.csv" },
                         Directory.GetFiles(sDir).Select(Path.GetFileName).OrderBy(s => s).ToArray());
-                    Assert.Contains("Standard_A5.csv:\"101\",\"Own 101\",\"SCALE_CONTROL\",\"1\",\"1\",", saOut[saOut.Length - 12]);
+                    Assert.Contains(saOut, l => l.StartsWith("Standard_A5.csv:\"101\",\"Own 101\",\"SCALE_CONTROL\",\"1\",\"1\","));
 
                     // into a new (empty) terminal, confirming the replace
                     Click(f, "MenuItem_New_Terminal_Click");

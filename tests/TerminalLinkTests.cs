@@ -75,7 +75,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// A terminal with a scale (and its weigh-in CM), an operator hold, a material path, a
+        /// A terminal with a scale (its weigh-in and transport-header CMs), an operator hold (its
+        /// supervisor action and status CMs), each CM with a description of its own, a material path, a
         /// recipe whose operator hold shows an image from the library, and an order for it.
         /// </summary>
         Terminal FilledTerminal(string sProj, string sImg)
@@ -83,10 +84,15 @@ namespace Tests
             Terminal rTerm = NewTerminal(sProj);
             EM_Scale rScl = rTerm.NewEMScale(false);
             rScl.NewCM(Form1.MODULE_TYPE.CM_SCL_WI, false);
-            CM_Base rCM = (CM_Base)((TreeTag)rScl.TreeNode.Nodes[0].Tag).m_rDataObject;
-            rCM.Description = "Feed A";
-            rCM.Save();
-            rTerm.NewEMOperHold(false);
+            rScl.NewCM(Form1.MODULE_TYPE.CM_TRANSPORT_WI, false);
+            EM_OperHold rOH = rTerm.NewEMOperHold(false);
+            rOH.NewCM(Form1.MODULE_TYPE.CM_SUPV_ACTION, false);
+            rOH.NewCM(Form1.MODULE_TYPE.CM_SUPV_STATUS, false);
+            foreach (CM_Base rCM in CMs(rTerm))
+            {
+                rCM.Description = rCM is CM_Scale ? "Feed A" : rCM is CM_TransHdr ? "Header A" : rCM is CM_SupvAction ? "Supv Panel" : "Status Lamps";
+                rCM.Save();
+            }
             MaterialPath rMP = rTerm.NewMaterialPath(false);
             rMP.FlowCtlEM = rScl.ID;
             rMP.Save();
@@ -100,6 +106,13 @@ namespace Tests
             Directory.CreateDirectory(m_rForm.ImgLibDir);
             File.WriteAllBytes(m_rForm.ImgLibDir + "\\" + sImg, new byte[] { 66, 77, 1, 2, 3 });
             return rTerm;
+        }
+
+        static IEnumerable<CM_Base> CMs(Terminal rTerm)
+        {
+            foreach (EM_Base rEM in rTerm.GetEmList())
+                foreach (TreeNode n in rEM.TreeNode.Nodes)
+                    yield return (CM_Base)((TreeTag)n.Tag).m_rDataObject;
         }
 
         [Fact]
@@ -172,7 +185,7 @@ namespace Tests
                 Assert.Empty(m_dlg.Seen);
 
                 Assert.Equal(2, rTerm.GetEmList().Count);
-                Assert.Equal("Feed A", ((CM_Base)((TreeTag)((EM_Base)rTerm.GetEmList()[0]).TreeNode.Nodes[0].Tag).m_rDataObject).Description);
+                Assert.Equal(new[] { "Feed A", "Header A", "Supv Panel", "Status Lamps" }, new List<CM_Base>(CMs(rTerm)).ConvertAll(c => c.Description));
                 Assert.Equal(((MaterialPath)rSrc.MaterialsList[0]).ID, ((MaterialPath)rTerm.MaterialsList[0]).ID);
                 Recipe rRcp = (Recipe)Assert.Single(rTerm.RecipesList);
                 Assert.Equal(((Recipe)rSrc.RecipesList[0]).Name, rRcp.Name);

@@ -132,6 +132,7 @@ namespace Batch_PC_Tool
 
       //sID is for an import - It is set before function is called 
 
+      Description = sFields[1];
       this.BatchStrtRsm = sFields[4];
       this.BatchPause = sFields[5];
       this.BatchAbort = sFields[6];

@@ -111,11 +111,12 @@ public class CM_SupvStatus:CM_Base
     }
 
     /// <summary>
-    /// Needs at least 14 fields, indexes 0 to 13; indexes 0 to 3 are ignored. Each assignment logs
+    /// Needs at least 14 fields, indexes 0 to 13; index 1 is the description, 0 and 2 to 3 are ignored. Each assignment logs
     /// a field change when the value differs. Always returns 0.
     /// </summary>
     override public Int32 Import(String[] sFields)
     {
+        Description = sFields[1];
         this.BatchAlarm = sFields[4];
         this.BatchRunning = sFields[5];
         this.BatchComplete = sFields[6];

@@ -224,11 +224,12 @@ namespace Batch_PC_Tool
         }
         /// <summary>
         /// sFields must have at least 19 entries, or indexing throws IndexOutOfRangeException.
-        /// Fields 0 to 4 (ID, description, type, node, device) are skipped here. Save is called
+        /// Field 1 is the description; fields 0 and 2 to 4 (ID, type, node, device) are skipped. Save is called
         /// after every record, so importing one module saves three times.
         /// </summary>
         public override int Import(String[] sFields)
         {
+            Description = sFields[1];
             Path(1,  sFields[5]);
             Path(2,  sFields[6]);
             Path(3,  sFields[7]);
