@@ -438,5 +438,51 @@ namespace Tests
                 }
             }
         }
+
+        [Fact]
+        public void MathResultVarBrowsePicksASharedDataNameThatIsSavedWithThePhase()
+        {
+            string sProj = NewName("ed-sd");
+            string sCwd = Environment.CurrentDirectory;
+            Terminal t;
+            FrmRecipe fr = null;
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = Open(sProj, out t))
+            {
+                try
+                {
+                    // Started from its own folder, the program finds SdDic.xml there.
+                    Environment.CurrentDirectory = System.IO.Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+                    Recipe r = t.NewRecipe(true);
+                    fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
+                    AddThroughDialog(fr, r, Form1.REC_TYPE.RT_PHS_MATH, 0, e =>
+                    {
+                        // Storage type, class, instance 2 and a field, then OK.
+                        d.Answers.Enqueue(b =>
+                        {
+                            Ctl<ComboBox>(b, "cbxClasses").SelectedItem = "Scales and Flow Meters";
+                            DataGridView dgv = Ctl<DataGridView>(b, "dgvClasses");
+                            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(x => x.Cells[0].Value.ToString().StartsWith("Scale and Flow Meter Module")).Cells[0];
+                            Ctl<ComboBox>(b, "cbxInstance").SelectedItem = "2";
+                            dgv = Ctl<DataGridView>(b, "dgvAttribs");
+                            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(x => x.Cells[0].Value.ToString().StartsWith("Target Weight")).Cells[0];
+                            Click(b, "btnOkay_Click");
+                        });
+                        Click(Ctl<PnlPhsMath>(e, "PnlPhsMath"), "btnResultVar_Click");
+                    });
+
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                        Assert.Equal("@sm0207", t2.FindMR(r.Name).PhaseList.OfType<PhsMath>().Single().ResultVarName);
+                    Assert.Empty(d.Messages);
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = sCwd;
+                    if (fr != null) fr.Dispose();
+                    Delete(f);
+                }
+            }
+        }
     }
 }
