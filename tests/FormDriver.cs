@@ -43,6 +43,14 @@ namespace Tests
             o.GetType().GetField(name, Any).SetValue(o, value);
         }
 
+        /// <summary>The control modules of a terminal, in tree order under each equipment module.</summary>
+        public static IEnumerable<Batch_PC_Tool.CM_Base> CMs(Batch_PC_Tool.Terminal rTerm)
+        {
+            foreach (Batch_PC_Tool.EM_Base rEM in rTerm.GetEmList())
+                foreach (TreeNode n in rEM.TreeNode.Nodes)
+                    yield return (Batch_PC_Tool.CM_Base)((Batch_PC_Tool.TreeTag)n.Tag).m_rDataObject;
+        }
+
         /// <summary>Logs in as administrator.</summary>
         public static void Admin(Batch_PC_Tool.Form1 f)
         {

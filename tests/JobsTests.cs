@@ -262,13 +262,12 @@ namespace Tests
                     foreach (Form1.MODULE_TYPE t in new[] { Form1.MODULE_TYPE.CM_OPR_ACTION, Form1.MODULE_TYPE.CM_SUPV_ACTION, Form1.MODULE_TYPE.CM_SUPV_STATUS })
                         hold.NewCM(t, false);
                     // Descriptions of the user's own on the scale, flow-meter, operator-action, transport-header and supervisor modules.
-                    foreach (EM_Base em in rTerm.GetEmList())
-                        foreach (TreeNode n in em.TreeNode.Nodes)
-                            if (Data(n) is CM_Scale || Data(n) is CM_FlwMtr || Data(n) is CM_OperActn || Data(n) is CM_TransHdr || Data(n) is CM_SupvAction || Data(n) is CM_SupvStatus)
-                            {
-                                ((CM_Base)Data(n)).Description = "Own " + ((CM_Base)Data(n)).ID;
-                                ((CM_Base)Data(n)).Save();
-                            }
+                    foreach (CM_Base cm in CMs(rTerm))
+                        if (cm is CM_Scale || cm is CM_FlwMtr || cm is CM_OperActn || cm is CM_TransHdr || cm is CM_SupvAction || cm is CM_SupvStatus)
+                        {
+                            cm.Description = "Own " + cm.ID;
+                            cm.Save();
+                        }
                     MaterialPath mp = rTerm.NewMaterialPath(false);
                     mp.FlowCtlEM = scl.ID;
                     mp.Save();

@@ -34,6 +34,15 @@ namespace Tests
             return f;
         }
 
+        /// <summary>A tree whose selected node is no terminal, so a report prompts for everything.</summary>
+        static TreeView NothingSelected()
+        {
+            TreeView tv = new TreeView();
+            tv.SelectedNode = tv.Nodes.Add("none");
+            tv.SelectedNode.Tag = new TreeTag(Form1.FormType.TP_NONE, null, Form1.TreeLocation.PROJECT);
+            return tv;
+        }
+
         [Fact]
         public void ConfigurationReportGetsConnectionAndProjectAndTerminal()
         {
@@ -82,9 +91,7 @@ namespace Tests
         {
             // A report whose prompts nothing fills: a BatchID box (with its browse button), then a
             // date range entry.
-            TreeView tv = new TreeView();
-            tv.SelectedNode = tv.Nodes.Add("none");
-            tv.SelectedNode.Tag = new TreeTag(Form1.FormType.TP_NONE, null, Form1.TreeLocation.PROJECT);
+            TreeView tv = NothingSelected();
             using (ReportsDir d = new ReportsDir())
             {
                 d.Add("Production/Batch.rpt", "BatchID|String|Batch|\nStart|DateTime|From|2024-03-05 00:00\n");
@@ -114,9 +121,7 @@ namespace Tests
         {
             // No terminal node is selected, so each report asks for its Terminal: one prompt row
             // (label "lbl<n>") on the form for each.
-            TreeView tv = new TreeView();
-            tv.SelectedNode = tv.Nodes.Add("none");
-            tv.SelectedNode.Tag = new TreeTag(Form1.FormType.TP_NONE, null, Form1.TreeLocation.PROJECT);
+            TreeView tv = NothingSelected();
             using (ReportsDir d = new ReportsDir())
             {
                 FrmReports f = ReportForm(tv, "P");

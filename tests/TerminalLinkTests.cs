@@ -108,13 +108,6 @@ namespace Tests
             return rTerm;
         }
 
-        static IEnumerable<CM_Base> CMs(Terminal rTerm)
-        {
-            foreach (EM_Base rEM in rTerm.GetEmList())
-                foreach (TreeNode n in rEM.TreeNode.Nodes)
-                    yield return (CM_Base)((TreeTag)n.Tag).m_rDataObject;
-        }
-
         [Fact]
         public void WriteToTerminal()
         {
