@@ -440,6 +440,61 @@ namespace Tests
         }
 
         [Fact]
+        public void EditingOnlyAParameterOrTheModuleOfACustomPhaseIsSaved()
+        {
+            string sProj = NewName("ed-cu");
+            Terminal t;
+            FrmRecipe fr = null;
+            using (Dialogs d = new Dialogs())
+            using (Form1 f = Open(sProj, out t))
+            {
+                CfgCustomPhs cfg = f.NewCustPhase();
+                cfg.Name = NewName("Dosing");
+                cfg.Param(1).Label = "Source";
+                cfg.Param(1).Type = CustomParam.PARAM_TYPE.TXTBX_BROWSE;
+                cfg.Param(2).Label = "Target";
+                cfg.Param(2).Type = CustomParam.PARAM_TYPE.TXTBX_BROWSE;
+                cfg.SavePhaseCfg();
+                f.LoadCustomPhsCfg();
+                try
+                {
+                    Recipe r = t.NewRecipe(true);
+                    fr = Get<FrmRecipe>(f, "m_rFrmRecipe");
+                    d.Answers.Enqueue(e =>
+                    {
+                        ((FrmPhsEdit)e).Description = "Dose A";
+                        Ctl<TextBox>(e, "txtParam1").Text = "@di0508";
+                        Ctl<TextBox>(e, "txtParam2").Text = "@fw0419";
+                        Click(e, "btnOkay_Click");
+                    });
+                    PhsCustom pc = (PhsCustom)fr.AddNewPhase(Form1.REC_TYPE.RT_PHS_CUSTOM, (short)f.CustomPhsCfg.IndexOf(f.FindCustPhase(cfg.Name)));
+
+                    // Reopened as a double-click does, one field changed each time.
+                    d.Answers.Enqueue(e => { Ctl<TextBox>(e, "txtParam1").Text = "%LotCode"; Click(e, "btnOkay_Click"); });
+                    Call(fr, "EditSelectedRec", pc.StepNumber.ToString("00"));
+                    d.Answers.Enqueue(e => { Ctl<ComboBox>(e, "cbxEM").SelectedIndex = 2; Click(e, "btnOkay_Click"); });
+                    Call(fr, "EditSelectedRec", pc.StepNumber.ToString("00"));
+
+                    Terminal t2;
+                    using (Form1 g = Reload(sProj, out t2))
+                    {
+                        PhsCustom pc2 = t2.FindMR(r.Name).PhaseList.OfType<PhsCustom>().Single();
+                        Assert.Equal(new[] { "Dose A", "%LotCode", "@fw0419" }, new[] { pc2.Description, pc2.GetCustomParam(1), pc2.GetCustomParam(2) });
+                        Assert.Equal(3, pc2.TETaskNumber);
+                    }
+                    Assert.Empty(d.Messages);
+                }
+                finally
+                {
+                    if (fr != null) fr.Dispose();
+                    Delete(f);
+                    f.FindCustPhase(cfg.Name).DeleteRec();
+                    f.LoadCustomPhsCfg();
+                }
+            }
+        }
+
+        [Fact]
         public void MathResultVarBrowsePicksASharedDataNameThatIsSavedWithThePhase()
         {
             string sProj = NewName("ed-sd");

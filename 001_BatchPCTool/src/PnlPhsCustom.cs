@@ -451,8 +451,8 @@ namespace Batch_PC_Tool
         }
 
         /// <summary>
-        /// Only the description, sequence type and operator message are compared. Edits to other
-        /// fields don't count as modified here.
+        /// Compares each field that SaveRecord writes: description, sequence type, operator message,
+        /// module, prescan value, slow-step timeout and the parameters.
         /// </summary>
         public override bool IsModified()
         {
@@ -473,6 +473,25 @@ namespace Batch_PC_Tool
                 if (this.txtOperMsg.Text != m_rPhase.OperRuntimeMsg)
                 {
                     return true;
+                }
+                if (this.cbxEM.SelectedIndex + 1 != m_rPhase.TETaskNumber)
+                {
+                    return true;
+                }
+                if (this.txtPreScnVal.Text != m_rPhase.MaxRcpPreScanVal.ToString())
+                {
+                    return true;
+                }
+                if (this.txtSlowTm.Text != m_rPhase.SlowStepTimeout.ToString())
+                {
+                    return true;
+                }
+                for (int i = 0; i < 8; i++)
+                {
+                    if (m_aParamNum[i] > 0 && ((Control)(m_aParamField[m_aParamNum[i] - 1])).Text != m_rPhase.GetCustomParam(i+1))
+                    {
+                        return true;
+                    }
                 }
             }
             return false;
