@@ -74,7 +74,9 @@ namespace Batch_PC_Tool
                     {
                         using (CryptoStream CryptoStream = new CryptoStream(MemStream, Decryptor, CryptoStreamMode.Read))
                         {
-                            ByteCount = CryptoStream.Read(PlainTextBytes, 0, PlainTextBytes.Length);
+                            int Chunk;
+                            while ((Chunk = CryptoStream.Read(PlainTextBytes, ByteCount, PlainTextBytes.Length - ByteCount)) > 0)
+                                ByteCount += Chunk;
                             MemStream.Close();
                             CryptoStream.Close();
                         }
