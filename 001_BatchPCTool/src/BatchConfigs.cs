@@ -605,7 +605,7 @@ namespace Batch_PC_Tool
             if (m_fNew)
             {
                 // The first save adds the row and pushes it to the database at once.
-                m_rPhsTable.AddCustomPhsCfgRow(UID, Name, FileName,  EnSlowStepN, EnMaxPrescanN);
+                m_rPhsRow = m_rPhsTable.AddCustomPhsCfgRow(UID, Name, FileName,  EnSlowStepN, EnMaxPrescanN);
                 m_rPhsAdapter.Update(m_rPhsTable);
             }
             else
