@@ -75,7 +75,7 @@ public abstract class CM_Base : Batch_Base
         try
         {
             // These assignments sit inside the try, so a null form ends up in the catch. That
-            // catch shows no message and leaves e at 1, so the caller still sees success.
+            // catch shows no message but sets e to 0, so the caller sees the failure.
             m_CmAdapter = m_rForm.CmAdapter;
             m_CmTable = m_rForm.CmTable;
 
@@ -208,7 +208,8 @@ public abstract class CM_Base : Batch_Base
         }
         catch (Exception err)
         {
-            // With no form, the error is swallowed and e stays 1.
+            // With no form, no message is shown, but e is still set to 0.
+            e = 0;
             if (m_rForm != null)
             {
                 if (m_fNew == true)
@@ -248,8 +249,8 @@ public abstract class CM_Base : Batch_Base
     }
 
     /// <summary>
-    /// Always returns 1, even if Update throws. A failed save still clears the modified flag, so it
-    /// will not be retried unless another field changes.
+    /// Returns 0 if Update throws, with the error shown and the modified flag left set, so the
+    /// save is retried; otherwise 1.
     /// </summary>
     virtual public Int32 Save()
     {
@@ -264,6 +265,7 @@ public abstract class CM_Base : Batch_Base
             catch (Exception e)
             {
                 MessageBox.Show(Language.GetString(4175) + "\r\n" + e.Message, Language.GetString(728));
+                return 0;
             }
 
             // The tree node text follows the description, because TreeName returns Description.
