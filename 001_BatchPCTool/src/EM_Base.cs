@@ -341,8 +341,8 @@ namespace Batch_PC_Tool
             {
                 try
                 {
-                    // If the update throws, the error is shown but the node is still renamed and
-                    // the modified flag cleared, so Save still returns 1.
+                    // If the update throws, the error is shown and Save returns 0 with the
+                    // modified flag left set.
                     m_EmAdapter.Update(m_EmTable);
                     Application.DoEvents();
                     ChangeLogger.AddProjChange(m_EmRow.ProjName, m_EmRow.TerminalName,
@@ -352,6 +352,7 @@ namespace Batch_PC_Tool
                 {
                     MessageBox.Show(Language.GetString(Language.LANG.LS_4175) + "\r\n" + e.Message,
                         Language.GetString(Language.LANG.LS_728));
+                    return 0;
                 }
                 if (m_rNode != null)
                 {
