@@ -38,9 +38,9 @@ namespace Batch_PC_Tool
             get
             {
                 serializableData[0] = ExportDataString();
-                if (m_rOprActn != null) { serializableData[1] = m_rOprActn.ExportString(); }
-                if (m_rSupvActn != null) { serializableData[2] = m_rSupvActn.ExportString(); }
-                if (m_rSupvStat != null) { serializableData[3] = m_rSupvStat.ExportString(); }
+                serializableData[1] = (m_rOprActn != null) ? m_rOprActn.ExportString() : null;
+                serializableData[2] = (m_rSupvActn != null) ? m_rSupvActn.ExportString() : null;
+                serializableData[3] = (m_rSupvStat != null) ? m_rSupvStat.ExportString() : null;
                 return serializableData;
             }
             set
