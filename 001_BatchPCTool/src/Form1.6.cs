@@ -457,7 +457,7 @@ namespace Batch_PC_Tool
 					folder.SelectedPath = m_sImpExpDir;
 					folder.Description = Language.GetString(4335);
 					System.Windows.Forms.DialogResult ret = folder.ShowDialog();
-					if(ret == DialogResult.OK)
+					if(ret == DialogResult.OK && m_ProjTree.SelectedNode != null)
 					{
 						m_rFrmWorking = new FrmWorking();
 						m_rFrmWorking.Function = Language.GetString(4171)+" . . .";
@@ -549,7 +549,7 @@ namespace Batch_PC_Tool
 					folder.SelectedPath = m_sImpExpDir;
 					folder.Description = Language.GetString(4336);
 					System.Windows.Forms.DialogResult ret = folder.ShowDialog();
-					if(ret == DialogResult.OK)
+					if(ret == DialogResult.OK && m_ProjTree.SelectedNode != null)
 					{
 						m_rFrmWorking = new FrmWorking();
 						m_rFrmWorking.Function = Language.GetString(4337)+" . . .";
@@ -664,6 +664,11 @@ namespace Batch_PC_Tool
 				{
 					TreeNode nd = (TreeNode)((System.Windows.Forms.MenuItem)sender).Tag;
 					m_ProjTree.SelectedNode = nd;
+				}
+				if(m_ProjTree.SelectedNode == null)
+				{
+					UnlockMenu();
+					return;
 				}
 				bool bTempLog = false;
 				bool bMatLog = false;
