@@ -278,7 +278,8 @@ namespace Batch_PC_Tool
                     DeletingObject = false;
                 }
                 // must be the user confirming the deletion of something else in the tree
-                else if (rTag.m_eTreeLocation != TreeLocation.ORDER && IsAdminUser || CanDelOrder)
+                else if ((rTag.m_eTreeLocation != TreeLocation.ORDER && IsAdminUser) ||
+                         (rTag.m_eTreeLocation == TreeLocation.ORDER && CanDelOrder))
                 {
                     FrmSure rSure = new FrmSure();
                     rSure.UserText = Language.GetString(722) + " - " + rTag.m_rDataObject.TreeName;
