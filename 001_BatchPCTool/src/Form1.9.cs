@@ -721,6 +721,7 @@ namespace Batch_PC_Tool
 						sHeader = Language.GetString( 4414 );
 						break;
 					default:
+						UnlockMenu();
 						return;
 				}
 				// The report form does its work when constructed, so no reference to it is kept.
