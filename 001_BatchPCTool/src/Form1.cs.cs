@@ -224,7 +224,7 @@ namespace Batch_PC_Tool
                         // In serialized import an incoming step that collides with an existing one
                         // pushes the later steps up first. If that push is refused, the whole
                         // import stops and returns 0, and any steps already added stay in place.
-                        if (fSer && 0 == ShiftPhaseSteps(nStep))
+                        if (fSer && nStep > 0 && 0 == ShiftPhaseSteps(nStep))
                             return 0;
                      
                         PhsBase rPhs = AddPhase( null, nType, m_rRecipe, nStep );
