@@ -425,8 +425,8 @@ namespace Batch_PC_Tool
                     m_rCm.Permissive = txtPermIn.FText;
                     m_rCm.Feedback = txtFeedback.FText;
                     double dVal;
-                    // Text that does not parse is saved as 0 rather than being rejected. The cast
-                    // truncates, so "1.2345" seconds becomes 1234 ms.
+                    // Text that does not parse is saved as 0 rather than being rejected. The value
+                    // is rounded to the nearest millisecond.
                     try
                     {
                         dVal = double.Parse(txtFeedbkTm.Text);
@@ -436,7 +436,7 @@ namespace Batch_PC_Tool
                     {
                         dVal = 0;
                     }
-                    m_rCm.FeedbackTimer = (int)dVal;
+                    m_rCm.FeedbackTimer = (int)Math.Round(dVal);
                     m_rCm.Alarm = txtAlarm.FText;
                     return m_rCm.Save();
                 }
@@ -481,7 +481,7 @@ namespace Batch_PC_Tool
                 {
                     dVal = 0;
                 }
-                if ((int)dVal != m_rCm.FeedbackTimer)
+                if ((int)Math.Round(dVal) != m_rCm.FeedbackTimer)
                 {
                     return true;
                 }
