@@ -170,11 +170,20 @@ namespace Batch_PC_Tool
 
                 double time = 0;
                 // This is the reverse of the load conversion: "2.5" becomes 2500. Empty or
-                // unparsable text, read in the current culture, becomes 0. The cast below drops
-                // any fraction of a millisecond, so "1.2345" saves as 1234.
+                // unparsable text, read in the current culture, becomes 0. The value is rounded
+                // to the nearest millisecond, so "1.005" saves as 1005.
                 try { time = double.Parse(txtGPV2DlyTm.Text); time *= 1000; } catch { time = 0; }
 
-                m_rFlwMtr.GPV2DelayTime = (short)time;
+                if (time < short.MinValue || time > short.MaxValue)
+                {
+                    MessageBox.Show(lblGPV2DlyTm.Text + ": " + (short.MinValue / 1000.0).ToString()
+                            + " .. " + (short.MaxValue / 1000.0).ToString() + " " + lblGPV2TmUnit.Text,
+                            Language.GetString(728));              // "Save"
+                    txtGPV2DlyTm.Focus();
+                    return (0);
+                }
+
+                m_rFlwMtr.GPV2DelayTime = (short)Math.Round(time);
                 m_rFlwMtr.GPV2FeedbackSwitch = txtGPV2Feedback.FText;
 
                 return (m_rFlwMtr.Save());
@@ -207,7 +216,7 @@ namespace Batch_PC_Tool
                 // This must match the conversion in SaveRecord, or a value that saves unchanged
                 // would still count as modified.
                 try { time = double.Parse(txtGPV2DlyTm.Text); time *= 1000; } catch { time = 0; }
-                if ((short)time != m_rFlwMtr.GPV2DelayTime) return (true);
+                if ((short)Math.Round(time) != m_rFlwMtr.GPV2DelayTime) return (true);
 
                 if (txtGPV2Feedback.FText != m_rFlwMtr.GPV2FeedbackSwitch) return (true);
             }
