@@ -260,9 +260,10 @@ namespace Batch_PC_Tool
                     tmp = 0;
                 }
                 // Converts the seconds text back to whole milliseconds: "2.5" becomes 2500 and
-                // "2.5004" becomes 2500 after truncation. Text that does not parse stores 0. An
-                // Int16 holds at most 32767, which is 32.767 seconds.
-                m_rScale.GPV2DelayTime = (Int16)tmp;
+                // "2.5004" becomes 2500 after rounding. Text that does not parse stores 0. An
+                // Int16 holds at most 32767, which is 32.767 seconds; values outside its range
+                // are held at its limits.
+                m_rScale.GPV2DelayTime = (Int16)Math.Max(Int16.MinValue, Math.Min(Int16.MaxValue, Math.Round(tmp)));
                 m_rScale.GPV2FeedbackSwitch = txtGPV2Feedback.FText;
 
                 return m_rScale.Save();
@@ -317,7 +318,7 @@ namespace Batch_PC_Tool
                 }
                 // Uses the same conversion as SaveRecord so that a delay saved and loaded again is
                 // not reported as changed. Keep the two in step.
-                if ((Int16)tmp != m_rScale.GPV2DelayTime)
+                if ((Int16)Math.Max(Int16.MinValue, Math.Min(Int16.MaxValue, Math.Round(tmp))) != m_rScale.GPV2DelayTime)
                     return true;
                 if (txtGPV2Feedback.FText != m_rScale.GPV2FeedbackSwitch) return true;
             }
