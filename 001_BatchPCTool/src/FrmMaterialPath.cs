@@ -316,7 +316,7 @@ namespace Batch_PC_Tool
             txtJogOffTm.FText = fSlwStpTmrFactor.ToString();
             // AlgUpdParam is a fraction shown as a whole percent. The int cast truncates, so 0.255
             // shows as 25, and saving 25 writes back 0.25.
-            int iTmp = (int) (m_rMatl.AlgUpdParam * 100);
+            int iTmp = (int) (decimal) (m_rMatl.AlgUpdParam * 100);
             txtAlgCorr.FText = iTmp.ToString();
 
             txtFlwRtSmplPeriod.FText = m_rMatl.FlwRateFilterSampPeriod.ToString();
@@ -620,7 +620,7 @@ namespace Batch_PC_Tool
                 }
 
                 dMin = 0;
-                dMax = 999;
+                dMax = short.MaxValue / 1000.0;
                 if (dVal < dMin || dVal > dMax)
                 {
                     MessageBox.Show(lblJogOnTm.Text + " " + Language.GetString((int)Language.items.LAN_ID_MUST_BE_BTW) + " " + dMin.ToString() + "-" + dMax.ToString(), Language.GetString((int)Language.items.LAN_ID_USR_INPUT_ERR));
@@ -639,7 +639,7 @@ namespace Batch_PC_Tool
                 }
 
                 dMin = 0;
-                dMax = 999;
+                dMax = short.MaxValue / 1000.0;
                 if (dVal < dMin || dVal > dMax)
                 {
                     MessageBox.Show(lblJogOffTm.Text + " " + Language.GetString((int)Language.items.LAN_ID_MUST_BE_BTW) + " " + dMin.ToString() + "-" + dMax.ToString(), Language.GetString((int)Language.items.LAN_ID_USR_INPUT_ERR));
@@ -760,10 +760,10 @@ namespace Batch_PC_Tool
                 try { m_rMatl.AvgSpillHighLimit = double.Parse(txtAvgSpillMax.FText); } catch { m_rMatl.AvgSpillHighLimit = 0; }
                 try { m_rMatl.InitAvgSpillAA = double.Parse(txtAvgSpillAA.FText); } catch { m_rMatl.InitAvgSpillAA = 0; }
                 m_rMatl.AutoJogMode = (short) cbxJogMode.SelectedIndex;
-                // This converts back to milliseconds, and the cast truncates toward zero: "1.2345"
-                // s is saved as 1234 ms.
-                try { m_rMatl.AutoJogOnTime = (short)(double.Parse(txtJogOnTm.FText) * 1000); } catch { m_rMatl.AutoJogOnTime = 0; }
-                try { m_rMatl.AutoJogOffTime = (short)(double.Parse(txtJogOffTm.FText) * 1000); } catch { m_rMatl.AutoJogOffTime = 0; }
+                // This converts back to milliseconds, rounded to the nearest one: "1.005" s is
+                // saved as 1005 ms.
+                try { m_rMatl.AutoJogOnTime = (short)Math.Round(double.Parse(txtJogOnTm.FText) * 1000); } catch { m_rMatl.AutoJogOnTime = 0; }
+                try { m_rMatl.AutoJogOffTime = (short)Math.Round(double.Parse(txtJogOffTm.FText) * 1000); } catch { m_rMatl.AutoJogOffTime = 0; }
                 try { m_rMatl.AlgUpdParam = double.Parse(txtAlgCorr.FText) / 100; } catch { m_rMatl.AlgUpdParam = 0; }
                 try { m_rMatl.FlwRateFilterSampPeriod = short.Parse(txtFlwRtSmplPeriod.FText); } catch { m_rMatl.FlwRateFilterSampPeriod = 0; }
                 if ((string)cbxResetVars.SelectedItem == Language.GetString((int)Language.items.LAN_ID_YES))
@@ -883,10 +883,10 @@ namespace Batch_PC_Tool
                 // Jog times count only when the stored jog mode is not DISABLED.
                 if (m_rMatl.AutoJogMode != (int)MaterialPath.JOG_MODES.DISABLED)
                 {
-                    try { s = (short)(double.Parse(txtJogOnTm.Text) * 1000); } catch { s = 0; }
+                    try { s = (short)Math.Round(double.Parse(txtJogOnTm.Text) * 1000); } catch { s = 0; }
                     if (s != m_rMatl.AutoJogOnTime)
                         return true;
-                    try { s = (short)(double.Parse(txtJogOffTm.FText) * 1000); } catch { s = 0; }
+                    try { s = (short)Math.Round(double.Parse(txtJogOffTm.FText) * 1000); } catch { s = 0; }
                     if (s != m_rMatl.AutoJogOffTime)
                         return true;
                 }
