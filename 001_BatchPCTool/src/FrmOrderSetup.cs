@@ -731,7 +731,7 @@ namespace Batch_PC_Tool
             }
             f.Dispose();
             // update recipe target size
-            lblRcpSize.Text = m_rOrd.GetRecipeTarget(f.SelectedID).ToString();
+            lblRcpSize.Text = m_rOrd.GetRecipeTarget(txtMasterRcp.Text).ToString();
             // The batch size starts at the new recipe's own target until UpdateFields applies the
             // rescale.
             txtBatchSize.Text = lblRcpSize.Text;
