@@ -2083,7 +2083,7 @@ namespace Batch_PC_Tool
                 UpdateList();
                 frmWork.Close();
             }
-            return 0;
+            return fKill;
         }
 
         private void btnOkay_Click(object sender, EventArgs e)
