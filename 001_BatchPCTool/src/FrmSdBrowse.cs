@@ -112,10 +112,11 @@ namespace Batch_PC_Tool
                     /* initialise the data source */
                     pDoc.Load(".\\SdDic.xml");
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // A missing or malformed file is not reported. It only leaves all four
+                    // A missing or malformed file is reported to the user and leaves all four
                     // dictionary tables empty.
+                    MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     pDoc = null;
                 }
                 if (pDoc != null)
