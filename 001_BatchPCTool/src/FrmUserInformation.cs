@@ -68,6 +68,7 @@ namespace Batch_PC_Tool
                 DateTime now = DateTime.Now;
                 DateTime expDate = now.AddDays(90);
                 dtPickerPasswordExpirationDate.Value = expDate;
+                m_bExpireDateChanged = false;
             }
             else
             {
@@ -321,6 +322,10 @@ namespace Batch_PC_Tool
             string origUserID = textBox_UserID.Text;
             string origUsername = textBox_Username.Text;
             string origPassword = textBox_Password.Text;
+            if (!m_bUserNew && chkbChangePassword.Checked && m_rForm.m_eLoginLevel != Form1.LoginLevel.ADMIN)
+            {
+                origPassword = DecryptPassword(m_rRow.Password);
+            }
             bool bChangePassword = false;
             if (m_bUserNew || chkbChangePassword.Checked)
             {
@@ -688,6 +693,7 @@ namespace Batch_PC_Tool
             TimeSpan diff = m_rRow.PasswordExpireDate - m_rRow.PasswordNewDate;
             textBoxPasswordExpirationDays.Text = diff.Days.ToString();
             dtPickerPasswordExpirationDate.Value = m_rRow.PasswordExpireDate;
+            m_bExpireDateChanged = false;
             UpdateCheckboxes(m_rRow.Security == 1);
         }
 
