@@ -171,6 +171,7 @@ namespace Batch_PC_Tool
             Stream requestStream = null;
             FileStream fileStream = null;
             FtpWebResponse uploadResponse = null;
+            bool bSent = false;
 
             try
             {
@@ -184,9 +185,9 @@ namespace Batch_PC_Tool
                 ftpRequest.KeepAlive = false;
                 ftpRequest.UsePassive = m_rForm.UsePassiveFtp;
 
-                requestStream = ftpRequest.GetRequestStream();
-
                 fileStream = File.Open(fileName, FileMode.Open, FileAccess.Read);
+
+                requestStream = ftpRequest.GetRequestStream();
                 byte[] buffer = new byte[1024];
                 int bytesRead;
                 int dots = 0;
@@ -221,6 +222,7 @@ namespace Batch_PC_Tool
                 // The request stream has to be closed before GetResponse, because closing it ends
                 // the data transfer and lets the server send the final reply. The second Close in
                 // finally is then a no-op.
+                bSent = true;
                 requestStream.Close();
 
                 uploadResponse = (FtpWebResponse)ftpRequest.GetResponse();
@@ -284,7 +286,14 @@ namespace Batch_PC_Tool
                 }
                 if (requestStream != null)
                 {
-                    requestStream.Close();
+                    if (bSent)
+                    {
+                        requestStream.Close();
+                    }
+                    else
+                    {
+                        ftpRequest.Abort();
+                    }
                 }
                 if (ftpRequest != null)
                 {
