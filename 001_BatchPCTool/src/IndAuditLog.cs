@@ -56,8 +56,8 @@ namespace Batch_PC_Tool
                 {
                     sLC = sLC.Substring(0, m_nMaxLogCodeLen);
                 }
-                // Field 3 is read here, so a line with exactly three fields passes the length
-                // check but makes this index throw.
+                // ParseCsvLine pads missing fields with "", so a line with exactly three fields
+                // gets an empty message.
                 sMsg = saStr[3].Trim();
                 if (sMsg.Length > m_nMaxMsgLen)
                 {
@@ -256,9 +256,6 @@ namespace Batch_PC_Tool
                     {
                         MessageBox.Show(Language.GetString(4378) + "\r\n" + e.Message, Language.GetString(728));
                     }
-                    // The count is always reduced by one here, even though no header line was
-                    // skipped.
-                    nNum--;
                     rFile.Close();
                 }
             }
