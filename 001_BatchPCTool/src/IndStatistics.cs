@@ -455,10 +455,10 @@ namespace Batch_PC_Tool
             try
             {
                 // Marks every row in the local table for deletion, across all projects and
-                // terminals, and Update then removes them from the database. Delete only marks
-                // each row, so enumerating the table while doing this does not change the
+                // terminals, and Update then removes them from the database. Delete removes rows
+                // still in Added state outright, so the rows are enumerated from a copy of the
                 // collection.
-                foreach (BatchDB.BatchStatisticsRow row in m_rStatTable)
+                foreach (BatchDB.BatchStatisticsRow row in m_rStatTable.Select())
                 {
                     row.Delete();
                 }
