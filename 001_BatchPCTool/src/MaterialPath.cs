@@ -382,6 +382,8 @@ namespace Batch_PC_Tool
 			try		{	      AvgSpillHighLimit = double.Parse(sUnits);	}
 			catch	{	      AvgSpillHighLimit = 0;			}
 			string sValue = sFields[14];
+			if (sFields[14].IndexOf("DENSITY=") <= 0)
+				Density = 1;
 			// Field 14 may carry a density suffix, as in "0.5 DENSITY=1.2", which gives
 			// AlgUpdParam 0.5 and Density 1.2. The marker must follow some text (n > 0). A density
 			// that fails to parse is stored as 0.
@@ -564,6 +566,7 @@ namespace Batch_PC_Tool
 				{
 					MessageBox.Show(Language.GetString(4175) + "\r\n" +
 									e.Message, Language.GetString(728));
+					return 0;
 				}
                 if (m_rNode != null)
                 {
@@ -587,7 +590,7 @@ namespace Batch_PC_Tool
 		/// <summary>
 		/// With fGet true, the QI_RUNTIME averages are pulled from the terminal's standards table
 		/// into this path. Otherwise pending RstRunVars and IncAverages requests are pushed there.
-		/// Returns 0 only when a push step fails or finds no row.
+		/// Returns 0 only when a push step fails.
 		/// </summary>
 		public int SyncTables(bool fGet)
 		{
@@ -636,24 +639,26 @@ namespace Batch_PC_Tool
 							{
 								m_rForm.m_rSdServer.DeleteStandardRow_EntryID(0, sFields[0]); 
 							}
-							// The flag is cleared only when a row was found. With no row, the
-							// method returns 0 before IncAverages is looked at, and RstRunVars
-							// stays set for the next sync.
+							// The flag is cleared once the row is deleted. With no row there is
+							// nothing to delete, so the flag is cleared as well.
 							RstRunVars = false;
 							Save();
 						}
 						else
-						   return 0;
+						{
+							RstRunVars = false;
+							Save();
+						}
 					}
 
 					if (IncAverages)
 					{
 						string sEntry = m_rForm.m_rSdServer.GetFirstStandardRow_(0, "shortID='" + FmtSQLSelTxt(ID) + "' AND Data1 = 'QI_RUNTIME'", "");
 
-						if ( sEntry != "99R001~~")
+						if ( sEntry != null)
 						{
-							string[] sFields = m_rForm.m_rSdServer.SplitRowIntoFields(sEntry);
-							// When the row cannot be split, a new row is inserted. Slot 0 carries
+							string[] sFields = (sEntry != "99R001~~") ? m_rForm.m_rSdServer.SplitRowIntoFields(sEntry) : null;
+							// When no row is found or it cannot be split, a new row is inserted. Slot 0 carries
 							// the QI_RUNTIME tag that the lookups filter on, slots 1 and 2 carry
 							// the averages, and the other 14 slots are empty.
 							if (sFields == null)
