@@ -562,7 +562,7 @@ namespace Batch_PC_Tool
                     {
                         if (strHisTablesVersion == "1.0.0g")
                         {
-                            blnResult = ApplyVer1_2_00HisChgs(rDataSet);
+                            blnResult = blnResult && ApplyVer1_2_00HisChgs(rDataSet);
 
                             if (blnResult == true)
                                 blnResult = ApplyVer1_3_00HisChgs(rDataSet);
@@ -571,13 +571,13 @@ namespace Batch_PC_Tool
                         }
                         else if (strHisTablesVersion == "1.2.00")
                         {
-                            blnResult = ApplyVer1_3_00HisChgs(rDataSet);
+                            blnResult = blnResult && ApplyVer1_3_00HisChgs(rDataSet);
                             if (blnResult == true)
                                 blnResult = ApplyVer1_3_01HisChgs(rDataSet);
                         }
                         else if (strHisTablesVersion == "1.3.00")
                         {
-                            blnResult = ApplyVer1_3_01HisChgs(rDataSet);
+                            blnResult = blnResult && ApplyVer1_3_01HisChgs(rDataSet);
                         }
                         else
                         {
@@ -621,7 +621,7 @@ namespace Batch_PC_Tool
                     {
                         if (strSetTablesVersion == "1.0.0b")
                         {
-                            blnResult = ApplyVer1_2_00SetChgs(rDataSet);
+                            blnResult = blnResult && ApplyVer1_2_00SetChgs(rDataSet);
                         }
                         else
                         {
