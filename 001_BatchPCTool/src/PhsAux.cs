@@ -136,8 +136,7 @@ namespace Batch_PC_Tool
          sLine += "\"" + ParentRcpName + "\",";
          sLine += "\"" + StepNumber.ToString() + "\",";
          // ParallelSeq and AdvRev share one quoted field separated by a space, for example "2 0".
-         // ImportData parses this field as a single short, so a value that contains a space falls
-         // back to 0.
+         // ImportData splits this field back into the two values.
          sLine += "\"" + ParallelSeq.ToString() + " " + AdvRev.ToString() + "\",";
          sLine += "\"" + PhaseType.ToString() + "\",";
          sLine += "\"" + EMName + "\",";
@@ -174,11 +173,20 @@ namespace Batch_PC_Tool
          if (sFields[0] == DISABLED_TEXT)
             DisablePhase = true;
          Description = sFields[1];
+         string[] sSeq = sFields[5].Split(' ');
          try {
-            ParallelSeq = short.Parse(sFields[5]);
+            ParallelSeq = short.Parse(sSeq[0]);
          }
          catch {
             ParallelSeq = 0;
+         }
+         if (sSeq.Length > 1) {
+            try {
+               AdvRev = short.Parse(sSeq[1]);
+            }
+            catch {
+               AdvRev = 0;
+            }
          }
          try {
             PhaseType = short.Parse(sFields[6]);
