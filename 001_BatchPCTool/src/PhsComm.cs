@@ -182,7 +182,10 @@ namespace Batch_PC_Tool
 			{
 				// Each numeric field that is missing or fails to parse as a 16-bit integer becomes
 				// 0 instead of aborting the import, so one bad cell does not drop the whole step.
-				ParallelSeq = Int16.Parse(sFields[(int)LARGE_FIELDS.IDX_LARGE_PARALLEL_SEQ]);
+				string sSeqRev = sFields[(int)LARGE_FIELDS.IDX_LARGE_PARALLEL_SEQ];
+				ParallelSeq = ParseInt(sSeqRev);
+				if (sSeqRev.IndexOf(' ') >= 0)
+					AdvRev = ParseInt(sSeqRev.Substring(sSeqRev.IndexOf(' ') + 1));
 			}
 			catch 
 			{							
@@ -604,10 +607,9 @@ namespace Batch_PC_Tool
 				try 
 				{					
 					// Values longer than CTRL16_CHAR_LIMIT are cut to that many characters
-					// starting at index 1, so the first character is skipped; Value4 and Value5
-					// cut from index 0 and trim.
+					// starting at index 0 and trimmed, as Value4 and Value5 are.
 					if (Row.Value1.Length > CTRL16_CHAR_LIMIT)
-						return Row.Value1.Substring(1, CTRL16_CHAR_LIMIT);
+						return Row.Value1.Substring(0, CTRL16_CHAR_LIMIT).Trim();
 					else
 						return Row.Value1.Trim();				
 				}
@@ -634,7 +636,7 @@ namespace Batch_PC_Tool
 				try 
 				{
 					if (Row.Value2.Length > CTRL16_CHAR_LIMIT)
-						return Row.Value2.Substring(1, CTRL16_CHAR_LIMIT);
+						return Row.Value2.Substring(0, CTRL16_CHAR_LIMIT).Trim();
 					else
 						return Row.Value2.Trim();				
 				}
