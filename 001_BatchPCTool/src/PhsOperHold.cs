@@ -279,8 +279,11 @@ namespace Batch_PC_Tool
             if (sFields[0] == DISABLED_TEXT)
                 this.DisablePhase = true;
             Description = sFields[1];
-            try { ParallelSeq = short.Parse(sFields[5]); }
+            string[] sSeqRev = sFields[5].Split(' ');
+            try { ParallelSeq = short.Parse(sSeqRev[0]); }
             catch { ParallelSeq = 0; }
+            try { AdvRev = short.Parse(sSeqRev[1]); }
+            catch { AdvRev = 0; }
             // type/reason (what to show) 1 - TIMED 2 - ACKNOWLEDGE 3 - DATA ENTRY  4 - SELECTION 5 - LOGIN
             try { Reason = short.Parse(sFields[6]); }
             catch { Reason = 1; }
@@ -401,11 +404,7 @@ namespace Batch_PC_Tool
                                         // characters, set from field 17 just above. If ImportData
                                         // runs twice on the same object, the slices are added a
                                         // second time.
-                                        ComboSelList += s[14];
-                                        ComboSelList += s[15];
-                                        ComboSelList += s[16];
-                                        ComboSelList += s[17];
-                                        ComboSelList += s[18];
+                                        ComboSelList = Row.ComboSelList + s[14] + s[15] + s[16] + s[17] + s[18];
                                     }
                                 }
                             }
