@@ -15,7 +15,7 @@ namespace Batch_PC_Tool
     {
         /// <summary>
         /// Copy buffer size: one line for this step plus up to 50 sub-steps; a sub-procedure with
-        /// more phases overflows the array in the getter.
+        /// more phases grows the array in the getter.
         /// </summary>
         private const int MAX_SER_PROC_LINES = 51;
 
@@ -47,9 +47,13 @@ namespace Batch_PC_Tool
             get
             {
                 int idx = 0;
+                if (serializableData.Length < m_rProc.PhaseArray.Count + 1)
+                {
+                    serializableData = new string[m_rProc.PhaseArray.Count + 1];
+                }
                 serializableData[idx++] = this.ExportPhaseString(true);
                 // Clear stale lines from an earlier, longer copy, since the same array is reused.
-                for (idx = 1; idx < MAX_SER_PROC_LINES; idx++)
+                for (idx = 1; idx < serializableData.Length; idx++)
                 {
                     serializableData[idx] = "";
                 }
