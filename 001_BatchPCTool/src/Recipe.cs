@@ -117,16 +117,24 @@ namespace Batch_PC_Tool
             this.serializableData[1] = this.ExportString1();
             foreach (PhsBase br in this.m_aPhases)
             {
+                if (rowIdx == MAX_SER_RCP_LINES)
+                {
+                    return this.serializableData;
+                }
                 this.serializableData[rowIdx++] = br.ExportPhaseString(fCopy);
                 if (br.RecType == Form1.REC_TYPE.RT_PHS_UNIT_PROC)
                 {
                     foreach (PhsBase bra in ((PhsUnitProc)br).PhaseList)
                     {
+                        if (rowIdx == MAX_SER_RCP_LINES)
+                        {
+                            return this.serializableData;
+                        }
                         this.serializableData[rowIdx++] = bra.ExportPhaseString(fCopy);
                         if (bra.RecType == Form1.REC_TYPE.RT_PHS_OPER_HOLD)
                         {
                             string sExtra = ((PhsOperHold)bra).ExportPhaseString2(fCopy);
-                            if (sExtra.Length > 0)
+                            if (sExtra.Length > 0 && rowIdx < MAX_SER_RCP_LINES)
                             {
                                 this.serializableData[rowIdx++] = sExtra;
                             }
@@ -140,7 +148,7 @@ namespace Batch_PC_Tool
                 else if (br.RecType == Form1.REC_TYPE.RT_PHS_OPER_HOLD)
                 {
                     string sExtra = ((PhsOperHold)br).ExportPhaseString2(fCopy);
-                    if (sExtra.Length > 0)
+                    if (sExtra.Length > 0 && rowIdx < MAX_SER_RCP_LINES)
                     {
                         this.serializableData[rowIdx++] = sExtra;
                     }
