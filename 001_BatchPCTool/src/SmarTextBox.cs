@@ -544,7 +544,7 @@ namespace Batch_PC_Tool
 								sFinText += e.KeyChar;
 								sFinText = this.Text.Substring(0,2);
 								sFinText += e.KeyChar;
-								if( this.Text.Substring(0,3) == "0.0" )
+								if( sFinText == "0.0" )
 								{
 									sFinText += ".0";
 								}
@@ -682,6 +682,8 @@ namespace Batch_PC_Tool
 						}
 						else if( e.KeyChar == Convert.ToChar(Keys.Back) )
 						{
+							if( nLength == 3 )
+								nPos += 3;
 							if( nPos > 1 )
 							{
 								sFinText = this.Text.Substring(0,nPos-1);
