@@ -1166,24 +1166,27 @@ namespace Batch_PC_Tool
                 ChangeLogger.LoggingEnabled = bLogEnabled;
                 ChangeLogger.AddProjChange(ProjectName, TerminalName, "Deleted Terminal - " + TerminalName, true);
 
+                string sProj = ProjectName;
+                string sTerm = TerminalName;
+
                 //Now do our Terminals table
                 m_TermRow.Delete();
                 m_TermAdapter.Update(m_TermTable);
                 Application.DoEvents();
 
                 //Now do all the related records
-                MyForm1.CmAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.EmAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.MPAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.PhsAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.MRAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.OrdAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.HisAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.StatAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.ErrAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.AuditAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.IndChgAdapter.DeleteTerminal(ProjectName, TerminalName);
-                MyForm1.TermAdapter.DeleteTerminal(ProjectName, TerminalName);
+                MyForm1.CmAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.EmAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.MPAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.PhsAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.MRAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.OrdAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.HisAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.StatAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.ErrAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.AuditAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.IndChgAdapter.DeleteTerminal(sProj, sTerm);
+                MyForm1.TermAdapter.DeleteTerminal(sProj, sTerm);
             }
             catch (Exception e)
             {
