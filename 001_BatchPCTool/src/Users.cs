@@ -39,7 +39,7 @@ namespace Batch_PC_Tool
             {
                 m_rRow = m_rTable.FindByUserID(userID);
 
-                if (m_rRow.Password == password)
+                if (password == FrmUserInformation.DecryptPassword(m_rRow.Password))
                 {
                     return true;
                 }
