@@ -1,4 +1,5 @@
 using System.Xml;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Batch_PC_Tool
@@ -84,9 +85,9 @@ namespace Batch_PC_Tool
             {
                 try
                 {
-                    // Parses with the current culture, so a decimal separator that does not match
-                    // leaves the old value. Any parse failure keeps dOldVal.
-                    val = double.Parse(tmp);
+                    // Parses with the invariant culture, so the decimal separator is a point
+                    // whatever the machine culture. Any parse failure keeps dOldVal.
+                    val = double.Parse(tmp, CultureInfo.InvariantCulture);
                 }
                 catch { }
             }
