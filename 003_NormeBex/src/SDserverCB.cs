@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -36,6 +37,7 @@ namespace NormeBex
         private Socket remotesdSocketCB = null;  			// Socket for connecting to Remote Shared Data Server.
         private string responseCB = String.Empty; 		// Response for last command sent and response received.
         private string SDcallbackData = string.Empty;    // Data received from an asynchronous callback
+        private Queue<string> callbackQueue = new Queue<string>();    // Notifications waiting for the parser thread
         private bool callbackTriggered = false;
         private bool unicodeData = false;
 
@@ -44,6 +46,7 @@ namespace NormeBex
             // Parser thread for interpretting the response from the shared data server to asynchronous callbacks
             Thread callbackParserThread = new Thread(new ThreadStart(callbackParserThreadProc));
             callbackParserThread.Name = "CallbackParserThread";
+            callbackParserThread.IsBackground = true;
             callbackParserThread.Start();
         }
 
@@ -73,8 +76,8 @@ namespace NormeBex
             string response = SendCommandGetResponseCB("UNICODE\r", nodeNumber);
             // Offset 4 of a reply holds the reply type letter, and "U" confirms UNICODE mode.
             // Replies shorter than five characters, such as the empty string from a receive
-            // timeout, throw here.
-            if (response.Substring(4, 1) == "U")
+            // timeout, count as unconfirmed.
+            if (response.Length >= 5 && response.Substring(4, 1) == "U")
             {
                 unicodeData = true;
             }
@@ -134,9 +137,8 @@ namespace NormeBex
 
         public void DisconnectFromRemoteSDserverCB(int nodeNumber)
         {
-            // The flag is checked with nodeNumber - 1, while connect sets it with nodeScaleIndex.
-            // The two only match for node 1 scale 1 or when node numbers index scales directly.
-            if (SimMain.remoteSDserverConnectedCB[nodeNumber - 1])
+            // The flag is checked and cleared with nodeScaleIndex, the same slot connect sets.
+            if (SimMain.remoteSDserverConnectedCB[nodeScaleIndex])
             {
                 string cmd = "XCALLBACK ALL\r";
                 // Cancels the callbacks through the base class command channel, not through this
@@ -146,7 +148,7 @@ namespace NormeBex
                 {
                     remotesdSocketCB.Shutdown(SocketShutdown.Both);
                     remotesdSocketCB.Close();
-                    SimMain.remoteSDserverConnectedCB[nodeNumber - 1] = false;
+                    SimMain.remoteSDserverConnectedCB[nodeScaleIndex] = false;
                 }
             }
         }
@@ -225,7 +227,7 @@ namespace NormeBex
 
         public void DisconnectFromRemoteSDFMserverCB(int nodeNumber)
         {
-            if (SimMain.remoteFMSDserverConnectedCB[nodeNumber - 1])
+            if (SimMain.remoteFMSDserverConnectedCB[nodeFlowMeterIndex])
             {
                 string cmd = "XCALLBACK ALL\r";
                 string response = SendCommandGetResponse(cmd, nodeNumber);
@@ -233,7 +235,7 @@ namespace NormeBex
                 {
                     remotesdSocketCB.Shutdown(SocketShutdown.Both);
                     remotesdSocketCB.Close();
-                    SimMain.remoteFMSDserverConnectedCB[nodeNumber - 1] = false;
+                    SimMain.remoteFMSDserverConnectedCB[nodeFlowMeterIndex] = false;
                 }
             }
         }
@@ -516,6 +518,7 @@ namespace NormeBex
             catch (Exception e)
             {
                 SharedDataError(e.Message.ToString());
+                receiveDoneCB.Set();
             }
         }
 
@@ -537,6 +540,10 @@ namespace NormeBex
                     if (responseCB.Substring(4, 1) == "C")
                     {
                         SDcallbackData = responseCB;
+                        lock (callbackQueue)
+                        {
+                            callbackQueue.Enqueue(SDcallbackData);
+                        }
                         callbackOccurred.Set();     // Let the parser thread know that a callback occured.
                     }
 
@@ -563,8 +570,8 @@ namespace NormeBex
         }
 
         /// <summary>
-        /// Runs for the life of the program. Each wake-up splits the latest notification on "~" and
-        /// sends each field to a device.
+        /// Runs for the life of the program. Each wake-up splits the oldest queued notification on "~"
+        /// and sends each field to a device.
         /// </summary>
         private void callbackParserThreadProc()
         {
@@ -582,10 +589,21 @@ namespace NormeBex
 
                 callbackOccurred.WaitOne();  // The main thread gets signaled when a callback is executed
 
-                // Reads only the latest data. A notification stored before the parser runs
-                // replaces the earlier one, because the auto-reset event collapses repeated
-                // signals.
-                string parameters = SDcallbackData;
+                // Takes the oldest stored notification. If more are waiting, the event is set
+                // again, because the auto-reset event collapses repeated signals.
+                string parameters;
+                lock (callbackQueue)
+                {
+                    if (callbackQueue.Count == 0)
+                    {
+                        continue;
+                    }
+                    parameters = callbackQueue.Dequeue();
+                    if (callbackQueue.Count > 0)
+                    {
+                        callbackOccurred.Set();
+                    }
+                }
                 string[] callback;
                 int EOS, flowmeterScaleNumber, I;
                 callback = parameters.Split(new char[] { '~' });
