@@ -388,9 +388,10 @@ namespace NormeBex
 			Scale activeScale = getScaleObjectActiveStatus(this.comboBoxScale1, this.comboBoxScale2);
 			if (activeScale != null)
 			{
-				// Double.Parse throws on empty or non-numeric text. These handlers only flag
+				// Empty or non-numeric text counts as a change. These handlers only flag
 				// unsaved changes and never write the value back.
-				if (Double.Parse(this.textBoxScale5.Text) != activeScale.SpillDuration)
+				double spillDuration;
+				if (!Double.TryParse(this.textBoxScale5.Text, out spillDuration) || spillDuration != activeScale.SpillDuration)
 				{
 					activeScale.ChangesSaved = false;
 				}
@@ -402,6 +403,8 @@ namespace NormeBex
 		{
 			//get active scale from combo boxes
 			Scale activeScale = getScaleObjectActiveStatus(this.comboBoxScale12, this.comboBoxScale13);
+			if (activeScale == null)
+				return;
 
 			try
 			{
@@ -413,8 +416,7 @@ namespace NormeBex
 			}
 			catch
 			{
-				// If no scale is selected, activeScale is null here and in the capacity check
-				// below.
+				// If no scale is selected, the handler has already returned above.
 				activeScale.TargetWeight = 0;
 			}
 
@@ -447,6 +449,8 @@ namespace NormeBex
 		{
 			//get active scale from combo boxes
 			Scale activeScale = getScaleObjectActiveStatus(this.comboBoxScale12, this.comboBoxScale13);
+			if (activeScale == null)
+				return;
 
 			try
 			{
@@ -459,8 +463,9 @@ namespace NormeBex
 			{
 				activeScale.FineFeedWeight = 0;
 			}
-			// Re-parses the target text, which throws if the target field does not hold a number.
-			if (activeScale.FineFeedWeight > Double.Parse(this.textBoxScale7.Text))
+			// Re-parses the target text and skips the check if the target field does not hold a number.
+			double targetWeight;
+			if (Double.TryParse(this.textBoxScale7.Text, out targetWeight) && activeScale.FineFeedWeight > targetWeight)
 			{
 				System.Windows.Forms.MessageBox.Show("Fine Feed Wt. exceeds Target Wt., please re-enter.", "NormeBex Weight Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
 				this.textBoxScale8.Focus();
