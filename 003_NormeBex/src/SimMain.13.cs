@@ -595,6 +595,8 @@ namespace NormeBex
                             segSeconds += timeHorizontalIncrement;
                             if(segSeconds > fastDuration)
                             {
+                                if(weight == 0)
+                                    weight = y_value;
                                 // Target mode subtracts rate times time, so the curve falls from
                                 // left to right.
                                 weight -= ((timeHorizontalIncrement - (segSeconds-fastDuration)) * fastRate);
