@@ -88,9 +88,8 @@ namespace NormeBex
             return (time / GRAPH_DIVISIONS);
         }
         /// <summary>
-        /// Shows the weight and time under the clicked graph point. Cursor.Position is in screen
-        /// coordinates, so the axis constants only line up while the panel sits where they were
-        /// measured.
+        /// Shows the weight and time under the clicked graph point. Cursor.Position is converted
+        /// to panel coordinates so that it lines up with the panel-relative axis constants.
         /// </summary>
         private void panel1_MouseDown(object sender, MouseEventArgs e)
         {
@@ -131,7 +130,7 @@ namespace NormeBex
                 fmPtr = flowMeterObject[(node - 1) * FLOW_METERS + flowMeter - 1];
             }
 
-            p = System.Windows.Forms.Cursor.Position;
+            p = panel1.PointToClient(System.Windows.Forms.Cursor.Position);
             x = p.X;
             y = p.Y;
 
