@@ -225,12 +225,19 @@ namespace NormeBex
             }
             labelHome2.Text = "Finding Simulation";
             Serialize simXml;
-            using (FileStream xmlFile = File.OpenRead(simulationName + "\\mtsim.xml"))
+            try
             {
-                // The XML namespace "NormeBex" must match the one used in serializeSimulation, or
-                // saved files will not load.
-                XmlSerializer xmlSerializer = new XmlSerializer(typeof(Serialize), "NormeBex");
-                simXml = (Serialize)xmlSerializer.Deserialize(xmlFile);
+                using (FileStream xmlFile = File.OpenRead(simulationName + "\\mtsim.xml"))
+                {
+                    // The XML namespace "NormeBex" must match the one used in serializeSimulation, or
+                    // saved files will not load.
+                    XmlSerializer xmlSerializer = new XmlSerializer(typeof(Serialize), "NormeBex");
+                    simXml = (Serialize)xmlSerializer.Deserialize(xmlFile);
+                }
+            }
+            catch (Exception)
+            {
+                return false;
             }
             populateCheckBoxes(simXml);
             return true;
