@@ -345,6 +345,7 @@ namespace NormeBex
 				{
 					j = 0;
 				}
+				me.scaleTrackBarValueChangedInternally = false;
 			}		// changed to selected scale
 		}		// end update scale output
 
