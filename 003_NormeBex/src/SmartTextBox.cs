@@ -68,10 +68,18 @@ namespace NormeBex
 
 		private void SmartTextBox_Leave(object sender, EventArgs e)
 		{
-			// An empty box passes unless required is set; a required empty box falls through to
-			// the parse checks and fails there.
+			// An empty box passes unless required is set; a required empty box fails the checks
+			// below.
 			if ( required == false && Text == "")
 				return;  // Test only when there is data
+
+			if (m_type == vtypes.ALPHA_STRING && Text == "")
+			{
+				MessageBox.Show("Invalid Entry.", "NormeBex Entry Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				Focus();
+				SelectAll();
+				return;
+			}
 
 			if (m_type == vtypes.NUMERIC_STRING || m_type == vtypes.NUMERIC_ANY)
 			{
