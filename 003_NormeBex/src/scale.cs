@@ -568,11 +568,11 @@ namespace NormeBex
 												{
 													rawScaleWeight += fineFeedPiecewiseRates[fineFeedSegmentActive-1] * timeLapse;
 													// Fine segment targets are cumulative weights from
-													// zero, continuing from the fast targets. Unlike the
-													// fast branch, this clamp adds no feedStartWeight.
-													if (feedControlLocation == LOCAL && rawScaleWeight > fineFeedSegmentTargets[fineFeedSegmentActive-1])
+													// zero, continuing from the fast targets. As in the
+													// fast branch, this clamp adds feedStartWeight.
+													if (feedControlLocation == LOCAL && rawScaleWeight > fineFeedSegmentTargets[fineFeedSegmentActive-1] + feedStartWeight)
 													{
-														rawScaleWeight = fineFeedSegmentTargets[fineFeedSegmentActive-1];
+														rawScaleWeight = fineFeedSegmentTargets[fineFeedSegmentActive-1] + feedStartWeight;
 													}
 												}
 												else if (feedType == LIW)
