@@ -288,12 +288,12 @@ namespace Batch_PC_Tool
             this.NegativeTolerance = GetVarWtString(sFields[13]); 
 
             // The operator message is read from index 14, the same position the export writes it
-            // to. Index 16 is skipped.
+            // to. Index 15, the empty data source, is skipped.
             this.OperRuntimeMsg = sFields[14];
 
-            if (IsVarString(sFields[15]))
-                AddVar(sFields[15]);
-            this.MatlVerifyVarName = GetVarString(sFields[15]);
+            if (IsVarString(sFields[16]))
+                AddVar(sFields[16]);
+            this.MatlVerifyVarName = GetVarString(sFields[16]);
 
             if (IsVarString(sFields[17]))
                 AddVar(sFields[17]);
