@@ -153,6 +153,11 @@ namespace Batch_PC_Tool
 					rNode = (TreeNode)((MenuItem)sender).Tag;
 					m_ProjTree.SelectedNode = rNode;
 				}
+				if( m_ProjTree.SelectedNode == null )
+				{
+					UnlockMenu();
+					return;
+				}
 
 				m_rFrmWorking = new FrmWorking();
 				m_rFrmWorking.Function = Language.GetString( 3937 );
