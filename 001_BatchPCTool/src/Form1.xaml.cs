@@ -901,7 +901,7 @@ namespace Batch_PC_Tool
                                 row.Delete();
                             }
                             m_rErrAdapter.Update(m_rErrTable);
-                            foreach (BatchDB.BatchStatisticsRow row in m_rStatTable)
+                            foreach (BatchDB.BatchStatisticsRow row in m_rStatTable.Select())
                             {
                                 row.Delete();
                             }
