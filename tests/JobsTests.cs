@@ -268,14 +268,25 @@ namespace Tests
                             cm.Description = "Own " + cm.ID;
                             cm.Save();
                         }
-                    MaterialPath mp = rTerm.NewMaterialPath(false);
+                    MaterialPath mp = rTerm.NewMaterialPath(false), mpHand = rTerm.NewMaterialPath(false);
                     mp.FlowCtlEM = scl.ID;
                     mp.Save();
+                    mpHand.FlowCtlEM = scl.ID;
+                    mpHand.FeedType = (int)MaterialPath.FD_ALG_TYPES.HAND_ADD;
+                    mpHand.Save();
                     Recipe rcp = rTerm.NewRecipe(false);
                     foreach (Form1.REC_TYPE t in new[] { Form1.REC_TYPE.RT_PHS_AUX, Form1.REC_TYPE.RT_PHS_OPER_HOLD, Form1.REC_TYPE.RT_PHS_COMM,
-                        Form1.REC_TYPE.RT_PHS_WT_CHECK, Form1.REC_TYPE.RT_PHS_NOOP, Form1.REC_TYPE.RT_PHS_MATH, Form1.REC_TYPE.RT_PHS_MATL_XFER })
+                        Form1.REC_TYPE.RT_PHS_WT_CHECK, Form1.REC_TYPE.RT_PHS_NOOP, Form1.REC_TYPE.RT_PHS_MATH, Form1.REC_TYPE.RT_PHS_MATL_XFER, Form1.REC_TYPE.RT_PHS_MANUAL })
                         rcp.AddPhase(null, t, rcp, 0);
                     rcp.PhaseList.OfType<PhsMatlXfer>().Single().MPName = mp.ID;
+                    // Parallel aux, operator-hold and communication steps, and a hand-add step's
+                    // material-verify variable.
+                    rcp.PhaseList.OfType<PhsAux>().Single().ParallelSeq = 1;
+                    rcp.PhaseList.OfType<PhsOperHold>().Single().ParallelSeq = 1;
+                    rcp.PhaseList.OfType<PhsComm>().Single().ParallelSeq = 1;
+                    PhsManual man = rcp.PhaseList.OfType<PhsManual>().Single();
+                    man.MPName = mpHand.ID;
+                    man.MatlVerifyVarName = "di0101";
                     PhsCustom pc = (PhsCustom)rcp.AddPhase(null, Form1.REC_TYPE.RT_PHS_CUSTOM, rcp, 0);
                     pc.CustomArrayIdx = (short)f.CustomPhsCfg.IndexOf(f.FindCustPhase(sCust));
                     PhsAux aux = (PhsAux)rcp.PhaseList.Cast<PhsBase>().Single(p => p is PhsAux);
@@ -305,6 +316,8 @@ namespace Tests
                     Call(f, "MenuItem_Edit_Export_Click", Item(tn2), EventArgs.Empty);
                     Assert.Empty(d.Messages);
                     Assert.Equal(saOut, Records(sDir2));
+                    Assert.Equal(3, saOut.Count(l => l.Contains("\",\"1 0\",\"")));
+                    Assert.Contains(saOut, l => l.Contains("\"PHASE_MANUAL\"") && l.Contains("\",\"\",\"di0101\",\""));
                     Assert.Contains(saOut, l => l.StartsWith("CustomCfg.csv:\"PHSCFG\",\"" + sCust + "\""));
                     Assert.Contains(saOut, l => l.Contains("\"PHASE_CUSTOM\"") && l.Contains(sCust + ".bas"));
                 }
