@@ -241,6 +241,15 @@ namespace Tests
                     BatchDB.TerminalsRow row = t.Single(r => r.ProjName == sName);
                     Assert.Equal("op1", row.SDServerUserName);
                     Assert.Equal(row.TerminalName, node.Text);
+
+                    // Edit > Delete on the terminal, confirmed, also removes its audit log rows.
+                    f.AuditAdapter.Insert(sName, row.TerminalName, DateTime.Now, "op1", "LOGIN", "Logged in", Guid.NewGuid());
+                    d.Answers.Enqueue(dlg => dlg.DialogResult = DialogResult.OK);
+                    Call(f, "MenuItem_Edit_Delete_Click", new MenuItem { Tag = node }, EventArgs.Empty);
+                    Assert.Empty(f.m_ProjTree.Nodes[0].Nodes);
+                    BatchDB.IndAuditLogDataTable a = new BatchDB.IndAuditLogDataTable();
+                    new IndAuditLogTableAdapter().Fill(a);
+                    Assert.DoesNotContain(a, r => r.ProjName == sName);
                 }
                 finally { DeleteProject(f, d); }
                 Assert.Empty(d.Messages);
