@@ -112,6 +112,43 @@ namespace Tests
         }
 
         [Fact]
+        public void NonAdminChangesOwnPasswordOnlyWithTheOldOneAndGetsNewDates()
+        {
+            string sID = "pwc" + DateTime.Now.Ticks % 100000;
+            m_rForm.UsersTable.AddUsersRow(sID, "Users Tester", FrmUserInformation.EncryptPassword("pw"), 0, DateTime.Now.AddDays(-10), DateTime.Now.AddDays(80),
+                0, 3, true, false, false, false, false, false, false, false, false, false, false, 0);
+            m_rForm.UsersAdapter.Update(m_rForm.UsersTable);
+            m_rForm.m_eLoginLevel = Form1.LoginLevel.USER;
+            Set(m_rForm, "m_sCurUserID", sID);
+            using (Dialogs d = new Dialogs())
+            {
+                try
+                {
+                    foreach (string sOld in new[] { "bad", "pw" })
+                    {
+                        FrmUserInformation f = new FrmUserInformation(m_rForm, false);
+                        f.LoadUserInformation(sID, "Users Tester", "User", "0");
+                        Get<CheckBox>(f, "chkbChangePassword").Checked = true;
+                        Get<TextBox>(f, "textBox_Password").Text = sOld;
+                        Get<TextBox>(f, "textBoxNewPassword").Text = "pw2";
+                        Get<TextBox>(f, "textBoxConfirmNewPassword").Text = "pw2";
+                        Click(f, "btnOK_Click");
+                        f.Dispose();
+                    }
+                    // The wrong old password was refused; the right one set the new password and dates.
+                    Assert.Contains(Language.GetString(4328), d.Messages.Single());
+                    Assert.Equal("pw2", FrmUserInformation.DecryptPassword(DbUser(sID).Password));
+                    Assert.True(DbUser(sID).PasswordExpireDate > DateTime.Now.AddDays(89));
+                }
+                finally
+                {
+                    m_rForm.UsersTable.FindByUserID(sID).Delete();
+                    m_rForm.UsersAdapter.Update(m_rForm.UsersTable);
+                }
+            }
+        }
+
+        [Fact]
         public void CustomPhaseSavedReloadedExportedAndImported()
         {
             string sName = "E2Cust" + DateTime.Now.Ticks % 10000;
