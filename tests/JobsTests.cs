@@ -202,6 +202,15 @@ namespace Tests
                     Assert.Single(n2.Nodes);
                     Call(f, "MenuItem_Paste_Click", Item(n2.Tag, Form1.MOD_TYPE_STRINGS[1]), EventArgs.Empty);
                     Assert.Equal(2, n2.Nodes.Count);
+                    // a user who may delete orders but is no administrator cannot delete the scale
+                    f.m_eLoginLevel = Form1.LoginLevel.USER;
+                    Set(f, "m_fCanDelOrder", true);
+                    Sure(d);
+                    EditMenu(f, n2, null);
+                    Call(f, "projTree_KeyUp", f.m_ProjTree, new KeyEventArgs(Keys.Delete));
+                    Assert.NotNull(rTerm.FindEM(s2.ID));
+                    d.Answers.Clear();
+                    Admin(f);
                     // Delete key on the scale removes it with its CMs
                     int nEM = tn.Nodes[0].Nodes.Count;
                     Sure(d);
