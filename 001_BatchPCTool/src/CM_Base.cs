@@ -220,7 +220,6 @@ public abstract class CM_Base : Batch_Base
                 {
                     MessageBox.Show(Language.GetString(4173) + "\r\n" + err.Message, Language.GetString(728));
                 }
-                e = 0;
             }
         }
 

@@ -36,7 +36,6 @@ namespace NormeBex
         // callbacks
         private Socket remotesdSocketCB = null;  			// Socket for connecting to Remote Shared Data Server.
         private string responseCB = String.Empty; 		// Response for last command sent and response received.
-        private string SDcallbackData = string.Empty;    // Data received from an asynchronous callback
         private Queue<string> callbackQueue = new Queue<string>();    // Notifications waiting for the parser thread
         private bool callbackTriggered = false;
         private bool unicodeData = false;
@@ -539,10 +538,9 @@ namespace NormeBex
                     // the parser thread.
                     if (responseCB.Substring(4, 1) == "C")
                     {
-                        SDcallbackData = responseCB;
                         lock (callbackQueue)
                         {
-                            callbackQueue.Enqueue(SDcallbackData);
+                            callbackQueue.Enqueue(responseCB);
                         }
                         callbackOccurred.Set();     // Let the parser thread know that a callback occured.
                     }
