@@ -639,16 +639,11 @@ namespace Batch_PC_Tool
 							{
 								m_rForm.m_rSdServer.DeleteStandardRow_EntryID(0, sFields[0]); 
 							}
-							// The flag is cleared once the row is deleted. With no row there is
-							// nothing to delete, so the flag is cleared as well.
-							RstRunVars = false;
-							Save();
 						}
-						else
-						{
-							RstRunVars = false;
-							Save();
-						}
+						// The flag is cleared once the row is deleted. With no row there is
+						// nothing to delete, so the flag is cleared as well.
+						RstRunVars = false;
+						Save();
 					}
 
 					if (IncAverages)
