@@ -13,7 +13,7 @@ namespace Tests
     /// <summary>
     /// Cut/Copy/Paste/Delete, Edit > Export/Import of a terminal's CSV files, History and
     /// statistics, Tools > History Mgmt and Data Mgmt, through Form1's own handlers on the SQL
-    /// stand-in. Context-menu clicks are sent as the MenuItems Form1.10.cs builds; Edit-menu
+    /// stand-in. Context-menu clicks are sent as the MenuItems Form1.TreeContextMenu.cs builds; Edit-menu
     /// clicks with the tree focused. Modal dialogs are answered by Dialogs.
     /// </summary>
     public class JobsTests

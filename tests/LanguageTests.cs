@@ -59,7 +59,7 @@ namespace Tests
             Assert.Contains(Language.GetString((int)LangItem.IDS_STAT_STANDARD), list);
             Assert.Contains(Language.GetString((int)LangItem.IDS_STAT_LIVE), list);
             Assert.Contains(Language.GetString((int)LangItem.IDS_STAT_PROTOTYPE), list);
-            // The tree context menus' Print item (Form1.10.cs) is not Paste (4136).
+            // The tree context menus' Print item (Form1.TreeContextMenu.cs) is not Paste (4136).
             Assert.Equal("Print", Language.GetString(848));
             // The tree labels are node keys and must be distinct.
             int[] tree = { 4342, 4025, 4026, 4024, 4196 };

@@ -1,7 +1,7 @@
 namespace Batch_PC_Tool
 {
     /// <summary>
-    /// Result codes of the terminal transfers (Form1.7.cs); FtpTransfer returns 0 on success.
+    /// Result codes of the terminal transfers (Form1.TerminalRead.cs); FtpTransfer returns 0 on success.
     /// </summary>
     public static class AppErrs
     {

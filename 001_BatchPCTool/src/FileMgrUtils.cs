@@ -1,4 +1,4 @@
-// Namespace named by a using directive (Form1.xaml.cs); nothing in it is used.
+// Namespace named by a using directive (Form1.ToolsMenuAndRights.cs); nothing in it is used.
 namespace FileMgrUtils
 {
 }
