@@ -146,7 +146,7 @@ namespace Batch_PC_Tool
             }
             m_rPhase.SavePhaseCfg();
             m_rForm.ChangeLogger.AddConfigChg("Saved custom phase " + m_rPhase.Name);
-            // Reloading binds every phase, a newly added one too, to its database row.
+            // Reloading rebuilds Form1's list of phases from the tables.
             string sName = m_rPhase.Name;
             m_rForm.LoadCustomPhsCfg();
             FillList(sName);
