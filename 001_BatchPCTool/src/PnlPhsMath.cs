@@ -199,13 +199,13 @@ namespace Batch_PC_Tool
 		/// <summary>
 		/// This routine is used to save the all data on the screen to the recipe
 		/// </summary>
-		/// <returns>int - !0 - Validation of fields or Save failed</returns>
+		/// <returns>int - 0 - Validation of fields or Save failed</returns>
 		public override int SaveRecord()
 		{
 			if( m_rPhase != null )
 			{
-				// Returns 1 so the caller treats the save as failed and keeps the edits unsaved. A
-				// failed field check returns 0 instead, after showing its own message.
+				// Without edit rights this returns 1, so the dialog closes with nothing saved. A
+				// failed field check returns 0 after showing its own message, so the dialog stays open.
 				if( !m_rPhase.MyForm1.CanEditRecipe )
 				{
 						//user must have switched the current mode since this screen
