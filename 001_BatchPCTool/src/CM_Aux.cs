@@ -32,8 +32,8 @@ namespace Batch_PC_Tool
         public string[] serializedData
         {
             get { serializableData[0] = ExportString(); serializableData[1] = ""; serializableData[2] = ""; serializableData[3] = ""; return serializableData; }
-            // The setter passes the whole array to Import, which reads fields 1 and 5-9. An array
-            // with fewer than ten entries throws before anything is saved.
+            // The setter takes slot 0's record already split into its fields, as the equipment
+            // module's ImportData and Paste pass it; Import reads fields 1 and 5-9.
             set { this.Import(value); }
         }
 

@@ -27,8 +27,8 @@ namespace Batch_PC_Tool
 
         #region serializableData
         /// <summary>
-        /// Four slots are kept for serialization, but only slot 0 carries data; the setter passes
-        /// the whole array to Import, which expects a CSV field array, not this layout.
+        /// Four slots are kept for serialization, but only slot 0 carries data; the setter takes
+        /// that record already split into its fields, as the equipment module passes it to Import.
         /// </summary>
         private string[] serializableData = new string[4];
         public string[] serializedData

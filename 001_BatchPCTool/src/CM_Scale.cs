@@ -31,9 +31,9 @@ namespace Batch_PC_Tool
 		//serialize/deserialize
 		private string[] serializableData = new string[4];
 		/// <summary>
-		/// Slot 0 holds the full CSV record and the setter feeds the array straight to Import, so
-		/// deserializing with only one slot filled would fail on the field indexes; the three empty
-		/// slots keep the array size fixed at 4.
+		/// Slot 0 holds the full CSV record; the three empty slots keep the array size fixed at 4.
+		/// The setter takes that record already split into its fields, as the equipment module's
+		/// ImportData and Paste pass it to Import.
 		/// </summary>
 		public string[] serializedData
 		{

@@ -38,9 +38,9 @@ namespace Batch_PC_Tool
         private string[] serializableData = new string[4];
 
         /// <summary>
-        /// The getter returns all three records, but the setter only passes the array to Import.
-        /// Import reads fields 5 to 18 of that array as paths 1 to 14, so it expects one split CSV
-        /// record and not the three-string array the getter gives.
+        /// The getter returns all three records. The setter takes the first one already split into
+        /// its fields, as the equipment module's ImportData passes it; Import reads fields 5 to 18
+        /// as paths 1 to 14.
         /// </summary>
         public string[] serializedData
         {

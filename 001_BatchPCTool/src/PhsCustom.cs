@@ -31,8 +31,7 @@ namespace Batch_PC_Tool
             }
             set
             {
-                // Passes only the line array with no field parsing, so ImportData reads array
-                // elements as fields.
+                // Takes the line already split into its fields, as FrmRecipe's paste passes it.
                 this.ImportData(value, null);
             }
         }
