@@ -139,10 +139,6 @@ namespace Batch_PC_Tool
                                 this.serializableData[rowIdx++] = sExtra;
                             }
                         }
-                        if (rowIdx == MAX_SER_RCP_LINES)
-                        {
-                            return this.serializableData;
-                        }
                     }
                 }
                 else if (br.RecType == Form1.REC_TYPE.RT_PHS_OPER_HOLD)
@@ -152,10 +148,6 @@ namespace Batch_PC_Tool
                     {
                         this.serializableData[rowIdx++] = sExtra;
                     }
-                }
-                else if (rowIdx == MAX_SER_RCP_LINES)
-                {
-                    return this.serializableData;
                 }
             }
             // Pads the unused tail with empty strings, so no stale lines are left from a longer
