@@ -263,12 +263,20 @@ namespace Batch_PC_Tool
                 // "2.5004" becomes 2500 after rounding. Text that does not parse stores 0. An
                 // Int16 holds at most 32767, which is 32.767 seconds; values outside its range
                 // are held at its limits.
-                m_rScale.GPV2DelayTime = (Int16)Math.Max(Int16.MinValue, Math.Min(Int16.MaxValue, Math.Round(tmp)));
+                m_rScale.GPV2DelayTime = DelayMs(tmp);
                 m_rScale.GPV2FeedbackSwitch = txtGPV2Feedback.FText;
 
                 return m_rScale.Save();
             }
             return 0;
+        }
+
+        /// <summary>
+        /// Milliseconds rounded to whole ones and held within an Int16, as GPV2DelayTime stores them.
+        /// </summary>
+        private static Int16 DelayMs(Double dMs)
+        {
+            return (Int16)Math.Max(Int16.MinValue, Math.Min(Int16.MaxValue, Math.Round(dMs)));
         }
 
         /// <summary>
@@ -318,7 +326,7 @@ namespace Batch_PC_Tool
                 }
                 // Uses the same conversion as SaveRecord so that a delay saved and loaded again is
                 // not reported as changed. Keep the two in step.
-                if ((Int16)Math.Max(Int16.MinValue, Math.Min(Int16.MaxValue, Math.Round(tmp))) != m_rScale.GPV2DelayTime)
+                if (DelayMs(tmp) != m_rScale.GPV2DelayTime)
                     return true;
                 if (txtGPV2Feedback.FText != m_rScale.GPV2FeedbackSwitch) return true;
             }
