@@ -311,6 +311,7 @@ namespace Tests
                     Assert.Equal(new[] { "CustomCfg.csv", "Standard_A3.csv", "Standard_A4.csv", "Standard_A5.csv", "Standard_A6.csv" },
                         Directory.GetFiles(sDir).Select(Path.GetFileName).OrderBy(s => s).ToArray());
                     Assert.Contains(saOut, l => l.StartsWith("Standard_A5.csv:\"101\",\"Own 101\",\"SCALE_CONTROL\",\"1\",\"1\","));
+                    Assert.DoesNotContain("Standard_A5.csv:\"", saOut);     // no stray line after the supervisor records
 
                     // into a new (empty) terminal, confirming the replace
                     Click(f, "MenuItem_New_Terminal_Click");

@@ -494,6 +494,11 @@ namespace Tests
                 Click(form, "buttonScale1_Click");
                 Assert.Equal("Connected", Get<Label>(form, "labelScale34").Text);
                 Scale sc = SimMain.scaleObject[0];
+                // Capacity and spill rate cleared and left: the scale is marked unsaved.
+                Get<TextBox>(form, "textBoxScale1").Text = Get<TextBox>(form, "textBoxScale10").Text = "";
+                Click(form, "textBoxScale1_LostFocus");
+                Click(form, "textBoxScale10_LostFocus");
+                Assert.False(sc.ChangesSaved);
 
                 // Start, Pause, Resume and Stop a 30 kg feed; the weight goes out in sm0101.
                 SmartTextBox target = Get<SmartTextBox>(form, "textBoxScale7");
@@ -514,6 +519,9 @@ namespace Tests
                 Assert.True(weight() > paused);
                 Click(form, "buttonScale5_Click");
                 Assert.Equal(0, sc.FeedState);
+                // The stopped feed's graph draws the points it recorded and returns.
+                Click(form, "buttonScale2_Click");
+                Paint(form);
 
                 // Once the weight is stable the terminal tares it: the weight sent after is net zero.
                 WaitFor(() => line().StartsWith("S S"));
@@ -603,6 +611,7 @@ namespace Tests
             {
                 // Meter 1 on node 1: 100 pulses per kg, linear 2 kg/s for 10 s, no destination scale.
                 SimMain.getAlgorithmObjectInstance(0, 4).setPiecewiseLinearFastFeedParameters(2.0, 10.0, 0);
+                Click(form, "textBoxFlowMeter3_LostFocus");     // a target left with no meter on test
                 Get<ComboBox>(form, "comboBoxFlowMeter1").SelectedIndex = 0;
                 Get<ComboBox>(form, "comboBoxFlowMeter2").SelectedIndex = 0;
                 Get<SmartTextBox>(form, "textBoxFlowMeter6").Text = "100";
@@ -618,6 +627,15 @@ namespace Tests
                 Assert.Equal("Connected", Get<Label>(form, "labelFlowMeter26").Text);
                 FlowMeter fm = SimMain.flowMeterObject[0];
                 Assert.Equal(200.0, fm.GetFeedPiecewiseRate(1));
+                // Units changed to liter on the setup panel: the test panel's meter takes them too.
+                Get<ComboBox>(form, "comboBoxFlowMeter12").SelectedIndex = 0;
+                Click(form, "comboBoxFlowMeter10_SelectedIndexChanged");
+                Assert.Equal(0, fm.Units);
+                // Spill rate and duration cleared and left: the meter is marked unsaved.
+                Get<TextBox>(form, "textBoxFlowMeter5").Text = Get<TextBox>(form, "textBoxFlowMeter2").Text = "";
+                Click(form, "textBoxFlowMeter5_LostFocus");
+                Click(form, "textBoxFlowMeter2_LostFocus");
+                Assert.False(fm.ChangesSaved);
 
                 // A 1 kg feed from the Test panel runs to its end: Report 1 in sm0501 carries the
                 // counts, and the Graphics tab draws the recorded points.
@@ -649,6 +667,12 @@ namespace Tests
                 Click(form, "buttonFlowMeter5_Click");
                 Click(form, "buttonFlowMeter4_Click");
                 Assert.Equal(0, fm.FeedState);
+                Paint(form);        // the stopped feed's graph returns
+
+                // A meter whose destination node is not listed is shown with none.
+                fm.DestinationNode = 50;
+                SimMain.updateFMcontrols(fm);
+                Assert.Equal(-1, Get<ComboBox>(form, "comboBoxFlowMeter6").SelectedIndex);
 
                 // Report 2 from the terminal sets the meter up and is echoed with a leading 0.
                 byte[] report2 = new byte[22];

@@ -112,6 +112,12 @@ namespace Tests
                 Assert.Equal(new DateTime(2024, 3, 5, 14, 30, 0), doc.ParameterFields["Start"].CurrentValues[0].Value);
                 Assert.Equal("B17", doc.ParameterFields["BatchID"].CurrentValues[0].ToString());
                 Assert.Equal(1, doc.ParameterFields["Start"].CurrentValues.Count);
+
+                // Three date prompts fill the rows, so the fourth prompt gets none: View still shows the report.
+                d.Add("Production/Shift.rpt", "Start|DateTime|From|2024-03-05 00:00\nEnd|DateTime|To|2024-03-06 00:00\nCheck|DateTime|Check|2024-03-07 00:00\nLine|String|Line|\n");
+                Assert.Equal(0, Call(f, "ViewReport", "\\Production\\Shift.rpt"));
+                Call(f, "btn_ViewRecipeListReport_Click", null, EventArgs.Empty);
+                Assert.Equal(new DateTime(2024, 3, 7), ((ReportDocument)v.ReportSource).ParameterFields["Check"].CurrentValues[0].Value);
                 f.Dispose();
             }
         }

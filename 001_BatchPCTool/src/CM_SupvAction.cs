@@ -70,13 +70,11 @@ namespace Batch_PC_Tool
 
     /// <summary>
     /// Appends to Standard_A5.csv inside the folder sFileName, in UTF-16, and returns 1 on success
-    /// or 0 after showing the error. ExportString already ends the row with a quote and CRLF, so
-    /// the extra quote and CRLF added here leave a stray line after each row.
+    /// or 0 after showing the error. ExportString already ends the row with a quote and CRLF.
     /// </summary>
     public override int Export(global::System.String sFileName)
     {
       String s = ExportString();
-      s += "\"\r\n";
 
       try
       {

@@ -57,9 +57,8 @@ public class CM_SupvStatus:CM_Base
     {
         String sLine;
 
-        // ExportString already ends with a quote and CRLF, so this adds a second quote and line
-        // break. Each record in the CSV is followed by a line holding only a quote.
-        sLine = ExportString() + "\"" + "\r\n";
+        // ExportString already ends the row with a quote and CRLF.
+        sLine = ExportString();
         try
         {
             // Records are appended to Standard_A5.csv in the given folder as UTF-16. The caller

@@ -702,8 +702,9 @@ namespace NormeBex
                     // drawing.
                     if(feedGraphNodeAndScale[0] == sc.NodeNumber && feedGraphNodeAndScale[1] == sc.ScaleNumber)
                     {
-                        // A point with a zero coordinate is unrecorded. Only type 4 stops at the
-                        // first one. For other types the loop retests the same index.
+                        // A point with a zero coordinate is unrecorded. Type 4, or a feed that has
+                        // ended, stops at the first one. During a feed the loop retests the same
+                        // index until it is recorded.
                         if(sc.GetFeed_X_Coordinate(i) > 0 && sc.GetFeed_Y_Coordinate(i) > 0)
                         {
                             if(sc.GetFeed_X_Coordinate(i)-1 > ZERO_X && sc.GetFeed_Y_Coordinate(i) <= ZERO_Y
@@ -731,7 +732,7 @@ namespace NormeBex
                             }
                             i += sc.GraphPointIncrement;
                         }
-                        else if(sc.FeedType == 4)
+                        else if(sc.FeedType == 4 || sc.FeedState == (int)FeedStates.FEED_INACTIVE)
                             break;
                         // Keeps the window responsive while a long point list is drawn.
                         Application.DoEvents(); 
@@ -1057,7 +1058,7 @@ namespace NormeBex
                 while(i < fm.GraphPointsTotal)
                 {
                     // Points are drawn only while this flow meter is still selected. The same
-                    // index is retested when a point has a zero coordinate.
+                    // index is retested when a point has a zero coordinate, until the feed ends.
                     if(feedGraphNodeAndFlowMeter[0] == fm.NodeNumber && feedGraphNodeAndFlowMeter[1] == fm.FlowMeterNumber)
                     {
                         if(fm.GetFeed_X_Coordinate(i) > 0 && fm.GetFeed_Y_Coordinate(i) > 0)
@@ -1084,6 +1085,8 @@ namespace NormeBex
                             // Recorded points are sampled every GraphPointIncrement entries.
                             i += fm.GraphPointIncrement;
                         }
+                        else if(fm.FeedState == (int)FeedStates.FEED_INACTIVE)
+                            break;
                         Application.DoEvents(); 
                     }
                     else

@@ -23,7 +23,9 @@ namespace NormeBex {
         private void textBoxFlowMeter5_LostFocus(object sender, EventArgs e) {
             FlowMeter f = getFlowMeterObjectActiveStatus(comboBoxFlowMeter1, comboBoxFlowMeter2);
             if (f != null) {
-                if (Double.Parse(textBoxFlowMeter5.Text) != f.SpillRate) {
+                // Empty or non-numeric text counts as a change.
+                double spillRate;
+                if (!Double.TryParse(textBoxFlowMeter5.Text, out spillRate) || spillRate != f.SpillRate) {
                     f.ChangesSaved = false;
                 }
             }
@@ -32,7 +34,8 @@ namespace NormeBex {
         private void textBoxFlowMeter2_LostFocus(object sender, EventArgs e) {
             FlowMeter f = getFlowMeterObjectActiveStatus(comboBoxFlowMeter1, comboBoxFlowMeter2);
             if (f != null) {
-                if (Double.Parse(textBoxFlowMeter2.Text) != f.SpillDuration) {
+                double spillDuration;
+                if (!Double.TryParse(textBoxFlowMeter2.Text, out spillDuration) || spillDuration != f.SpillDuration) {
                     f.ChangesSaved = false;
                 }
             }
@@ -40,6 +43,8 @@ namespace NormeBex {
 
         private void textBoxFlowMeter3_LostFocus(object sender, EventArgs e) {
             FlowMeter f = getFlowMeterObjectActiveStatus(comboBoxFlowMeter10, comboBoxFlowMeter11);
+            if (f == null)
+                return;
             try {
                 if (f != null)
                 {
@@ -359,9 +364,8 @@ namespace NormeBex {
                 buttonFlowMeter4.Enabled = false;
                 buttonFlowMeter5.Visible = true;
                 buttonFlowMeter5.Enabled = false;
-                // Units are taken from the label before the label is overwritten with the current
-                // units text below, so this reflects the previously shown units.
-                f.Units = Array.IndexOf(FlowMeter.fmUnits, labelFlowMeter12.Text);
+                // The meter takes the units that the label is given below.
+                f.Units = Array.IndexOf(FlowMeter.fmUnits, comboBoxFlowMeter12.Text);
                 labelFlowMeter12.Text = comboBoxFlowMeter12.Text;
                 labelFlowMeter18.Text = comboBoxFlowMeter12.Text;
                 loadFlowMeterTargetWt(f);
@@ -521,7 +525,7 @@ namespace NormeBex {
             if ((Int32.Parse(b.comboBoxFlowMeter1.Text) == fm.NodeNumber) && (Int32.Parse(b.comboBoxFlowMeter2.Text) == fm.FlowMeterNumber )) {
                 b.SetFlowMeterSetupControlsState(true);
                 b.loadFlowMeterSetupControlValues();
-                if (Int32.Parse(b.comboBoxFlowMeter6.Text) == 99)
+                if ((b.comboBoxFlowMeter6.Text != "") && (Int32.Parse(b.comboBoxFlowMeter6.Text) == 99))
                 {
                     b.comboBoxFlowMeter7.Enabled = false;
                 }

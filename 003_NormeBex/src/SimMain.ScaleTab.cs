@@ -528,7 +528,8 @@ namespace NormeBex
 			Scale activeScale = getScaleObjectActiveStatus(this.comboBoxScale1, this.comboBoxScale2);
 			if (activeScale != null)
 			{
-				if (activeScale.Capacity != Double.Parse(this.textBoxScale1.Text))
+				double capacity;
+				if (!Double.TryParse(this.textBoxScale1.Text, out capacity) || activeScale.Capacity != capacity)
 				{
 					activeScale.ChangesSaved = false;
 				}
@@ -635,7 +636,8 @@ namespace NormeBex
 			Scale activeScale = getScaleObjectActiveStatus(this.comboBoxScale1, this.comboBoxScale2);
 			if (activeScale != null)
 			{
-				if (Double.Parse(this.textBoxScale10.Text) != activeScale.SpillRate)
+				double spillRate;
+				if (!Double.TryParse(this.textBoxScale10.Text, out spillRate) || spillRate != activeScale.SpillRate)
 				{
 					activeScale.ChangesSaved = false;
 				}
