@@ -408,8 +408,8 @@ namespace Batch_PC_Tool
                 int i = 0;
                 foreach (ParameterField pmf in m_aParams)
                 {
-                    // AddEntry gives no row to the prompts after the fifth control, so they are
-                    // left unset.
+                    // AddEntry gives no row to a prompt once five controls exist, so such prompts
+                    // are left unset.
                     if (i >= m_aControls.Count) break;
                     // Clears the previous values so a repeat click doesn't stack them.
                     pmf.CurrentValues.Clear();
